@@ -1,0 +1,16 @@
+namespace IXREVAN.Utils.Runtime;
+
+/// <summary>
+/// Values rise with severity, so compare them numerically. Terminate is 6, right after Cancel.
+/// </summary>
+public enum Severity
+{
+	OK,
+	Cancel = 5,
+	Terminate,
+	Warning = 0xB,
+	Error = 0xF,
+	SevereError = 0x10,
+	CriticalError = 0x14,
+	FatalError = 0x19
+}

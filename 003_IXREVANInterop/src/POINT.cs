@@ -1,0 +1,7 @@
+namespace IXREVAN.Interop;
+
+public struct POINT
+{
+    public int x;
+    public int y;
+}

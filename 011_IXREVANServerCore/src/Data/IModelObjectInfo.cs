@@ -1,0 +1,5 @@
+namespace IXREVAN.Server.Core.Data {
+   public interface IModelObjectInfo {      
+      long ID {get;}
+   }
+}

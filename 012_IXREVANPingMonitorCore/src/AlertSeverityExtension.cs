@@ -1,0 +1,50 @@
+using System.Drawing;
+using IXREVAN.UI.ColorManager;
+using IXREVAN.Utils;
+
+namespace IXREVAN.PingMonitor.Core
+{
+    /// <summary>
+    /// Display names and colours for severities. Values with no case give null or Color.Empty.
+    /// </summary>
+    public static class AlertSeverityExtension
+    {
+        /// <summary>
+        /// Returns alert severity display name.
+        /// </summary>
+        /// <param name="state">The severity.</param>
+        /// <returns>Alert severity display name</returns>
+        public static string GetDisplayName(this AlertSeverity state)
+        {
+            // Critical takes its string from the shared Utils resources; the other severities use
+            // this assembly's resources.
+            switch (state)
+            {
+                case AlertSeverity.Critical: return IXREVAN.Utils.Properties.Resources.String98;
+                case AlertSeverity.Major: return IXREVAN.PingMonitor.Core.Properties.Resources.String140;
+                case AlertSeverity.Minor: return IXREVAN.PingMonitor.Core.Properties.Resources.String156;
+                
+                default: return null;
+            }
+        }
+
+        /// <summary>
+        /// Gets the highlight color.
+        /// </summary>
+        /// <param name="state">The state.</param>
+        /// <returns>Highlight color.</returns>
+        public static Color GetHighlightColor(this AlertSeverity state)
+        {
+            switch (state)
+            {
+                // Colour grows stronger with severity, from Yellow for Minor up to DarkRed for
+                // Critical.
+                case AlertSeverity.Critical: return UIPaletteColors.DarkRed;
+                case AlertSeverity.Major: return UIPaletteColors.Red;
+                case AlertSeverity.Minor: return UIPaletteColors.Yellow;
+
+                default: return Color.Empty;
+            }
+        }
+    }
+}
