@@ -252,6 +252,15 @@ namespace IXREVAN.Utils
 							sb.Append(Resources.String64);
 
 					break;
+				case TimeSpanFormat.XMLTime:
+
+					// xs:duration text (e.g. PT1H2M3S), cut to whole seconds unless milliseconds
+					// precision is requested.
+					if (precision != TimeSpanPrecision.Milliseconds)
+						timeSpan = TimeSpan.FromSeconds((long)timeSpan.TotalSeconds);
+					d = System.Xml.XmlConvert.ToString(timeSpan);
+					sb.Append("{0}");
+					break;
 			}
 
 			// TrimEnd removes the trailing space left by the Long and Short builders before the

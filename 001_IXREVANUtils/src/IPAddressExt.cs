@@ -347,7 +347,7 @@ public static class MathExt
 	/// Returns percentages with two decimals that add up to exactly 100. If any part is null or the
 	/// total is not positive, every result is null.
 	/// </summary>
-	public static Double?[] CalcPercentage(Int64?[] parts)
+	public static Double?[] CalcPercentage(params Int64?[] parts)
 	{
 		Int64 totalSum = 0;
 		foreach( var p in parts )

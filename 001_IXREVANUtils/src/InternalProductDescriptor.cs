@@ -23,7 +23,7 @@ namespace IXREVAN.Utils
 	{
 		get
 		{
-			return UpgradeType.NonUpgradable;
+			return UpgradeType.None;
 		}
 	}
 	public ProductType ProductType

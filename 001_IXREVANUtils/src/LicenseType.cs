@@ -9,5 +9,6 @@ public enum LicenseType
 	Simple,
 	Nodes,
 	Admins,
-	CopiesForNodes
+	CopiesForNodes,
+	Permanent
 }

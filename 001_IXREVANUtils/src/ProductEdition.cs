@@ -9,6 +9,7 @@ public enum ProductEdition
 	None = 0,
 	Free = 5,
 	Starter = 0xA,
+	Standard = 0xF,
 	Professional = 0x14,
 	Enterprise = 0x1E,
 	Architect = 0x28

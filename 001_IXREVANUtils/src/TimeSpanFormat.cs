@@ -8,5 +8,6 @@ public enum TimeSpanFormat
 	Default = 0,
 	Short = 1,
 	Medium = 2,
-	Long = 3
+	Long = 3,
+	XMLTime = 4
 }

@@ -12,6 +12,22 @@ public static class Netapi32
     public const int MAX_PREFERRED_LENGTH = -1;
 
     /// <summary>
+    /// Server type bits of SERVER_INFO_101.sv101_type.
+    /// </summary>
+    [System.Flags]
+    public enum SV_TYPE : uint
+    {
+        WORKSTATION = 0x00000001,
+        SERVER = 0x00000002,
+        SQLSERVER = 0x00000004,
+        DOMAIN_CTRL = 0x00000008,
+        DOMAIN_BAKCTRL = 0x00000010,
+        TIME_SOURCE = 0x00000020,
+        DOMAIN_MEMBER = 0x00000100,
+        SERVER_NT = 0x00008000,
+    }
+
+    /// <summary>
     /// Returns the NCB completion code; zero indicates success.
     /// </summary>
     [DllImport("netapi32.dll", EntryPoint = "Netbios")]

@@ -14,7 +14,7 @@ public interface IContributableItem<out T> where T : struct, IConvertible
 {
 	T ID { get; }
 }
-public interface IContributor<T, V> where T : IContributableItem<V> where V : struct, IConvertible
+public partial interface IContributor<T, V> where T : IContributableItem<V> where V : struct, IConvertible
 {
 	void ContributeToBegining(T[] items);
 

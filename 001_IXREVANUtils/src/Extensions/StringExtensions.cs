@@ -77,7 +77,7 @@ namespace IXREVAN.Utils.Extensions
         /// The buffer has one spare zero byte so the native side receives a terminated string; the
         /// caller must free it with FreeHGlobal.
         /// </summary>
-        public static IntPtr StringToHGlobalUTF8(string input)
+        public static IntPtr StringToHGlobalUTF8(this string input)
         {
             //Input for message should be UTF8-encoded
             byte[] messageUtf8 = new byte[Encoding.UTF8.GetByteCount(input) + 1];
@@ -92,7 +92,7 @@ namespace IXREVAN.Utils.Extensions
         /// <summary>
         /// Reads up to the first zero byte, so the pointer must refer to a zero-terminated buffer.
         /// </summary>
-        public static string PtrToStringUTF8(IntPtr ptr)
+        public static string PtrToStringUTF8(this IntPtr ptr)
         {
             int curr = 0;
             while (Marshal.ReadByte(ptr, curr) != 0)

@@ -59,16 +59,16 @@ namespace IXREVAN.Utils.Net
 		{
 			switch (error)
 			{
-				case Win32ErrorCode.ERROR_NETWORK_UNREACHABLE:
+				case Win32ErrorCodes.ERROR_NETWORK_UNREACHABLE:
 					error = (int)IPStatus.DestinationNetworkUnreachable;
 					break;
-				case Win32ErrorCode.ERROR_HOST_UNREACHABLE:
+				case Win32ErrorCodes.ERROR_HOST_UNREACHABLE:
 					error = (int)IPStatus.DestinationHostUnreachable;
 					break;
-				case Win32ErrorCode.ERROR_PROTOCOL_UNREACHABLE:
+				case Win32ErrorCodes.ERROR_PROTOCOL_UNREACHABLE:
 					error = (int)IPStatus.DestinationProtocolUnreachable;
 					break;
-				case Win32ErrorCode.ERROR_PORT_UNREACHABLE:
+				case Win32ErrorCodes.ERROR_PORT_UNREACHABLE:
 					error = (int)IPStatus.DestinationPortUnreachable;
 					break;
 			}

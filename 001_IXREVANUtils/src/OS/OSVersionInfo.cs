@@ -161,7 +161,7 @@ namespace IXREVAN.Utils.OS
 				if (minor == 2)
 					return type.Value == OSType.Workstation ? OSVersion.win8 : OSVersion.win2012;
 				if (minor == 3)
-					return type.Value == OSType.Workstation ? OSVersion.win8_1 : OSVersion.win2012R2;
+					return type.Value == OSType.Workstation ? OSVersion.win81 : OSVersion.win2012R2;
 			}
 
 			if (major == 10)

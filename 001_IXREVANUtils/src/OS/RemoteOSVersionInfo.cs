@@ -92,7 +92,7 @@ namespace IXREVAN.Utils.OS
 				catch (System.ComponentModel.Win32Exception err)
 				{
 					// A missing CSDVersion value means no service pack was installed.
-					if (err.NativeErrorCode == Win32ErrorCode.ERROR_FILE_NOT_FOUND)
+					if (err.NativeErrorCode == Win32ErrorCodes.ERROR_FILE_NOT_FOUND)
 						return OSServicePack.none;
 					else
 						throw;
@@ -123,7 +123,7 @@ namespace IXREVAN.Utils.OS
 			}
 			catch (System.ComponentModel.Win32Exception err)
 			{
-				if (err.NativeErrorCode == Win32ErrorCode.ERROR_FILE_NOT_FOUND)
+				if (err.NativeErrorCode == Win32ErrorCodes.ERROR_FILE_NOT_FOUND)
 					return 14393;
 				else
 					throw;

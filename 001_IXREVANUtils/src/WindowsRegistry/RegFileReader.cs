@@ -460,7 +460,7 @@ namespace IXREVAN.Utils.WindowsRegistry
                 // string and multi-string types. Every other type is passed through as raw bytes.
                 switch (type)
                 {
-                    case RegistryValueTypeExt.DwordBE:
+                    case RegistryValueTypeExt.DWordBigEndian:
                         hlParser.ProcessDwordValue(hive, key, valueName, RegistryValueExt.DwordBigEndianFromBytes(valueData));
                         break;
                     case RegistryValueTypeExt.ExpandableString:

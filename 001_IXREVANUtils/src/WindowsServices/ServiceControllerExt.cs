@@ -262,7 +262,7 @@ namespace IXREVAN.Utils.WindowsServices
                 {
                     // Only "service does not exist" means not installed. Other errors, such as
                     // access denied, are thrown again.
-                    if (e.NativeErrorCode == Interop.ErrorCodes.ERROR_SERVICE_DOES_NOT_EXIST)
+                    if (e.NativeErrorCode == Interop.Win32ErrorCodes.ERROR_SERVICE_DOES_NOT_EXIST)
                         return false;
 
                     throw;
@@ -552,7 +552,7 @@ namespace IXREVAN.Utils.WindowsServices
             {
                 return new ServiceControllerExt[0];
             }
-            else if (Marshal.GetLastWin32Error() != ErrorCodes.ERROR_MORE_DATA)
+            else if (Marshal.GetLastWin32Error() != Win32ErrorCodes.ERROR_MORE_DATA)
             {
                 throw new Win32Exception();
             }

@@ -38,7 +38,7 @@ namespace IXREVAN.Utils.Runtime.Progress
         /// <param name="parent">The parent.</param>
         /// <param name="weight">The weight.</param>
         /// <exception cref="ArgumentException">Progress weight should not be negative.</exception>
-        public ProgressMonitor(ProgressMonitor parent, float weight = 1)
+        public ProgressMonitor(ProgressMonitor parent = null, float weight = 1)
         {
             // info starts as a non-null object with null text, so the first ReportInfo with null
             // text counts as no change.
