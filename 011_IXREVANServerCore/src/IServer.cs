@@ -19,6 +19,7 @@ namespace IXREVAN.Server.Core {
    
    public enum ServerMode {
       Normal,
-      Demo
+      Demo,
+      StandaloneNetwork
    }
 }

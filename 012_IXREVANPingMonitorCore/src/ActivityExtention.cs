@@ -1,5 +1,5 @@
 using System.Drawing;
-using IXREVAN.UI.ColorManager;
+using static IXREVAN.UI.ColorManager;
 using IXREVAN.Utils;
 
 namespace IXREVAN.PingMonitor.Core
@@ -27,6 +27,7 @@ namespace IXREVAN.PingMonitor.Core
                 case Activity.Starting: return IXREVAN.PingMonitor.Core.Properties.Resources.String31;
                 case Activity.Stopping: return IXREVAN.PingMonitor.Core.Properties.Resources.String32;
                 case Activity.Pausing: return IXREVAN.PingMonitor.Core.Properties.Resources.String102;
+                case Activity.GatewayPending: return IXREVAN.Utils.Properties.Resources.Pending;
 
                 default: return null;
             }

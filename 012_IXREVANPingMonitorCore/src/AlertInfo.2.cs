@@ -8,7 +8,11 @@ namespace IXREVAN.PingMonitor.Core
         Hours3,
         Days1,
         Infinite,
-        Till
+        Till,
+        // No hold type given.
+        Undefined,
+        NotActive = Infinite,
+        Until = Till
     }
     /// <summary>
     /// Sort compares the underlying values, so ascending puts Critical first and Minor last.

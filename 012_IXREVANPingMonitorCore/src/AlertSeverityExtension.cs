@@ -1,5 +1,5 @@
 using System.Drawing;
-using IXREVAN.UI.ColorManager;
+using static IXREVAN.UI.ColorManager;
 using IXREVAN.Utils;
 
 namespace IXREVAN.PingMonitor.Core

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Runtime.Serialization;
-using IXREVAN.UI.ColorManager;
+using static IXREVAN.UI.ColorManager;
 using IXREVAN.PingMonitor.Core.Web;
 using IXREVAN.Utils;
 using IXREVAN.Utils.Data;
@@ -447,7 +447,7 @@ namespace IXREVAN.PingMonitor.Core
 				// A null Intervals array means there is no unreachable interval.
 				if (Intervals != null)
 					foreach (BasicIntervalInfo info in Intervals)
-						if (info.Kind == IntervalKind.Unreachable)
+						if (info.Kind == (short)IntervalKind.Unreachable)
 							return true;
 				return false;
 			}

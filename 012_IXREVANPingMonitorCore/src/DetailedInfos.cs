@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using IXREVAN.PingMonitor.Core.Trend;
 using IXREVAN.Server.Core;
 using IXREVAN.Server.Core.Web;
 using IXREVAN.Utils;

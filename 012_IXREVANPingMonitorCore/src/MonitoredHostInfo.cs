@@ -10,20 +10,40 @@ namespace IXREVAN.PingMonitor.Core
         Pausing,
         Paused,
         Stopping,
-        Inactive
+        Inactive,
+        // The part of a host's chart window that has no data yet.
+        GatewayPending,
+        Monitoring = Active
     }
 
     public enum HostState
     {
         Down,
         Up,
-        Pending
+        Pending,
+        // Group state filters (MonitorController): paused hosts (value for value with
+        // StateIntervalType.Pause) and unstable hosts.
+        Paused,
+        Flapping,
+        Off = Down,
+        Inactive = Down,
+        Outage = Down,
+        On = Up,
+        Active = Up,
+        Unknown = Pending,
+        GatewayActive = Pending
     }
 
     public enum IntervalKind
     {
         Regular,
-        Unreachable
+        Unreachable,
+        Certain = Regular,
+        Fixed = Unreachable,
+        Expected = Unreachable,
+        Custom = Unreachable,
+        BaseOnPing = Unreachable,
+        LastDuration = Unreachable
     }
 
     /// <summary>
@@ -34,7 +54,9 @@ namespace IXREVAN.PingMonitor.Core
         Down,
         Up,
         Pending,
-        Pause
+        Pause,
+        Inactive = Pause,
+        Paused = Pause
     }
 
     /// <summary>
@@ -47,7 +69,18 @@ namespace IXREVAN.PingMonitor.Core
         Bad,
         Warning,
         Good,
-        Pending
+        Pending,
+        // No quality (monitoring paused): not counted, shown as a pause interval.
+        None,
+        Paused = None,
+        Excellent = Good,
+        GOOD = Good,
+        Regular = Warning,
+        Decent = Warning,
+        Serious = Bad,
+        Unknown = Pending,
+        UNKNOWN = Pending,
+        Undefined = Pending
     }
 
     /// <summary>
@@ -60,7 +93,10 @@ namespace IXREVAN.PingMonitor.Core
         Warning,
         Good,
         Pending,
-        Pause
+        Pause,
+        Unstable = Warning,
+        Inactive = Pause,
+        Paused = Pause
     }
 
     public enum Performance
@@ -68,7 +104,14 @@ namespace IXREVAN.PingMonitor.Core
         Faulty,
         Low,
         Medium,
-        High
+        High,
+        // No performance rating.
+        Undefined,
+        Critical = Faulty,
+        Bad = Low,
+        Warning = Medium,
+        Good = High,
+        Excellent = High
     }
 
     public enum HostAutoStartMode

@@ -6,13 +6,10 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Data.SqlClient;
 
-using IXREVAN.PingMonitor.Core.Resources;
 using IXREVAN.Server.Core;
 using IXREVAN.Server.Core.Web;
 using IXREVAN.Utils;
-using IXREVAN.Utils.Resources;
 using IXREVAN.Utils.Extensions;
-using IXREVAN.Utils.Pocos;
 using IXREVAN.Utils.Data;
 
 namespace IXREVAN.PingMonitor.Core

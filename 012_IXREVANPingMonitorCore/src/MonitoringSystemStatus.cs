@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using IXREVAN.ServerServices.Core;
 using IXREVAN.Utils;
 
 namespace IXREVAN.PingMonitor.Core

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using IXREVAN.ServerServices.Core;
 
 namespace IXREVAN.PingMonitor.Core
 {

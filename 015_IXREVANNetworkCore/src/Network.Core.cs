@@ -298,11 +298,11 @@ namespace IXREVAN.Network.Core
                 }
                 if (Cancelled == num)
                 {
-                    return Severity.Cancelled;
+                    return Severity.Cancel;
                 }
                 if (Succeeded == num)
                 {
-                    return Severity.Succeeded;
+                    return Severity.OK;
                 }
                 return Severity.Incomplete;
             }
@@ -925,7 +925,9 @@ namespace IXREVAN.Network.Core.Data
     {
         Manual,
         Scheduled,
-        Detached
+        Detached,
+        // A task run on demand, outside its schedule.
+        RunNowTask
     }
 }
 

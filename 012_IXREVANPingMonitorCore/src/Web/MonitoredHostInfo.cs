@@ -450,7 +450,7 @@ namespace IXREVAN.PingMonitor.Core.Web
         public long? ID;
 
         [DataMember]
-        public Tree.Depth Depth;
+        public Data.Tree.Depth Depth;
 
         public override int GetHashCode()
         {

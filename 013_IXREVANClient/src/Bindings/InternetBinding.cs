@@ -20,8 +20,10 @@ namespace IXREVAN.Client.Bindings
             this.host = host;
             this.verifier = verifier;
             // TransportWithMessageCredential puts an SslStreamSecurityBindingElement in the stack,
-            // which CreateBindingElements depends on.
-            this.Security.Mode = SecurityMode.TransportWithMessageCredential;
+            // which CreateBindingElements fills in. The appSetting "InternetBindingSecurityMode" can
+            // name another mode (Mono has no TransportWithMessageCredential); both ends must agree.
+            string mode = System.Configuration.ConfigurationManager.AppSettings["InternetBindingSecurityMode"];
+            this.Security.Mode = string.IsNullOrEmpty(mode) ? SecurityMode.TransportWithMessageCredential : (SecurityMode)System.Enum.Parse(typeof(SecurityMode), mode, true);
             this.Security.Message.ClientCredentialType = MessageCredentialType.UserName;
         }
 
@@ -29,11 +31,11 @@ namespace IXREVAN.Client.Bindings
         {
             var elements = base.CreateBindingElements();
 
-            // Find returns null if the security mode is changed so that no SSL element exists, and
-            // the next line then throws.
+            // Find returns null when the security mode has no SSL element; there is nothing to verify then.
             var sslElement = elements.Find<SslStreamSecurityBindingElement>();
             // The server identity is checked against the host name given at construction.
-            sslElement.IdentityVerifier = verifier.CreateIdentityVerifier(host);
+            if (sslElement != null)
+                sslElement.IdentityVerifier = verifier.CreateIdentityVerifier(host);
 
             return elements;
         }

@@ -20,6 +20,7 @@ using System.Globalization;
 using System.Net.Mime;
 using IXREVAN.Utils.CSV;
 using System.Web.Helpers;
+using ServerInfo = IXREVAN.Server.Core.ServerInfo;
 using Resources_CR = IXREVAN.Server.Core.Properties.Resources;
 using Resources_UC = IXREVAN.Utils.Properties.Resources;
 
@@ -67,7 +68,8 @@ namespace IXREVAN.Web.Controllers
 		{
 			ViewData["View"] = "login";
 
-			if (!(System.Web.HttpContext.Current.User.Identity as WindowsIdentity).IsAnonymous)
+			var identity = System.Web.HttpContext.Current.User.Identity as WindowsIdentity;
+			if (identity != null && !identity.IsAnonymous)
 			{
 				// give user a chance to reload the page after successfully configuring themselves in the Server Manager
 				return failureImpl(WCF_Resources.String45, new UnreportableException(noPrivileges));
@@ -124,7 +126,7 @@ namespace IXREVAN.Web.Controllers
 			return View("../Error/Index");
 		}
 
-		protected void bindPageRefresh(string refreshCookie, int autoDelay, bool hideNoRefresh)
+		protected void bindPageRefresh(string refreshCookie, int autoDelay = 1, bool hideNoRefresh = false)
 		{
 			ViewData["__delayId"] = refreshCookie;
 			ViewData["__hideNoRefreshCB"] = hideNoRefresh;
@@ -377,7 +379,7 @@ namespace IXREVAN.Web.Controllers
 				return AboutInfoHelper.GetLeft(info) != 0;
 			}
 
-			ViewData["Edition"] = ProductEdition.Unknown;
+			ViewData["Edition"] = ProductEdition.None;
 			return false;
 		}
 
@@ -385,7 +387,7 @@ namespace IXREVAN.Web.Controllers
 		{
 			ViewData["ServerInfo"] = null;
 			ViewData["ServerState"] = null;
-			ViewData["Edition"] = ProductEdition.Unknown;
+			ViewData["Edition"] = ProductEdition.None;
 		}
 
 		protected ActionResult inProgressDisconnectHTML(string reason)
@@ -444,7 +446,7 @@ namespace IXREVAN.Web.Controllers
 				Response.Redirect(url.GetURL(true));
 			}
 
-			return !areCredentialsPassed() && (wi.IsAnonymous || !string.IsNullOrEmpty(HttpContext.Session["forceLogout"] as string));
+			return !areCredentialsPassed() && (wi == null || wi.IsAnonymous || !string.IsNullOrEmpty(HttpContext.Session["forceLogout"] as string));
 		}
 
 		protected string getAuthValue(string name)
@@ -468,7 +470,7 @@ namespace IXREVAN.Web.Controllers
 		{
 			HttpContext.Session.Clear();
 			var wi = System.Web.HttpContext.Current.User.Identity as WindowsIdentity;
-			HttpContext.Session["forceLogout"] = wi.IsAnonymous ? "yes" : wi.User.ToString();
+			HttpContext.Session["forceLogout"] = wi == null || wi.IsAnonymous ? "yes" : wi.User.ToString();
 			HttpContext.Session.Remove("username");
 			HttpContext.Session.Remove("password");
 		}
@@ -565,7 +567,7 @@ namespace IXREVAN.Web.Controllers
 			return defaultIssueType;
 		}
 
-		protected ActionResult RenderAJAXJSResponse<T>(string sourcePage, ViewDataBinder<T> binder, string pageTitle)
+		protected ActionResult RenderAJAXJSResponse<T>(string sourcePage, ViewDataBinder<T> binder, string pageTitle = null)
 			where T : class, IConnector
 		{
 			URL url = getSourcePageURL(sourcePage);

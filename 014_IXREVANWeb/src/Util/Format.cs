@@ -230,7 +230,8 @@ namespace IXREVAN.Web.Util
 			}
 			try
 			{
-				return TimeZoneInfo.FindSystemTimeZoneById(timeZoneID);
+				// TZConvert finds a Windows ID on every platform (Mono knows only IANA IDs).
+				return TimeZoneConverter.TZConvert.GetTimeZoneInfo(timeZoneID);
 			}
 			catch (Exception)
 			{
@@ -248,7 +249,7 @@ namespace IXREVAN.Web.Util
 			{
 				return "warning";
 			}
-			if (severity == Severity.Cancelled || severity == Severity.Interrupted)
+			if (severity == Severity.Cancel || severity == Severity.Terminate)
 			{
 				return "cancel";
 			}

@@ -16,7 +16,9 @@ namespace IXREVAN.Web.Util
             Double,
             Boolean,
             String,
-            Interval
+            Interval,
+            // Taken as given, like String.
+            DateTime
         }
 
         public struct FilterKeySet
@@ -154,7 +156,7 @@ namespace IXREVAN.Web.Util
             return paramTitles[key];
         }
 
-        public static bool HasFilters(NameValueCollection src, string[] filterKeys)
+        public static bool HasFilters(NameValueCollection src, params string[] filterKeys)
         {
             foreach (string key in src.AllKeys)
             {

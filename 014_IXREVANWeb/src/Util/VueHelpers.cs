@@ -51,6 +51,30 @@ namespace IXREVAN.Web.Util
             };
         }
 
+        /// <summary>
+        /// The pager's slots in display order, for the page's script: a gap has no title and no page.
+        /// </summary>
+        public static object[] convertPager(Pager pager)
+        {
+            IList<Pager.Page> pages = pager.GetPages();
+            object[] al = new object[pages.Count];
+            for (int i = 0; i < pages.Count; i++)
+            {
+                Pager.Page p = pages[i];
+                al[i] = new
+                {
+                    segment = p.segmentType,
+                    index = p.indexInSegment,
+                    page = p.page,
+                    title = p.title,
+                    parameter = p.parameter,
+                    isSpace = p.IsSpace,
+                    isCurrent = p.page == pager.CurrentPage
+                };
+            }
+            return al;
+        }
+
         public static string ErrorToJSON(string title, Exception ex, string guidingMessage, string detailedMessage, string licenseType, bool report)
         {
             return JSON.Encode(convertError(title, ex, guidingMessage, detailedMessage, licenseType, report));

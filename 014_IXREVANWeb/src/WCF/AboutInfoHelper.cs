@@ -2,8 +2,6 @@ using System;
 
 using IXREVAN.Server.Core;
 using IXREVAN.Utils;
-using IXREVAN.Utils.Licensing;
-using IXREVAN.Utils.Python;
 
 namespace IXREVAN.Web.WCF
 {

@@ -10,7 +10,7 @@ namespace IXREVAN.Web.WCF
     /// </summary>
     public class ReportableException : OperationException
     {
-        public ReportableException(string message, string detailedMessage, int? errorCode = null, TroubleshootingTips.TipID? tip = null)
+        public ReportableException(string message, string detailedMessage = null, int? errorCode = null, TroubleshootingTips.TipID? tip = null)
             : base(message, errorCode, tip)
         {
             DetailedMessage = detailedMessage;

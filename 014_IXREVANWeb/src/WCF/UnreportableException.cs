@@ -10,7 +10,7 @@ namespace IXREVAN.Web.WCF
     /// </summary>
     public class UnreportableException : OperationException
     {
-        public UnreportableException(string message, string additionalData, int? errorCode = null, TroubleshootingTips.TipID? tip = null)
+        public UnreportableException(string message, string additionalData = null, int? errorCode = null, TroubleshootingTips.TipID? tip = null)
             : base(message, errorCode, tip)
         {
             AdditionalData = additionalData;
