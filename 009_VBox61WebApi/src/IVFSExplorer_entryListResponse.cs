@@ -1,4 +1,4 @@
-namespace VBox61WebApi
+namespace IXREVAN.VM.VirtualBox.Web.VBox61WebApi
 {
     using System.Diagnostics;
     using System.Xml.Serialization;

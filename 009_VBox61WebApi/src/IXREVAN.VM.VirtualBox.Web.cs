@@ -1,4 +1,4 @@
-namespace VBox61WebApi {
+namespace IXREVAN.VM.VirtualBox.Web.VBox61WebApi {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,4 +1,4 @@
-namespace VBox61WebApi {
+namespace IXREVAN.VM.VirtualBox.Web.VBox61WebApi {
     using System.Xml.Serialization;
     using System;
     

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace VBox61WebApi {
+namespace IXREVAN.VM.VirtualBox.Web.VBox61WebApi {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.virtualbox.org/")]

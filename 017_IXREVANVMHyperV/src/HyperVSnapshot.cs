@@ -273,7 +273,7 @@ namespace IXREVAN.VM.HyperV
 
             // The three child monitors each take a share of the overall progress: power off,
             // apply, power on.
-            var monitor = new ProgressMonitor(ratio: 1);
+            var monitor = new ProgressMonitor(null, 1);
             if (progress != null) monitor.AddProgressReporter(new ProgressRoutineReporter(progress));
             var powerOffMonitor = new ProgressMonitor(monitor);
             var snapshotRevertMonitor = new ProgressMonitor(monitor);

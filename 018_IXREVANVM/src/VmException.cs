@@ -14,6 +14,20 @@ namespace IXREVAN.VM
     /// </summary>
     public class VmException : Exception
     {
+        // System error codes the backends report: timed out, remote version not supported, object
+        // reference no longer valid.
+        public const int E_CONNECT_TIMEOUT = 1460;
+        public const int E_INCOMPATIBLE_REMOTE = 1638;
+        public const int E_INVALID_OBJECT_REFERENCE = 6;
+
+        /// <summary>
+        /// An exception nothing mapped: the scope is Unhandled.
+        /// </summary>
+        public VmException (Exception innerException) :
+            this (innerException, ErrorScope.Unhandled)
+        {
+        }
+
         public VmException (string message, ErrorScope scope, int systemErrorCode) :
             this (message, scope, null, systemErrorCode)
         {
@@ -109,16 +123,16 @@ namespace IXREVAN.VM
                 return new Win32Exception ((int) HRESULT.HRESULT_CODE (comEx.ErrorCode));
 
             if (ex is UnauthorizedAccessException)
-                return new Win32Exception ((int) WIN32_ERRORCODE.ERROR_ACCESS_DENIED);
+                return new Win32Exception ((int) Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
             if (ex is DirectoryNotFoundException || ex is DriveNotFoundException)
-                return new Win32Exception ((int) WIN32_ERRORCODE.ERROR_PATH_NOT_FOUND);
+                return new Win32Exception ((int) Win32ErrorCodes.ERROR_PATH_NOT_FOUND);
 
             if (ex is FileNotFoundException)
-                return new Win32Exception ((int) WIN32_ERRORCODE.ERROR_FILE_NOT_FOUND);
+                return new Win32Exception ((int) Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
 
             if (ex is PathTooLongException)
-                return new Win32Exception ((int) WIN32_ERRORCODE.ERROR_FILENAME_EXCED_RANGE);
+                return new Win32Exception ((int) Win32ErrorCodes.ERROR_FILENAME_EXCED_RANGE);
 
             return ex;
         }

@@ -23,6 +23,25 @@ namespace IXREVAN.VM {
         /// <summary>
         /// The state is currently unknown
         /// </summary>
-        Unknown = 0x100
+        Unknown = 0x100,
+
+        // The names the backends use for these states.
+        Off = PoweredOff,
+        PowerOff = PoweredOff,
+        VmPowerStatePoweredOff = PoweredOff,
+        On = PoweredOn,
+        PowerOn = PoweredOn,
+        Running = PoweredOn,
+        VmPowerStatePoweredOn = PoweredOn,
+        Paused = Suspended,
+        VmPowerStateSuspended = Suspended,
+        Suspending = Pending,
+        Transient = Pending,
+        Transitioning = Pending,
+        Busy = Pending,
+        Undefined = Unknown,
+        NotTaken = Unknown,
+        VmPowerStateUnknown = Unknown,
+        VmPowerStateOther = Unknown
     }
 }

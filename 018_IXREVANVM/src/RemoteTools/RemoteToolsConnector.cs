@@ -252,7 +252,7 @@ namespace IXREVAN.VM.RemoteTools
             }
 
             SERVICE_STATUS status = scm.CheckPending();
-            if (status.dwCurrentState == ServiceStateExt.ServiceStopped)
+            if (status.dwCurrentState == ServiceStateExt.Stopped)
                 throw new System.ComponentModel.Win32Exception((int)status.dwWin32ExitCode);
         }
 
@@ -269,7 +269,7 @@ namespace IXREVAN.VM.RemoteTools
             }
 
             SERVICE_STATUS status = scm.CheckPending();
-            if (status.dwCurrentState == ServiceStateExt.ServiceStopped)
+            if (status.dwCurrentState == ServiceStateExt.Stopped)
                 return;
 
             throw new System.ComponentModel.Win32Exception((int)status.dwWin32ExitCode);
@@ -452,7 +452,7 @@ namespace IXREVAN.VM.RemoteTools
                 }
             }
 
-            if (state != ServiceStateExt.ServiceRunning)
+            if (state != ServiceStateExt.Running)
                 throw new TimeoutException();
         }
 

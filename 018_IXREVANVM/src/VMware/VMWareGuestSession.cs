@@ -714,6 +714,31 @@ namespace IXREVAN.VM.VMware {
         private const int ERROR_INVALID_PARAMETER = 87;
 
         /// <summary>
+        /// Error code reported when access to a guest object or a local file is denied
+        /// </summary>
+        private const int ERROR_ACCESS_DENIED = 5;
+
+        /// <summary>
+        /// Error code reported when a guest file or process is not found
+        /// </summary>
+        private const int ERROR_FILE_NOT_FOUND = 2;
+
+        /// <summary>
+        /// Error code reported when a local directory is not found
+        /// </summary>
+        private const int ERROR_PATH_NOT_FOUND = 3;
+
+        /// <summary>
+        /// Error code reported when a path names a directory where a file is expected, or the reverse
+        /// </summary>
+        private const int ERROR_DIRECTORY = 267;
+
+        /// <summary>
+        /// Error code reported when the server does not answer in time
+        /// </summary>
+        private const int ERROR_TIMEOUT = 1460;
+
+        /// <summary>
         /// Guest virtual machine associated with this session
         /// </summary>
         private readonly VMWareGuest guest;

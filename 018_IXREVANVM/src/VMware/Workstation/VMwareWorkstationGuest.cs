@@ -63,7 +63,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
                 // The online flag adds the memory state to the snapshot. Otherwise no options are
                 // passed.
-                VixError arg = VixInterop.VixVM_CreateSnapshot(this.Handle, ptr, ptr2, online ? VixCreateSnapshotOptions.VIX_SNAPSHOT_INCLUDE_MEMORY : default(VixCreateSnapshotOptions), VixHandle.VIX_INVALID_HANDLE, handler.Callback, IntPtr.Zero);
+                VixHandle arg = VixInterop.VixVM_CreateSnapshot(this.Handle, ptr, ptr2, online ? VixCreateSnapshotOptions.VIX_SNAPSHOT_INCLUDE_MEMORY : default(VixCreateSnapshotOptions), VixHandle.VIX_INVALID_HANDLE, handler.Callback, IntPtr.Zero);
                 handler.RunJob(arg);
                 // The host is asked for the current snapshot after the job finishes, and that
                 // snapshot is taken to be the one just created.
@@ -115,7 +115,7 @@ namespace IXREVAN.VM.VMware.Workstation
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:
-                        ((VMWareHost)this.Host).OnCommunicationError();
+                        ((VMwareWorkstationHost)this.Host).OnCommunicationError();
                         throw new VmException(exception, ErrorScope.Communication);
                 }
                 throw new VmException(exception, ErrorScope.VM);
@@ -224,7 +224,7 @@ namespace IXREVAN.VM.VMware.Workstation
             try
             {
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
-                VixError errorCode = VixInterop.VixVM_PowerOff(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
+                VixHandle errorCode = VixInterop.VixVM_PowerOff(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
                 handler.RunJob(errorCode);
             }
             catch (VixException exception)
@@ -264,7 +264,7 @@ namespace IXREVAN.VM.VMware.Workstation
             try
             {
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
-                VixError errorCode = VixInterop.VixVM_PowerOn(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, VixHandle.VIX_INVALID_HANDLE, handler.Callback, IntPtr.Zero);
+                VixHandle errorCode = VixInterop.VixVM_PowerOn(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, VixHandle.VIX_INVALID_HANDLE, handler.Callback, IntPtr.Zero);
                 handler.RunJob(errorCode);
             }
             catch (VixException exception)
@@ -320,7 +320,7 @@ namespace IXREVAN.VM.VMware.Workstation
             try
             {
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
-                VixError errorCode = VixInterop.VixVM_Reset(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
+                VixHandle errorCode = VixInterop.VixVM_Reset(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
                 handler.RunJob(errorCode);
             }
             catch (VixException exception)
@@ -349,7 +349,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
                 // Resetting from the guest asks the guest OS to restart. When the guest cannot run
                 // power scripts, this is reported the same way as a machine that is not running.
-                VixError errorCode = VixInterop.VixVM_Reset(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_FROM_GUEST, handler.Callback, IntPtr.Zero);
+                VixHandle errorCode = VixInterop.VixVM_Reset(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_FROM_GUEST, handler.Callback, IntPtr.Zero);
                 handler.RunJob(errorCode);
             }
             catch (VixException exception)
@@ -391,7 +391,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
                 // Powering off from the guest asks the guest OS to shut down. It does not cut
                 // power directly.
-                VixError errorCode = VixInterop.VixVM_PowerOff(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_FROM_GUEST, handler.Callback, IntPtr.Zero);
+                VixHandle errorCode = VixInterop.VixVM_PowerOff(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_FROM_GUEST, handler.Callback, IntPtr.Zero);
                 handler.RunJob(errorCode);
             }
             catch (VixException exception)
@@ -439,7 +439,7 @@ namespace IXREVAN.VM.VMware.Workstation
             try
             {
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
-                VixError errorCode = VixInterop.VixVM_Suspend(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
+                VixHandle errorCode = VixInterop.VixVM_Suspend(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
                 handler.RunJob(errorCode);
             }
             catch (VixException exception)

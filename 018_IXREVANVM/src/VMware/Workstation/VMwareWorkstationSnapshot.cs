@@ -132,7 +132,7 @@ namespace IXREVAN.VM.VMware.Workstation
 					VixInterop.VixVM_RevertToSnapshot(
 						guest.Handle,
 						handle,
-						VixVMPowerOptions.VIX_VMPOWEROP_NORMAL,
+						(int)VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL,
 						VixHandle.VIX_INVALID_HANDLE,
 						jobhandler.Callback,
 						IntPtr.Zero
@@ -174,7 +174,7 @@ namespace IXREVAN.VM.VMware.Workstation
 					VixInterop.VixVM_RemoveSnapshot(
 						guest.Handle,
 						handle,
-						removeChildren ? VixRemoveSnapshotOptions.VIX_SNAPSHOT_REMOVE_CHILDREN : VixRemoveSnapshotOptions.VIX_SNAPSHOT_NONE,
+						removeChildren ? VixRemoveSnapshotOptions.VIX_SNAPSHOT_REMOVE_CHILDREN : VixRemoveSnapshotOptions.NO,
 						jobhandler.Callback,
 						IntPtr.Zero
 					)

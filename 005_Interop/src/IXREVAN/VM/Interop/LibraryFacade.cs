@@ -247,6 +247,7 @@ namespace IXREVAN.VM.Interop
                     try
                     {
                         guestSession = vmGuest.CreateGuestSession(username, password, interactive);
+                        guestSession.Connect(null);
                         var hGuestSession = new IntPtr(Interlocked.Increment(ref NextHandle));
                         vmObjects.TryAdd(hGuestSession, guestSession);
                         GC.KeepAlive(this);
@@ -269,6 +270,54 @@ namespace IXREVAN.VM.Interop
             LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
             GC.KeepAlive(this);
             return new IntPtr(-1);
+        }
+
+        /// <summary>
+        /// Writes the new directory's path, zero-terminated, into the caller's buffer of
+        /// bufferLength characters; a path that does not fit is reported as error 122.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool CreateTempDirectoryOnGuest(IntPtr hGuestSession, uint bufferLength, char* buffer)
+        {
+            IVmObject vmObject;
+            if (vmObjects.TryGetValue(hGuestSession, out vmObject))
+            {
+                var guestSession = vmObject as IGuestSession;
+                if (guestSession != null)
+                {
+                    try
+                    {
+                        guestSession.Guest.Host.Connect();
+                        string path = guestSession.CreateTempDirectory();
+                        if (path.Length >= bufferLength)
+                        {
+                            LastError.Value.Error = new VmError(new VmException(new Win32Exception(122), ErrorScope.Application, 122));
+                            GC.KeepAlive(this);
+                            return false;
+                        }
+                        for (int i = 0; i < path.Length; i++)
+                            buffer[i] = path[i];
+                        buffer[path.Length] = '\0';
+                        GC.KeepAlive(this);
+                        return true;
+                    }
+                    catch (VmException e1)
+                    {
+                        LastError.Value.Error = new VmError(e1);
+                        GC.KeepAlive(this);
+                        return false;
+                    }
+                    catch (Exception e2)
+                    {
+                        LastError.Value.Error = new VmError(new VmException(e2, ErrorScope.Internal));
+                        GC.KeepAlive(this);
+                        return false;
+                    }
+                }
+            }
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            GC.KeepAlive(this);
+            return false;
         }
 
         /// <summary>

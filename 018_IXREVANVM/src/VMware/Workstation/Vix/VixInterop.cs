@@ -35,6 +35,23 @@ namespace IXREVAN.VM.VMware.Workstation.Vix
             IntPtr clientData);
 
         [DllImport("VIX.dll")]
+        public static extern VixError VixPropertyList_AllocPropertyList(
+            VixHandle hostHandle,
+            out VixHandle resultHandle,
+            VixPropertyID firstPropertyID,
+            IntPtr fisrProp,
+            VixPropertyID nonePropID);
+
+        [DllImport("VIX.dll")]
+        public static extern VixHandle VixHost_OpenVM(
+            VixHandle hostHandle,
+            IntPtr vmxFilePathName,
+            VixVMOpenOptions openOptions,
+            VixHandle propertyListHandle,
+            VixEventProc callbackProc,
+            IntPtr clientData);
+
+        [DllImport("VIX.dll")]
         public static extern VixHandle VixVM_PowerOn(
             VixHandle vmHandle,
             VixVMPowerOpOptions powerOnOptions,
@@ -295,10 +312,10 @@ namespace IXREVAN.VM.VMware.Workstation.Vix
         /// buffer big enough for its id's type, since the native side writes through ValuePtr.
         /// Lists of zero or more than three properties throw NotImplementedException.
         /// </summary>
-        public static VixError VixGetPropertiesExt(VixHandle handle, IList<VixProperty> props)
+        public static VixError VixGetPropertiesExt(VixHandle handle, params VixProperty[] props)
         {
             VixError err = VixError.VIX_OK;
-            switch (props.Count)
+            switch (props.Length)
             {
                 case 1:
                     err = VixInterop.Vix_GetProperties(handle,

@@ -12,7 +12,7 @@ namespace IXREVAN.VM.VMware.Workstation.Vix
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public VixJobHandler(ProgressRoutine progressRoutine, params VixProperty[] requestedProperties)
+		public VixJobHandler(ProgressRoutine progressRoutine = null, params VixProperty[] requestedProperties)
 		{
 			this.progressRoutine = progressRoutine;
 			this.Properties = requestedProperties;
@@ -110,7 +110,7 @@ namespace IXREVAN.VM.VMware.Workstation.Vix
 				List<VixProperty> apiProps = new List<VixProperty>(Properties.Length + 1) { jobResultProp };
 				apiProps.AddRange(Properties);
 
-				error = VixInterop.VixGetPropertiesExt(jobHandle, apiProps);
+				error = VixInterop.VixGetPropertiesExt(jobHandle, apiProps.ToArray());
 				VixError jobStatus = (VixError)jobResultProp.GetValue<VixLongPropertyValue>().Value;
 				// A job failure overrides any property read error; otherwise the property read
 				// result stands.
