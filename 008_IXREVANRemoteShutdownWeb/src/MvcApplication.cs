@@ -52,7 +52,7 @@ namespace IXREVAN.RemoteShutdown.Web
         private class RemoteShutdownDescriptor : SharewareProductDescriptor
         {
             public RemoteShutdownDescriptor()
-                : base("1f5c13f0-de50-4f20-b912-f143ceb1b62d", ProductEdition.Pro, ProductEdition.Pro, LicenseType.PerRemoteTargets, 25, false, Resources.String66)
+                : base("1f5c13f0-de50-4f20-b912-f143ceb1b62d", ProductEdition.Professional, ProductEdition.Professional, LicenseType.Nodes, 25, false, Resources.String66)
             {
             }
 

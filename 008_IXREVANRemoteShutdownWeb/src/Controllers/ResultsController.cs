@@ -60,7 +60,7 @@ namespace IXREVAN.RemoteShutdown.Web.Controllers
             // An rt of "individual" keeps only individual runs, and "tasks" keeps run-now and
             // scheduled task runs. Any other value, or none, leaves RunTypes null, which means all
             // run types.
-            condition.RunTypes = "individual".Equals(runType) ? new RunType[] { RunType.Individual } : "tasks".Equals(runType) ? new RunType[] { RunType.RunNowTask, RunType.Scheduled } : null/*all*/;
+            condition.RunTypes = "individual".Equals(runType) ? new RunType[] { RunType.Manual } : "tasks".Equals(runType) ? new RunType[] { RunType.RunNowTask, RunType.Scheduled } : null/*all*/;
             // Individual runs have no task, so the task filter is dropped for them. An empty task
             // selection also means no task filter.
             condition.TaskIDs = "individual".Equals(runType) || selectedTaskIDs.Length == 0 ? null : selectedTaskIDs;
@@ -152,7 +152,7 @@ namespace IXREVAN.RemoteShutdown.Web.Controllers
 
             RunsSelectCondition condition = new RunsSelectCondition();
             string runType = HttpContext.Request.QueryString["rt"];
-            condition.RunTypes = "individual".Equals(runType) ? new RunType[] { RunType.Individual } : "tasks".Equals(runType) ? new RunType[] { RunType.RunNowTask, RunType.Scheduled } : null/*all*/;
+            condition.RunTypes = "individual".Equals(runType) ? new RunType[] { RunType.Manual } : "tasks".Equals(runType) ? new RunType[] { RunType.RunNowTask, RunType.Scheduled } : null/*all*/;
             condition.TaskIDs = "individual".Equals(runType) || selectedTaskIDs.Length == 0 ? null : selectedTaskIDs;
 
             URL invalidFilterURL;
@@ -209,7 +209,7 @@ namespace IXREVAN.RemoteShutdown.Web.Controllers
 		/// Returns one page of tasks, optionally narrowed by a name search in qf. The result is a
 		/// script call that hands the task nodes and pager to filterModel.
 		/// </summary>
-		public ActionResult bindLoadTasks(URL pageUrl, Connector cInstance, TimeZoneInfo currentTimeZone)
+		protected ActionResult bindLoadTasks(URL pageUrl, Connector cInstance, TimeZoneInfo currentTimeZone)
         {
             int page = Pager.RequestedPage();
             int pageSize = Pager.SelectedPageSize("tasks_page", 25);
@@ -369,7 +369,7 @@ namespace IXREVAN.RemoteShutdown.Web.Controllers
 		/// Keep-alive for the page scripts. It answers with a bare ";" so the response runs as
 		/// empty JavaScript.
 		/// </summary>
-		public ActionResult bindKeepAlive(URL pageUrl, Connector cInstance, TimeZoneInfo currentTimeZone)
+		protected ActionResult bindKeepAlive(URL pageUrl, Connector cInstance, TimeZoneInfo currentTimeZone)
         {			
             return new ContentResult() { Content = ";" };
         }

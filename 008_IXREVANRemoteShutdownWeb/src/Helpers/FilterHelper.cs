@@ -68,9 +68,35 @@ namespace IXREVAN.RemoteShutdown.Web.Helpers
             });
         }
 
+        /// <summary>
+        /// Builds one run's per-machine results page: the run header with its device counts, the
+        /// machine rows and the pager.
+        /// </summary>
+        public static string ResultsToJSON(RunInfo run, MachineResultInfo[] results, Pager pager, TimeZoneInfo currentTimeZone)
+        {
+            DateTimeFormatProvider formatter = IXREVAN.Web.Util.Format.GetDateTimeFormatProvider(currentTimeZone);
+
+            object[] ttos = new object[results.Length];
+
+            int i = 0;
+            foreach (MachineResultInfo mr in results)
+            {
+                ttos[i] = convertResult(mr, formatter);
+
+                i++;
+            }
+
+            return Json.Encode(new
+            {
+                run = convertRun(run, formatter, pager.ItemsCount),
+                results = ttos,
+                pages = convertPager(pager)
+            });
+        }
+
         private static object convertResult(MachineResultInfo mr, DateTimeFormatProvider formatter)
         {
-            string time = Formatter.FormatTimeSpan(TimeSpan.FromMilliseconds(mr.Duration), TimeSpanFormat.ShortTime, TimeSpanPrecision.Seconds);
+            string time = Formatter.FormatTimeSpan(TimeSpan.FromMilliseconds(mr.Duration), TimeSpanFormat.Short, TimeSpanPrecision.Seconds);
             string dd = !string.IsNullOrEmpty(mr.GroupName) ? mr.GroupName : "";
             // Builds group\OU\name, adding each separator only when something precedes it, e.g.
             // group "G", OU empty, name "PC1" gives "G\PC1".
@@ -146,14 +172,14 @@ namespace IXREVAN.RemoteShutdown.Web.Helpers
 
         private static object convertRun(RunInfo run, DateTimeFormatProvider formatter, int? machines = null)
         {
-            string duration = Formatter.FormatTimeSpan(TimeSpan.FromMilliseconds(run.Duration), TimeSpanFormat.ShortTime, TimeSpanPrecision.Seconds);
+            string duration = Formatter.FormatTimeSpan(TimeSpan.FromMilliseconds(run.Duration), TimeSpanFormat.Short, TimeSpanPrecision.Seconds);
             // The device count is the sum of all four outcome counts, e.g. 3+1+0+1 gives 5.
             long devices = run.Succeeded + run.Warnings + run.Errors + run.Cancelled;
 
             return new
             {
                 id = run.ID,
-                icon = Format.GetSeverityIconKey(run.IsOperated ? Severity.Success : run.Severity),
+                icon = Format.GetSeverityIconKey(run.IsOperated ? Severity.OK : run.Severity),
                 operationType = run.OperationType,
                 operationTitle = Format.GetOperationTitle(run.OperationType),
                 runTypeIcon = Format.GetRunTypeIconKey(run),

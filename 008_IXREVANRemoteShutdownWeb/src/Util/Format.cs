@@ -59,7 +59,7 @@ namespace IXREVAN.RemoteShutdown.Web.Util
         /// </summary>
         public static string GetSeverityIconKey(Severity severity)
         {
-            if (severity == Severity.Success)
+            if (severity == Severity.OK)
             {
                 return "ok";
             }
@@ -67,7 +67,7 @@ namespace IXREVAN.RemoteShutdown.Web.Util
             {
                 return "warning";
             }
-            else if (severity == Severity.Cancel || severity == Severity.Details)
+            else if (severity == Severity.Cancel || severity == Severity.Info)
             {
                 return "cancel";
             }
@@ -83,7 +83,7 @@ namespace IXREVAN.RemoteShutdown.Web.Util
             {
                 return "detached";
             }
-            else if (run.RunType == IXREVAN.Network.Core.Data.RunType.Immediate)
+            else if (run.RunType == IXREVAN.Network.Core.Data.RunType.Manual)
             {
                 return "manual";
             }
@@ -101,7 +101,7 @@ namespace IXREVAN.RemoteShutdown.Web.Util
             {
                 return Resources.String27;
             }
-            else if (run.RunType == IXREVAN.Network.Core.Data.RunType.Immediate)
+            else if (run.RunType == IXREVAN.Network.Core.Data.RunType.Manual)
             {
                 return Resources.String26;
             }

@@ -37,21 +37,21 @@ namespace IXREVAN.RemoteShutdown.Web.Util
 
             // These types decide how each query value is parsed, so changing one changes which
             // filter values are accepted.
-            paramTypesMap.Add("rtf", ParamType.Int);
+            paramTypesMap.Add("rtf", ParamType.Integer);
             paramTypesMap.Add("rd", ParamType.DateTime);
-            paramTypesMap.Add("ot", ParamType.Int);
+            paramTypesMap.Add("ot", ParamType.Integer);
             paramTypesMap.Add("on", ParamType.DateTime);
-            paramTypesMap.Add("d", ParamType.TimeSpan);
-            paramTypesMap.Add("s", ParamType.Int);
-            paramTypesMap.Add("sa", ParamType.Int);
-            paramTypesMap.Add("wa", ParamType.Int);
-            paramTypesMap.Add("ea", ParamType.Int);
-            paramTypesMap.Add("ca", ParamType.Int);
+            paramTypesMap.Add("d", ParamType.Interval);
+            paramTypesMap.Add("s", ParamType.Integer);
+            paramTypesMap.Add("sa", ParamType.Integer);
+            paramTypesMap.Add("wa", ParamType.Integer);
+            paramTypesMap.Add("ea", ParamType.Integer);
+            paramTypesMap.Add("ca", ParamType.Integer);
             paramTypesMap.Add("cn", ParamType.DateTime);
             paramTypesMap.Add("gn", ParamType.DateTime);
             paramTypesMap.Add("mn", ParamType.DateTime);
             paramTypesMap.Add("de", ParamType.DateTime);
-            paramTypesMap.Add("g", ParamType.Int);
+            paramTypesMap.Add("g", ParamType.Integer);
 
             reverseParamMap.Add("RunType", "rtf");
             reverseParamMap.Add("RunDate", "rd");

@@ -1,0 +1,1 @@
+<%@ Application Inherits="IXREVAN.RemoteShutdown.Web.MvcApplication" Language="C#" %>
