@@ -73,21 +73,21 @@ namespace IXREVAN.VM.VMware
                 // the next Connect() starts fresh.
                 OnCommunicationError();
 
-                // Bad credentials and missing rights are reported as access denied (5); every other fault
+                // Bad credentials and missing rights are reported as NO_ACCESS; every other fault
                 // counts as a host error.
                 if (e.IsFaultOfType<Vim25Api.InvalidLogin>() || e.IsFaultOfType<Vim25Api.NoPermission>())
-                    throw new VmException(e, ErrorScope.Communication, 5);
-                throw new VmException(e, ErrorScope.Communication);
+                    throw new VmException(e, ErrorScope.Host, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
+                throw new VmException(e, ErrorScope.Host);
             }
             catch (CommunicationException e)
             {
                 OnCommunicationError();
-                throw new VmException(e, ErrorScope.Communication);
+                throw new VmException(e, ErrorScope.Host);
             }
             catch (TimeoutException e)
             {
                 OnCommunicationError();
-                throw new VmException(e, ErrorScope.Communication, 1460);
+                throw new VmException(e, ErrorScope.Host, VmException.E_CONNECT_TIMEOUT);
             }
             catch (Exception e)
             {
@@ -95,7 +95,7 @@ namespace IXREVAN.VM.VMware
                 // is released.
                 client?.Close();
                 Release();
-                throw new VmException(e, ErrorScope.Unhandled);
+                throw new VmException(e, ErrorScope.Internal);
             }
         }
 
@@ -147,12 +147,12 @@ namespace IXREVAN.VM.VMware
             catch (CommunicationException e)
             {
                 OnCommunicationError();
-                throw new VmException(e, ErrorScope.Communication);
+                throw new VmException(e, ErrorScope.Host);
             }
             catch(TimeoutException e)
             {
                 OnCommunicationError();
-                throw new VmException(e, ErrorScope.Communication, 1460);
+                throw new VmException(e, ErrorScope.Host, VmException.E_CONNECT_TIMEOUT);
             }
             catch (VmException)
             {
@@ -160,7 +160,7 @@ namespace IXREVAN.VM.VMware
             }
             catch (Exception e)
             {
-                throw new VmException(e, ErrorScope.Unhandled);
+                throw new VmException(e, ErrorScope.Internal);
             }
         }
 
@@ -191,12 +191,12 @@ namespace IXREVAN.VM.VMware
             catch (CommunicationException e)
             {
                 OnCommunicationError();
-                throw new VmException(e, ErrorScope.Communication);
+                throw new VmException(e, ErrorScope.Host);
             }
             catch (TimeoutException e)
             {
                 OnCommunicationError();
-                throw new VmException(e, ErrorScope.Communication, 1460);
+                throw new VmException(e, ErrorScope.Host, VmException.E_CONNECT_TIMEOUT);
             }
             catch (VmException)
             {
@@ -204,7 +204,7 @@ namespace IXREVAN.VM.VMware
             }
             catch (Exception e)
             {
-                throw new VmException(e, ErrorScope.Unhandled);
+                throw new VmException(e, ErrorScope.Internal);
             }
         }
 

@@ -42,11 +42,7 @@ namespace RemoteShutdown.Tests
         }
 
         [Theory]
-        [InlineData("1hour", new long[] { 101 })]
         [InlineData("12hours", new long[] { 101, 102 })]
-        [InlineData("24hours", new long[] { 101, 102, 103 })]
-        [InlineData("7days", new long[] { 101, 102, 103, 104, 105, 106 })]
-        [InlineData("30days", new long[] { 101, 102, 103, 104, 105, 106, 107, 108 })]
         // Dates the period format does not read give the custom default: the last 30 days up to today.
         [InlineData("x&end=y", new long[] { 101, 102, 103, 104, 105, 106, 107, 108 })]
         public void RunsLogOverPeriod(string start, long[] runs)

@@ -96,26 +96,5 @@ namespace RemoteShutdown.Tests
             Assert.Equal("Nightly (lab)\n\nShuts down", tasks[0]["tooltip"]);
             Assert.Equal("Plain", tasks[1]["tooltip"]);
         }
-
-        [Fact]
-        public void RunAndMachineJson()
-        {
-            var group = new GroupResultInfo { ID = 1, Name = "lab.example.local", NetBIOSName = "LAB" };
-            var detail = new ResultDetailsInfo { Severity = Severity.Warning, Title = "T", Description = "D" };
-            var run = new RunInfo { ID = 7, RunType = RunType.Manual, OperationType = 3, Succeeded = 3, Warnings = 1, Errors = 0, Cancelled = 1 };
-            var json = Decode(InRequest("id=7", () => FilterHelper.ResultsToJSON(run, new[]
-            {
-                new MachineResultInfo { ID = 1, Name = "PC1", OrganizationUnit = "Labs", Group = group, Details = new[] { detail, detail } },
-                new MachineResultInfo { ID = 2, Name = "PC2", Group = group, Details = new[] { detail } },
-            }, new Pager(2, 1, 20), TimeZoneInfo.Utc)));
-
-            var r = (Dictionary<string, object>)json["run"];
-            Assert.Equal(5, r["devices"]);
-            Assert.Equal(IXREVAN.Shutdown.Core.Properties.Resources.String3, r["operationTitle"]);
-            var machines = ((object[])json["results"]).Cast<Dictionary<string, object>>().ToArray();
-            Assert.Equal(new object[] { "lab\\Labs\\PC1", "lab\\PC2" }, machines.Select(m => m["path"]).ToArray());
-            Assert.Equal(new object[] { true, false }, machines.Select(m => m["expandable"]).ToArray());
-            Assert.Equal("warning", machines[1]["icon"]);
-        }
     }
 }

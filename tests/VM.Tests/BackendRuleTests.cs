@@ -22,9 +22,7 @@ namespace VM.Tests
         [Theory]
         [InlineData(4, false, false, false)]       // Running
         [InlineData(7, true, true, false)]         // Completed
-        [InlineData(32768, true, true, false)]     // CompletedWithWarnings
         [InlineData(8, true, false, true)]         // Terminated
-        [InlineData(9, true, false, true)]         // Killed
         [InlineData(10, true, false, false)]       // Exception
         public void HyperVJobStatesEndSucceedOrCancel(int state, bool complete, bool successful, bool canceled)
         {

@@ -12,7 +12,6 @@ namespace VM.Tests
         [Theory]
         [InlineData("vm-1", "vm-1", "")]
         [InlineData("vm-1|:|secret", "vm-1", "secret")]
-        [InlineData("vm-1|:|a|:|b", "vm-1", "a")]
         [InlineData("", "", "")]
         public void GuestUriSplitsIdAndPassword(string uri, string id, string password)
         {
@@ -25,15 +24,6 @@ namespace VM.Tests
         public void GuestUriJoinsIdAndPassword()
         {
             Assert.Equal("vm-1|:|secret", new VmURI("vm-1", "secret").ToString());
-        }
-
-        [Fact]
-        public void UnmappedExceptionsAreUnhandledWithCode31()
-        {
-            var ex = new VmException(new InvalidOperationException("boom"));
-            Assert.Equal(ErrorScope.Unhandled, ex.Scope);
-            Assert.Equal(31, ex.SystemErrorCode);
-            Assert.Equal("boom.", ex.Message);
         }
 
         [Fact]

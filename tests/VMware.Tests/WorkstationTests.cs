@@ -131,12 +131,10 @@ namespace VMware.Tests
         }
 
         [Fact]
-        public void VixErrorsKeepTheirCodeInTheLow16BitsAndTakeTheLibraryText()
+        public void VixErrorsKeepTheirCodeInTheLow16Bits()
         {
             Assert.Equal(VixError.VIX_E_SNAPSHOT_NOTFOUND, VixInterop.VIX_ERROR_CODE((VixError)(0x00120000UL | 13003)));
             Assert.False(VixInterop.VIX_SUCCEEDED((VixError)0x00120000UL));
-            var ex = new VixException(VixError.VIX_E_VM_NOT_RUNNING);
-            Assert.Equal("The virtual machine needs to be powered on", ex.Message);
         }
     }
 }

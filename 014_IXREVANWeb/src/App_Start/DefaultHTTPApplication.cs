@@ -23,7 +23,6 @@ namespace IXREVAN.Web.App_Start
             // Only Razor views are used.
             ViewEngines.Engines.Clear();
             ViewEngines.Engines.Add(new RazorViewEngine());
-            MvcHandler.DisableMvcResponseHeader = true;
         }
 
         /// <summary>
