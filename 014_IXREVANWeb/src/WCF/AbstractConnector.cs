@@ -217,8 +217,8 @@ namespace IXREVAN.Web.WCF
         {
             if (proxy != null)
             {
+                // Abort tears the channel down; a Close after it blocks on Mono's duplex channel.
                 proxy.Abort();
-                proxy.Close();
                 proxy = null;
             }
         }
