@@ -16,6 +16,10 @@ namespace IXREVAN.PingMonitor.Web
         public static MonitoringSessionManager MonitoringSessionManager {get;} = new MonitoringSessionManager();
         protected override void Application_Start()
         {
+            // Mono: every open duplex channel keeps a pool thread for its receive loop (one per
+            // monitoring session), so the pool gets head room; otherwise requests wait for it to grow.
+            System.Threading.ThreadPool.GetMinThreads(out int workers, out int ports);
+            System.Threading.ThreadPool.SetMinThreads(System.Math.Max(workers, 100), System.Math.Max(ports, 100));
             // The default ports must be set before base startup. Connector credentials built later
             // fall back to these values.
             ConnectorCredentials.DefaultIntranetPort = 48030;
@@ -34,36 +38,53 @@ namespace IXREVAN.PingMonitor.Web
             GlobalConfiguration.Configuration.Routes.MapHttpRoute(
                 name: "PingMonitorAPI",
                 routeTemplate: "updateWS",
-                defaults: new { WS = RouteParameter.Optional }
+                defaults: new { controller = "WS" }
             );
             GlobalConfiguration.Configuration.Routes.MapHttpRoute(
                 name: "PingMonitorAPIStatus",
                 routeTemplate: "updateWSStatus",
-                defaults: new { WSStatus = RouteParameter.Optional }
+                defaults: new { controller = "WSStatus" }
             );
             GlobalConfiguration.Configuration.Routes.MapHttpRoute(
                 name: "PingMonitorAPIAlerts",
                 routeTemplate: "updateWSAlerts",
-                defaults: new { WSAlerts = RouteParameter.Optional }
+                defaults: new { controller = "WSAlerts" }
             );
             GlobalConfiguration.Configuration.Routes.MapHttpRoute(
                 name: "PingMonitorAPIAlertsDetails",
                 routeTemplate: "updateWSAlertsDetails",
-                defaults: new { WSAlertsDetails = RouteParameter.Optional }
+                defaults: new { controller = "WSAlerts" }
             );
             GlobalConfiguration.Configuration.Routes.MapHttpRoute(
                 name: "PingMonitorAPIHosts",
                 routeTemplate: "updateWSHosts",
-                defaults: new { WSHosts = RouteParameter.Optional }
+                defaults: new { controller = "WSHosts" }
             );
             GlobalConfiguration.Configuration.Routes.MapHttpRoute(
                 name: "PingMonitorAPIHostDetails",
                 routeTemplate: "updateWSHostDetails",
-                defaults: new { WSHostDetails = RouteParameter.Optional }
+                defaults: new { controller = "WSHostDetails" }
             );
             // MVC routes go last, after the Web API routes above.
             App_Start.RouteConfig.RegisterRoutes(RouteTable.Routes);
 
+        }
+
+        /// <summary>
+        /// Mono: Response.Redirect ends the request by aborting the thread, and under MVC's
+        /// asynchronous handler that abort comes back here as an error although the redirect was
+        /// sent; it is cleared so the redirect goes out instead of an error page.
+        /// </summary>
+        protected override void Application_Error(object sender, System.EventArgs e)
+        {
+            // Response.End aborts with a plain object as state; a request timeout aborts with its own type.
+            var abort = Server.GetLastError() as System.Threading.ThreadAbortException;
+            if (abort != null && abort.ExceptionState != null && abort.ExceptionState.GetType() == typeof(object))
+            {
+                Server.ClearError();
+                return;
+            }
+            base.Application_Error(sender, e);
         }
 
                 protected virtual void Application_End()

@@ -185,10 +185,10 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       long[] checkedHostIDs = URLQuery.GetSelectedIDsFrom(HttpContext.Request.QueryString, "h");
 
       ParentGroupInfo[] groupInfoArray = selectedGroupIds.Length == 0 ? ParentGroupInfo.EmptyInfos :
-        Array.ConvertAll(selectedGroupIds, val => new ParentGroupInfo { ID = val, Depth = IXREVAN.Data.Tree.Depth.Selected });
+        Array.ConvertAll(selectedGroupIds, val => new ParentGroupInfo { ID = val, Depth = IXREVAN.Data.Tree.Depth.Infinite });
 
       ParentGroupInfo[] immediateGroupInfoArray = selectedGroupIdsImmediate.Length == 0 ? ParentGroupInfo.EmptyInfos :
-        Array.ConvertAll(selectedGroupIdsImmediate, val => new ParentGroupInfo { ID = val, Depth = IXREVAN.Data.Tree.Depth.Immediate });
+        Array.ConvertAll(selectedGroupIdsImmediate, val => new ParentGroupInfo { ID = val, Depth = IXREVAN.Data.Tree.Depth.One });
 
       List<ParentGroupInfo> parentGroupInfos = new List<ParentGroupInfo>();
       parentGroupInfos.AddRange(immediateGroupInfoArray);
@@ -653,6 +653,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
     #region Target Actions
 
+    [NonAction]
     public ActionResult bindSet(URL pageUrl, DuplexConnector cInstance, TimeZoneInfo currentTimeZone)
     {
       // Despite the ViewData key, these are alert IDs. Each one gets an identical update.
@@ -745,16 +746,16 @@ namespace IXREVAN.PingMonitor.Web.Controllers
             break;
 
           case "1hour":
-            return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 1, Measurement = FocusIntervalMeasurement.Hour }, timeZoneId);
+            return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 1, Measurement = MeasuredTimeSpan.Hours }, timeZoneId);
 
           case "12hours":
-            return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 12, Measurement = FocusIntervalMeasurement.Hour }, timeZoneId);
+            return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 12, Measurement = MeasuredTimeSpan.Hours }, timeZoneId);
 
           case "7days":
-            return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 7, Measurement = FocusIntervalMeasurement.Day }, timeZoneId);
+            return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 7, Measurement = MeasuredTimeSpan.Days }, timeZoneId);
 
           case "30days":
-            return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 30, Measurement = FocusIntervalMeasurement.Day }, timeZoneId);
+            return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 30, Measurement = MeasuredTimeSpan.Days }, timeZoneId);
 
           default:
             ViewData["DateType"] = null;
@@ -764,7 +765,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
       // The 24-hour interval is reached both for a missing key and for "24hours".
       ViewData["DateType"] = "24hours";
-      return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 24, Measurement = FocusIntervalMeasurement.Hour }, timeZoneId);
+      return Connector<IPingMonitorWebServer>.GetOnlineInterval(new OnlineFocusIntervalInfo { Count = 24, Measurement = MeasuredTimeSpan.Hours }, timeZoneId);
     }
     #endregion Target Actions
   }

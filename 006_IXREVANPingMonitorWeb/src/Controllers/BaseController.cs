@@ -4,6 +4,7 @@ using IXREVAN.PingMonitor.Core;
 using IXREVAN.PingMonitor.Core.Web;
 using IXREVAN.PingMonitor.Web.Helpers;
 using IXREVAN.PingMonitor.Web.Util;
+using Format = IXREVAN.PingMonitor.Web.Util.Format;
 using IXREVAN.PingMonitor.Web.WCF;
 using IXREVAN.Server.Core.Web;
 using IXREVAN.Utils;
@@ -54,6 +55,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         bindLoadGroups, "");
     }
 
+    [NonAction]
     public ActionResult bindLoadGroups(URL pageUrl, DuplexConnector cInstance, System.TimeZoneInfo currentTimeZone)
     {
       long?[] groups = URLQuery.GetSelectedIDsNFrom(HttpContext.Request.QueryString, "g");
@@ -69,16 +71,17 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         bindLoadHosts, "");
     }
 
+    [NonAction]
     public ActionResult bindLoadHosts(URL pageUrl, DuplexConnector cInstance, System.TimeZoneInfo currentTimeZone)
     {
       HostsSelectCondition selectCondition = new HostsSelectCondition();
-      var depth = Data.Tree.Depth.subTree;
+      var depth = Data.Tree.Depth.Infinite;
       // "g" takes precedence and means subtree. Only when "g" is absent is "gi" read, with
       // immediate depth.
       var parentGroupIDString = HttpContext.Request.QueryString["g"];
       if (parentGroupIDString == null)
       {
-        depth = Data.Tree.Depth.immediate;
+        depth = Data.Tree.Depth.One;
         parentGroupIDString = HttpContext.Request.QueryString["gi"];
       }
       long parentGrouid;
@@ -155,7 +158,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         {
           iData.error = "focus_interval";
           idxParam = OnlineFocusIntervalInfo.FindClosest(
-            new OnlineFocusIntervalInfo() { Count = (int)liveParam.Value, Measurement = FocusIntervalMeasuredIn.minutes }, focusIntervals);
+            new OnlineFocusIntervalInfo() { Count = (int)liveParam.Value, Measurement = MeasuredTimeSpan.Minutes }, focusIntervals);
         }
 
         // Without a "start" parameter, the first focus interval is used. This assumes the list is
@@ -192,7 +195,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       foreach (OnlineFocusIntervalInfo info in focusIntervals)
       {
         monRePeriods.Add(new PeriodInfo(IXREVAN.PingMonitor.Web.Util.Format.InSeconds(info).ToString(),
-          IXREVAN.PingMonitor.Web.Util.Format.FocusIntervalAsString(info)));
+          IXREVAN.PingMonitor.Web.Util.Format.FocusIntervalAsString(info), null, true));
         // Export periods copy the live periods, so changing one list does not affect the other.
         excPeriods.Add(new PeriodInfo(monRePeriods[monRePeriods.Count - 1]));
       }
@@ -201,7 +204,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       if (useHistorical && monRePeriods.Count > 0) monRePeriods[monRePeriods.Count - 1].IsLastInGroup = true;
       // ... add "Today" item to historical periods for proper calucalting exported selection and its caption via JS:
       excPeriods.Add(new PeriodInfo(PredefinedDateRange.Today.ID, PredefinedDateRange.Today.ToString(),
-        PredefinedDateRange.Today.GetRange((System.TimeZoneInfo)ViewData["CurrentTimeZone"])));
+        PredefinedDateRange.Today.GetRange(currentTimeZone), false));
 
       if (useHistorical && excPeriods.Count > 0) excPeriods[excPeriods.Count - 1].IsLastInGroup = true;
 

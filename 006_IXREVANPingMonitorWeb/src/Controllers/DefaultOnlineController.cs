@@ -15,6 +15,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 			return RenderAJAXJSResponse<DuplexConnector>("", bindKeepAlive);
 		}
 
+		[NonAction]
 		public ActionResult bindKeepAlive(IXREVAN.Web.Util.URL pageUrl, DuplexConnector cInstance, TimeZoneInfo currentTimeZone)
 		{
 			return new ContentResult {Content = ";"};

@@ -3,27 +3,23 @@ using IXREVAN.PingMonitor.Core;
 using IXREVAN.PingMonitor.Core.Web;
 using IXREVAN.PingMonitor.Web.Models;
 using IXREVAN.PingMonitor.Web.WCF;
-using IXREVAN.Server.Core.Data.DAL;
 using IXREVAN.Web.Controllers;
 using IXREVAN.Web.Util;
 using IXREVAN.Web.WCF;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using TroubleshootingTips;
 using IXREVAN.PingMonitor.Core.Properties;
 using static IXREVAN.PingMonitor.Core.Properties.Resources;
 using System.Linq;
 using IXREVAN.Server.Core.Web;
 using IXREVAN.Web.App_Start;
-using IXREVAN.Web.Model;
 using IXREVAN.Utils.Exceptions;
 using static IXREVAN.PingMonitor.Web.WCF.DuplexConnector;
 using static IXREVAN.PingMonitor.Web.Models.HostsMonitoringSession;
 using static IXREVAN.Web.Controllers.DefaultController;
-using static IXREVAN.Web.Controllers.DuplexController;
+using static IXREVAN.PingMonitor.Web.Controllers.DuplexController;
 using static IXREVAN.Web.Util.URLQuery;
-using static MvcApplication;
-using IXREVAN.Web.Util.Views;
+using static IXREVAN.PingMonitor.Web.MvcApplication;
 using HostStateExtension = IXREVAN.PingMonitor.Core.HostStateExtension;
 using ConnectionQualityExtension = IXREVAN.PingMonitor.Core.ConnectionQualityExtension;
 
@@ -39,11 +35,11 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
         protected ActionResult bindIndexView(URL pageUrl, DuplexConnector cInstance, TimeZoneInfo currentTimeZone)
         {
-            long?[] checkedGroups = HttpContext.Request.QueryString.GetSelectedIDsNFrom("g"),
-                    checkedGroupsImmediate = HttpContext.Request.QueryString.GetSelectedIDsNFrom("gi");
+            long?[] checkedGroups = URLQuery.GetSelectedIDsNFrom(HttpContext.Request.QueryString, "g"),
+                    checkedGroupsImmediate = URLQuery.GetSelectedIDsNFrom(HttpContext.Request.QueryString, "gi");
             ViewData["CheckedGroups"] = checkedGroups;
             ViewData["CheckedGroupsImmediate"] = checkedGroupsImmediate;
-            ViewData["CheckedHosts"] = HttpContext.Request.QueryString.GetSelectedIDsFrom("h");
+            ViewData["CheckedHosts"] = URLQuery.GetSelectedIDsFrom(HttpContext.Request.QueryString, "h");
             FilterGroupInfo[] filterGroups = cInstance.ListGroups();
             ViewData["GroupsData"] = filterGroups;
             int entriesOverall = 0;
@@ -133,21 +129,21 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
         protected HostsMonitoringSession acquireSession(out string connectionError, TimeZoneInfo currentTimeZone)
         {
-            long?[] checkedGroups = HttpContext.Request.QueryString.GetSelectedIDsNFrom("g"),
-                    checkedGroupsImmediate = HttpContext.Request.QueryString.GetSelectedIDsNFrom("gi");
+            long?[] checkedGroups = URLQuery.GetSelectedIDsNFrom(HttpContext.Request.QueryString, "g"),
+                    checkedGroupsImmediate = URLQuery.GetSelectedIDsNFrom(HttpContext.Request.QueryString, "gi");
             HostsSelectCondition condition = new HostsSelectCondition();
 
-            long[] checkedHosts = HttpContext.Request.QueryString.GetSelectedIDsFrom("h");
+            long[] checkedHosts = URLQuery.GetSelectedIDsFrom(HttpContext.Request.QueryString, "h");
 
             // Groups from "g" take LEVEL_TERMINAL depth and groups from "gi" take LEVEL_EXACT
             // depth; an empty selection yields ParentGroupInfo.EmptyInfos rather than an empty
             // converted array.
             ParentGroupInfo[] resolvedCheckedGroups = checkedGroups.Length == 0 ? ParentGroupInfo.EmptyInfos :
                 Array.ConvertAll(checkedGroups,
-                    val => new ParentGroupInfo { ID = val, Depth = Data.Tree.Depth.LEVEL_TERMINAL }),
+                    val => new ParentGroupInfo { ID = val, Depth = Data.Tree.Depth.Infinite }),
                 resolvedCheckedGroupsImmediate = checkedGroupsImmediate.Length == 0 ? ParentGroupInfo.EmptyInfos :
                     Array.ConvertAll(checkedGroupsImmediate,
-                        val => new ParentGroupInfo { ID = val, Depth = Data.Tree.Depth.LEVEL_EXACT });
+                        val => new ParentGroupInfo { ID = val, Depth = Data.Tree.Depth.One });
             List<ParentGroupInfo> bothResolvedCheckedGroups = new List<ParentGroupInfo>();
 
             // Immediate groups are added before the other groups, so the combined array lists "gi"
@@ -182,7 +178,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
                 if (HttpContext.Request["f[as][eq]"] != null)
                 {
                     long? overridenActivity = URLQuery.GetLong("f[as][eq]");
-                    if (overridenActivity.HasValue && overridenActivity >= (long)Activity.PINGING && overridenActivity <= (long)Activity.TRACERT)
+                    if (overridenActivity.HasValue && overridenActivity >= (long)Activity.Starting && overridenActivity <= (long)Activity.GatewayPending)
                     {
                         ViewData["FilterOverrideIsUsed"] = true;
                         URL redirectURL = new URL(HttpContext.Request["ovr"]);
@@ -201,7 +197,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
                     if (hostStateConditionIsOverriden && URLQuery.HasFilters(HttpContext.Request.QueryString, "f[hs]"))
                     {
                         long? overridenHostState = URLQuery.GetLong("f[hs][eq]");
-                        if (overridenHostState.HasValue && overridenHostState >= (long)HostState.MISSING_ON_IMPORT && overridenHostState <= (long)HostState.ONLINE)
+                        if (overridenHostState.HasValue && overridenHostState >= (long)HostState.Down && overridenHostState <= (long)HostState.Flapping)
                         {
                             ViewData["FilterOverrideIsUsed"] = true;
                             URL redirectURL = new URL(HttpContext.Request["ovr"]);
@@ -213,7 +209,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
                     else if (hostQualityConditionIsOverriden && URLQuery.HasFilters(HttpContext.Request.QueryString, "f[hq]"))
                     {
                         long? overridenHostQuality = URLQuery.GetLong("f[hq][eq]");
-                        if (overridenHostQuality.HasValue && overridenHostQuality >= (long)ConnectionQuality.UNKNOWN && overridenHostQuality <= (long)ConnectionQuality.GOOD)
+                        if (overridenHostQuality.HasValue && overridenHostQuality >= (long)ConnectionQuality.Critical && overridenHostQuality <= (long)ConnectionQuality.None)
                         {
                             ViewData["FilterOverrideIsUsed"] = true;
                             URL redirectURL = new URL(HttpContext.Request["ovr"]);
@@ -350,9 +346,10 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         /// Starts monitoring for the host IDs posted in "id"; an empty selection makes no service
         /// call.
         /// </summary>
+        [NonAction]
         public ActionResult bindStart(URL pageUrl, DuplexConnector cInstance, TimeZoneInfo currentTimeZone)
         {
-            long[] ids = HttpContext.Request.Params.GetSelectedIDsFrom("id");
+            long[] ids = URLQuery.GetSelectedIDsFrom(HttpContext.Request.Params, "id");
             ViewData["HostIds"] = ids;
             if (ids.Length != 0)
                 cInstance.StartMonitoring(ids);
@@ -367,9 +364,10 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         /// <summary>
         /// Pauses monitoring for the posted host IDs; an empty selection makes no service call.
         /// </summary>
+        [NonAction]
         public ActionResult bindPause(URL pageUrl, DuplexConnector cInstance, TimeZoneInfo currentTimeZone)
         {
-            long[] ids = HttpContext.Request.Params.GetSelectedIDsFrom("id");
+            long[] ids = URLQuery.GetSelectedIDsFrom(HttpContext.Request.Params, "id");
             ViewData["HostIds"] = ids;
             if (ids.Length != 0)
                 cInstance.PauseMonitoring(ids);
@@ -384,9 +382,10 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         /// <summary>
         /// Stops monitoring for the posted host IDs; an empty selection makes no service call.
         /// </summary>
+        [NonAction]
         public ActionResult bindStop(URL pageUrl, DuplexConnector cInstance, TimeZoneInfo currentTimeZone)
         {
-            long[] ids = HttpContext.Request.Params.GetSelectedIDsFrom("id");
+            long[] ids = URLQuery.GetSelectedIDsFrom(HttpContext.Request.Params, "id");
             ViewData["HostIds"] = ids;
             if (ids.Length != 0)
                 cInstance.StopMonitoring(ids);
@@ -401,9 +400,10 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         /// <summary>
         /// Resumes monitoring for the posted host IDs; an empty selection makes no service call.
         /// </summary>
+        [NonAction]
         public ActionResult bindResume(URL pageUrl, DuplexConnector cInstance, TimeZoneInfo currentTimeZone)
         {
-            long[] ids = HttpContext.Request.Params.GetSelectedIDsFrom("id");
+            long[] ids = URLQuery.GetSelectedIDsFrom(HttpContext.Request.Params, "id");
             ViewData["HostIds"] = ids;
             if (ids.Length != 0)
                 cInstance.ResumeMonitoring(ids);

@@ -16,7 +16,6 @@ using IXREVAN.Utils.Exceptions;
 using IXREVAN.Web.Controllers;
 using IXREVAN.Web.Util;
 using IXREVAN.Web.WCF;
-using TroubleshootingTips;
 using IXREVAN.Web.App_Start;
 
 namespace IXREVAN.PingMonitor.Web.Controllers
@@ -69,7 +68,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 				out connectionError, currentTimeZone);
 			if (redirect != null)
 			{
-				Response.Redirect(redirect.GetURL(allowFragments: true));
+				Response.Redirect(redirect.GetURL(true));
 				return new EmptyResult();
 			} else if (connectionError != null)
 			{
@@ -166,7 +165,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 				ViewData["QualityFilterOverrideIsUsed"] = qualityOverriden;
 				ViewData["FilterOverrideIsUsed"] = filterOverriden;
                 URL overrideURL = new URL(HttpContext.Request["ovr"]);
-                ViewData["CancelFilterOverride"] = overrideURL.GetURL(allowFragments: true);
+                ViewData["CancelFilterOverride"] = overrideURL.GetURL(true);
 
                 // An override opened from a groups view locks the filter on this page.
                 if (overrideURL.Parameters["d"] == "groups")
@@ -210,7 +209,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 																	overridenTreeGroups, 
 																	val => new ParentGroupInfo { 
 																		ID = val, 
-																		Depth = Data.Tree.Depth.Deep }
+																		Depth = Data.Tree.Depth.Infinite }
 																);
 							ParentGroupInfo[] directGroups = overridenImmediateGroups.Length == 0
 																? ParentGroupInfo.EmptyInfos
@@ -218,7 +217,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 																	overridenImmediateGroups, 
 																	val => new ParentGroupInfo { 
 																		ID = val, 
-																		Depth = Data.Tree.Depth.Direct }
+																		Depth = Data.Tree.Depth.One }
 																);
 							List<ParentGroupInfo> combinedGroups = new List<ParentGroupInfo>();
 							combinedGroups.AddRange(directGroups);
@@ -259,12 +258,12 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
 				if (stateOverriden && URLQuery.HasFilters(HttpContext.Request.QueryString, "f[hs]"))
 				{
-					// A value outside Flapping through Paused, or a missing one, makes the caller
+					// A value outside the HostState range (Down through Flapping), or a missing one, makes the caller
 					// redirect to the same URL without f[hs][eq] instead of building a session.
 					long? hostState = URLQuery.GetLong("f[hs][eq]");
 					if (!hostState.HasValue
-							|| hostState < (long)Core.HostState.Flapping
-							|| hostState > (long)Core.HostState.Paused)
+							|| hostState < (long)Core.HostState.Down
+							|| hostState > (long)Core.HostState.Flapping)
 					{
 						redirect = new URL(HttpContext.Request.RawUrl);
 						redirect.Parameters.Remove("f[hs][eq]");
@@ -294,12 +293,12 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 				}
 				else if (qualityOverriden && URLQuery.HasFilters(HttpContext.Request.QueryString, "f[hq]"))
 				{
-					// This is the same check as for state, against the Excellent through Paused
-					// range of ConnectionQuality.
+					// This is the same check as for state, against the whole
+					// range of ConnectionQuality (Critical through None).
 					long? hostQuality = URLQuery.GetLong("f[hq][eq]");
 					if (!hostQuality.HasValue
-							|| hostQuality < (long)Core.ConnectionQuality.Excellent
-							|| hostQuality > (long)Core.ConnectionQuality.Paused)
+							|| hostQuality < (long)Core.ConnectionQuality.Critical
+							|| hostQuality > (long)Core.ConnectionQuality.None)
 					{
 						redirect = new URL(HttpContext.Request.RawUrl);
 						redirect.Parameters.Remove("f[hq][eq]");
@@ -349,7 +348,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 													selectedGroups, 
 													val => new ParentGroupInfo { 
 														ID = val, 
-														Depth = Data.Tree.Depth.Deep }
+														Depth = Data.Tree.Depth.Infinite }
 												);
 			ParentGroupInfo[] directGroups2 = selectedImmediateGroups.Length == 0
 												? ParentGroupInfo.EmptyInfos
@@ -357,7 +356,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 													selectedImmediateGroups, 
 													val => new ParentGroupInfo { 
 														ID = val, 
-														Depth = Data.Tree.Depth.Direct }
+														Depth = Data.Tree.Depth.One }
 												);
 			List<ParentGroupInfo> combinedGroups2 = new List<ParentGroupInfo>();
 			combinedGroups2.AddRange(directGroups2);
@@ -376,8 +375,8 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 			// The session kind is picked from two flags: groups or all hosts, and quality or
 			// state.
 			MonitoredParameter monitoringParameter = monitorGroups ?
-				(qualityMode ? MonitoredParameter.GroupsQuality : MonitoredParameter.GroupsState)
-				: (qualityMode ? MonitoredParameter.AllQuality : MonitoredParameter.AllState);
+				(qualityMode ? MonitoredParameter.GroupQuality : MonitoredParameter.GroupState)
+				: (qualityMode ? MonitoredParameter.HostQuality : MonitoredParameter.HostState);
 
 			return (SQMonitoringSession)MvcApplication.MonitoringSessionManager.GetSession(
 				new MonitoringSessionConfiguration(getCredentials(), monitoringParameter, condition),
@@ -580,7 +579,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 			{
 				clientId = null;
 				errors = null;
-				return redirectToHTML(redirect.GetURL(allowFragments: true));
+				return redirectToHTML(redirect.GetURL(true));
 			}
 			else if (connectionError != null)
 			{

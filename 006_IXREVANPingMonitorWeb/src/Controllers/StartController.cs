@@ -119,9 +119,9 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       // "g" IDs become subtree parents and "gi" IDs become immediate-child parents; the variable
       // names are the other way round, so go by the Depth values.
       ParentGroupInfo[] immediateGroupsObjects = g.Length == 0 ?
-       ParentGroupInfo.EmptyInfos : Array.ConvertAll(g, val => new ParentGroupInfo() { ID = val, Depth = Data.Tree.Depth.subTree });
+       ParentGroupInfo.EmptyInfos : Array.ConvertAll(g, val => new ParentGroupInfo() { ID = val, Depth = Data.Tree.Depth.Infinite });
       ParentGroupInfo[] groupsObjects = gi.Length == 0 ?
-       ParentGroupInfo.EmptyInfos : Array.ConvertAll(gi, val => new ParentGroupInfo() { ID = val, Depth = Data.Tree.Depth.immediate });
+       ParentGroupInfo.EmptyInfos : Array.ConvertAll(gi, val => new ParentGroupInfo() { ID = val, Depth = Data.Tree.Depth.One });
       List<ParentGroupInfo> checkedParentGroups = new List<ParentGroupInfo>();
       checkedParentGroups.AddRange(groupsObjects);
       checkedParentGroups.AddRange(immediateGroupsObjects);

@@ -8,6 +8,7 @@ using IXREVAN.PingMonitor.Core;
 using IXREVAN.PingMonitor.Core.Web;
 using IXREVAN.PingMonitor.Web.Properties;
 using IXREVAN.PingMonitor.Web.Util;
+using Format = IXREVAN.PingMonitor.Web.Util.Format;
 using IXREVAN.PingMonitor.Web.WCF;
 using IXREVAN.Data.Tree;
 using IXREVAN.Server.Core.Web;
@@ -85,9 +86,9 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 			// Groups from "g" match recursively and groups from "gi" match only direct children.
 			// Both lists are merged, with the immediate ones first.
 			ParentGroupInfo[] gInfos = checkedGroups.Length == 0 ? ParentGroupInfo.EmptyInfos : Array.ConvertAll(checkedGroups,
-				val => new ParentGroupInfo() { ID = val, Depth = Depth.Recursive });
+				val => new ParentGroupInfo() { ID = val, Depth = Depth.Infinite });
 			ParentGroupInfo[] gInfosImmediate = checkedGroupsImmediate.Length == 0 ? ParentGroupInfo.EmptyInfos : Array.ConvertAll(checkedGroupsImmediate,
-				val => new ParentGroupInfo() { ID = val, Depth = Depth.Immediate });
+				val => new ParentGroupInfo() { ID = val, Depth = Depth.One });
 			var gInfoList = new List<ParentGroupInfo>();
 			gInfoList.AddRange(gInfosImmediate);
 			gInfoList.AddRange(gInfos);
@@ -178,9 +179,9 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 			HostsSelectCondition cond = new HostsSelectCondition();
 			long[] hosts = URLQuery.GetSelectedIDsFrom(HttpContext.Request.QueryString, "h");
 			ParentGroupInfo[] gInfos = checkedGroups.Length == 0 ? ParentGroupInfo.EmptyInfos : Array.ConvertAll(checkedGroups,
-				val => new ParentGroupInfo() { ID = val, Depth = Depth.Recursive });
+				val => new ParentGroupInfo() { ID = val, Depth = Depth.Infinite });
 			ParentGroupInfo[] gInfosImmediate = checkedGroupsImmediate.Length == 0 ? ParentGroupInfo.EmptyInfos : Array.ConvertAll(checkedGroupsImmediate,
-				val => new ParentGroupInfo() { ID = val, Depth = Depth.Immediate });
+				val => new ParentGroupInfo() { ID = val, Depth = Depth.One });
 			var gInfoList = new List<ParentGroupInfo>();
 			gInfoList.AddRange(gInfosImmediate);
 			gInfoList.AddRange(gInfos);
@@ -663,7 +664,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 				group1.Add(new PeriodInfo(Format.InSeconds(interval).ToString(), Format.FocusIntervalAsString(interval), null, true));
 			}
 			group1.Add(new PeriodInfo(PredefinedDateRange.Today.ID, ((object)PredefinedDateRange.Today).ToString(),
-				PredefinedDateRange.Today.GetRange((TimeZoneInfo)ViewData["CurrentTimeZone"]), true) { IsLastInGroup = true });
+				PredefinedDateRange.Today.GetRange(currentTimeZone), true) { IsLastInGroup = true });
 
 			var group2 = this.predefinedPeriodsForStatistics(res.currentTimeZone);
 

@@ -35,10 +35,10 @@ namespace IXREVAN.PingMonitor.Web.Controllers
             base.init();
 
             activeAlertsPageNum = Pager.RequestedPage();
-            activeAlertsPageSize = Pager.SelectedPageSize("alerts_page");
+            activeAlertsPageSize = Pager.SelectedPageSize("alerts_page", 20);
 
             alertsHistoryPageNum = Pager.RequestedPage("hpage");
-            alertsHistoryPageSize = Pager.SelectedPageSize("alerts_history_page");
+            alertsHistoryPageSize = Pager.SelectedPageSize("alerts_history_page", 20);
         }
 
         protected override void resetChanges()
@@ -101,7 +101,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
             alertsHistoryPager.LeverCenter = 3;
             alertsHistoryPager.LeverRight = 0;
 
-            return AlertsHelper.AlertsToJSON(showAlertsForHost, alertsHosts, activeAlerts, activeAlertsPager, alertsHistory, alertsHistoryPager, canManageActivity, null, currentTimeZone, errors);
+            return AlertsHelper.AlertsToJSON(showAlertsForHost, alertsHosts, activeAlerts, activeAlertsPager, alertsHistory, alertsHistoryPager, canManageActivity, null, currentTimeZone, errors, null);
         }
 
         protected override RestartReason getRestartReason()

@@ -43,7 +43,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         protected override String serializeChanges()
         {
             return
-                MonitorHelper.ChangesToJSON(changes, null, currentTimeZone, qualityMode, errors);
+                MonitorHelper.ChangesToJSON(changes, null, currentTimeZone, qualityMode, errors, null);
         }
 
         protected override RestartReason getRestartReason()

@@ -253,7 +253,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
         protected override String serializeChanges()
         {
-            return HostMonitorHelper.HostToJSON(records, null, currentTimeZone, errors);
+            return HostMonitorHelper.HostToJSON(records, null, currentTimeZone, errors, null);
         }
 
         protected override RestartReason getRestartReason()

@@ -22,7 +22,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
             base.init();
 
             pageNum = Pager.RequestedPage();
-            pageSize = Pager.SelectedPageSize("hosts_page");
+            pageSize = Pager.SelectedPageSize("hosts_page", 20);
         }
 
         protected override void resetChanges()
@@ -62,7 +62,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
             hostsMonitoringPager.LeverCenter = 3;
             hostsMonitoringPager.LeverRight = 0;
 
-            return HostsHelper.HostsToJSON((IXREVAN.Utils.ProductEdition)MonitoringSession.LicenseInfo.ProductEdition, records, hostsMonitoringPager, canManageActivity, null, currentTimeZone, errors);
+            return HostsHelper.HostsToJSON((IXREVAN.Utils.ProductEdition)MonitoringSession.LicenseInfo.Field15, records, hostsMonitoringPager, canManageActivity, null, currentTimeZone, errors, null);
         }
 
         protected override RestartReason getRestartReason()

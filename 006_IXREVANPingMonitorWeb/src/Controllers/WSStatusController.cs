@@ -66,7 +66,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
         protected override String serializeChanges()
         {
-            return StatusHelper.StatusToJSON(changes, MonitoringSession.LicenseInfo, null, currentPeriod, onlinePeriods, currentTimeZone, errors);
+            return StatusHelper.StatusToJSON(changes, MonitoringSession.LicenseInfo, null, currentPeriod, onlinePeriods, currentTimeZone, errors, null);
         }
 
         protected override RestartReason getRestartReason()

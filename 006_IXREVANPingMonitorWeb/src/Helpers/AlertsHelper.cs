@@ -6,6 +6,7 @@ using IXREVAN.PingMonitor.Core;
 using IXREVAN.PingMonitor.Core.Alerts;
 using IXREVAN.PingMonitor.Web.Models;
 using IXREVAN.PingMonitor.Web.Util;
+using Format = IXREVAN.PingMonitor.Web.Util.Format;
 using IXREVAN.Server.Core.Web;
 using IXREVAN.Utils;
 using IXREVAN.Web.Util;

@@ -7,12 +7,12 @@ using IXREVAN.PingMonitor.Core.FormatProviders;
 using IXREVAN.PingMonitor.Core.Web;
 using IXREVAN.PingMonitor.Web.Models;
 using IXREVAN.PingMonitor.Web.Util;
+using Format = IXREVAN.PingMonitor.Web.Util.Format;
 using IXREVAN.Utils;
 using IXREVAN.Server.Core;
 using IXREVAN.Web.WCF;
 using IXREVAN.Utils.Data;
 using System.Data.SqlClient;
-using IXREVAN.Web.Data;
 
 
 namespace IXREVAN.PingMonitor.Web.Helpers
@@ -62,7 +62,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                 foreach (IntervalInfo interval in intervals) {
                     // Extra states are present when there are several sub-intervals, or a single
                     // one based on ping.
-                    bool hasUnreachable = interval.Intervals.Length > 1 || (interval.Intervals.Length == 1 && interval.Intervals[0].Kind == IntervalKind.BaseOnPing);
+                    bool hasUnreachable = interval.Intervals.Length > 1 || (interval.Intervals.Length == 1 && interval.Intervals[0].Kind == (short)IntervalKind.BaseOnPing);
                     bool hasExtendedInfo = hasUnreachable || !string.IsNullOrWhiteSpace(interval.Comment);
                     string status = isQuality ? ((QualityIntervalType) interval.Type).GetDisplayName() : ((StateIntervalType) interval.Type).GetDisplayName();
 
@@ -103,7 +103,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                 BasicIntervalInfo sub = interval.Intervals[k];
                 subArr[j] = new {
                         subTooltip = TooltipProvider.GetIntervalTooltip(interval, sub, isQuality, formatter),
-                        status = (sub.Kind == IntervalKind.BaseOnPing) ? string.Format("{0} ({1})", status, IntervalKind.BaseOnPing.GetDisplayName()) : status,
+                        status = (sub.Kind == (short)IntervalKind.BaseOnPing) ? string.Format("{0} ({1})", status, IntervalKind.BaseOnPing.GetDisplayName()) : status,
                         start = formatter.Format(sub.StartDate),
                         end = formatter.Format(sub.EndDate),
                         duration = ValueFormatProviders.OutageTimeDisplayFormatProvider.Format(sub.Duration),

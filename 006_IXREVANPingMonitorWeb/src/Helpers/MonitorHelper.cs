@@ -278,7 +278,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
 						name = label,
 						ipName = label != host.HostName ? host.HostName : "",
 						group = host.Group,
-						ip = host.IP != null ? host.IP.GetDemoIP() : IXREVAN.Utils.Properties.Resources.String84,
+						ip = host.IP != null ? IXREVAN.Web.Util.Format.GetDemoIP(host.IP) : IXREVAN.Utils.Properties.Resources.String84,
 						hostName = host.ResolvedHostName != null ?
 								   host.ResolvedHostName : IXREVAN.Utils.Properties.Resources.String84
 					};

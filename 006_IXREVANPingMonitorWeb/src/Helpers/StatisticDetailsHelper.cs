@@ -288,7 +288,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
             {
                 // Units coarser than a second are formatted with the Local provider, not with the
                 // viewer's time-zone formatter.
-                string timestamp = Format.Timestamp(mUnit > DateTimeMeasureUnitExt.SecondExt ? DateTimeFormatProvider.Local: formatter, point.Timestamp, mUnit, true);
+                string timestamp = Format.Timestamp(mUnit > DateTimeMeasureUnitExt.Second ? DateTimeFormatProvider.Local: formatter, point.Timestamp, mUnit, true);
                 
                 object[] pointData =
                 {
@@ -529,7 +529,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
             var k = 0;
             foreach (var point in source)
             {
-                string timestamp = Format.Timestamp(mUnit > DateTimeMeasureUnitExt.SecondExt ? DateTimeFormatProvider.Local : formatter, point.Timestamp, mUnit, true);
+                string timestamp = Format.Timestamp(mUnit > DateTimeMeasureUnitExt.Second ? DateTimeFormatProvider.Local : formatter, point.Timestamp, mUnit, true);
                 var pointX = new
                 {
                     x = (long) (point.Timestamp - Timestamp.UnixEpoch).TotalMilliseconds,

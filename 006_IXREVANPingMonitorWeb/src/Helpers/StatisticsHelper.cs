@@ -9,11 +9,11 @@ using IXREVAN.PingMonitor.Core.Properties;
 using IXREVAN.PingMonitor.Core.Web;
 using IXREVAN.PingMonitor.Web.Models;
 using IXREVAN.PingMonitor.Web.Util;
+using Format = IXREVAN.PingMonitor.Web.Util.Format;
 using IXREVAN.Utils;
 using IXREVAN.Web.WCF;
 using IXREVAN.Utils.Data;
 using System.Data.SqlClient;
-using IXREVAN.Web.Data;
 
 namespace IXREVAN.PingMonitor.Web.Helpers
 {

@@ -10,12 +10,12 @@ using IXREVAN.PingMonitor.Core.FormatProviders;
 using IXREVAN.PingMonitor.Core.Web;
 using IXREVAN.PingMonitor.Web.Models;
 using IXREVAN.PingMonitor.Web.Util;
+using Format = IXREVAN.PingMonitor.Web.Util.Format;
 using IXREVAN.Utils;
 using IXREVAN.Server.Core;
 using IXREVAN.Web.WCF;
 using IXREVAN.Utils.Data;
 using System.Data.SqlClient;
-using IXREVAN.Web.Data;
 
 
 namespace IXREVAN.PingMonitor.Web.Helpers
@@ -140,7 +140,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
             for (DateTime current = changes.From; current <= changes.Till; current += period) {
                 // Units up to an hour use the viewer's time zone formatter; coarser units use the
                 // local formatter.
-                string displayName = Format.Timestamp(unit <= DateTimeMeasureUnitExt.Hour ? formatter : DateTimeFormatProvider.Local, current, unit);
+                string displayName = Format.Timestamp(unit <= DateTimeMeasureUnitExt.Hour ? formatter : DateTimeFormatProvider.Local, current, unit, false);
                 Object tick = new { v = (long) ((current - Timestamp.UnixEpoch).TotalMilliseconds), f = displayName };
                 ticks.Add(tick);
             }
@@ -148,7 +148,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
             Tooltip[] tooltips = new Tooltip[changes.Changed.Length];
             int index = 0;
             foreach (StatisticsSummaryPointData point in changes.Changed) {
-                string pointDisplayName = Format.Timestamp(unit <= DateTimeMeasureUnitExt.Hour ? formatter : DateTimeFormatProvider.Local, point.Timestamp, unit);
+                string pointDisplayName = Format.Timestamp(unit <= DateTimeMeasureUnitExt.Hour ? formatter : DateTimeFormatProvider.Local, point.Timestamp, unit, false);
                 Object tick = new { v = (long) ((point.Timestamp - Timestamp.UnixEpoch).TotalMilliseconds), f = pointDisplayName };
 
                 // Tracks the lowest and highest of the four percentages across all points to size

@@ -3,6 +3,7 @@ using System.Web;
 using IXREVAN.PingMonitor.Core;
 using IXREVAN.PingMonitor.Web.Models;
 using IXREVAN.PingMonitor.Web.Util;
+using Format = IXREVAN.PingMonitor.Web.Util.Format;
 using IXREVAN.Server.Core.Web;
 using IXREVAN.Utils;
 using IXREVAN.Web.Util;

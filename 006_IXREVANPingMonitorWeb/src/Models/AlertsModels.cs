@@ -7,7 +7,6 @@ using System.Threading;
 
 using IXREVAN.PingMonitor.Core;
 using IXREVAN.PingMonitor.Core.Alerts;
-using IXREVAN.PingMonitor.Core.Utils;
 using IXREVAN.PingMonitor.Core.Web;
 
 using IXREVAN.Server.Core;

@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Threading;
 using IXREVAN.PingMonitor.Core;
 using IXREVAN.PingMonitor.Core.Alerts;
-using IXREVAN.PingMonitor.Core.Utils;
 using IXREVAN.PingMonitor.Core.Web;
 using IXREVAN.Server.Core;
 using IXREVAN.Server.Core.Web;

@@ -1,7 +1,5 @@
 using IXREVAN.PingMonitor.Core;
 using IXREVAN.PingMonitor.Core.Alerts;
-using IXREVAN.PingMonitor.Core.Analysis;
-using IXREVAN.PingMonitor.Core.MonitoredEntities;
 using IXREVAN.PingMonitor.Web.Helpers;
 using IXREVAN.Web.Util;
 

@@ -154,7 +154,7 @@ namespace IXREVAN.PingMonitor.Web.Models
          foreach (SortInfo info in sortInfo)
          {
             // Any order other than ASC is written as DESC.
-            String strInfo = info.Field + ((info.Order == SortOrder.ASC) ? " ASC" : " DESC");
+            String strInfo = info.Field + ((info.Order == System.Data.SqlClient.SortOrder.Ascending) ? " ASC" : " DESC");
             result = (result.Length > 0) ? (result + ", " + strInfo) : strInfo;
          }
          return "SortBy = [" + result + "]";

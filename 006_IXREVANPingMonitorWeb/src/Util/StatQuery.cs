@@ -20,20 +20,20 @@ namespace IXREVAN.PingMonitor.Web.Util
 		{
 			URLQuery.Initialize();
 
-			RegisterParameterMapping("up", "Uptime", ParamType.Numeric, Core.Properties.Resources.String47);
-			RegisterParameterMapping("dt", "Downtime", ParamType.Numeric, Core.Properties.Resources.String250);
-			RegisterParameterMapping("max", "MaximumResponseTime", ParamType.Numeric, Core.Properties.Resources.String348);
-			RegisterParameterMapping("min", "MinimumResponseTime", ParamType.Numeric, Core.Properties.Resources.String347);
-			RegisterParameterMapping("avg", "AverageResponseTime", ParamType.Numeric, Core.Properties.Resources.String349);
-			RegisterParameterMapping("dev", "Deviation", ParamType.Numeric, Core.Properties.Resources.String350);
+			RegisterParameterMapping("up", "Uptime", ParamType.Double, Core.Properties.Resources.String47);
+			RegisterParameterMapping("dt", "Downtime", ParamType.Double, Core.Properties.Resources.String250);
+			RegisterParameterMapping("max", "MaximumResponseTime", ParamType.Double, Core.Properties.Resources.String348);
+			RegisterParameterMapping("min", "MinimumResponseTime", ParamType.Double, Core.Properties.Resources.String347);
+			RegisterParameterMapping("avg", "AverageResponseTime", ParamType.Double, Core.Properties.Resources.String349);
+			RegisterParameterMapping("dev", "Deviation", ParamType.Double, Core.Properties.Resources.String350);
 			// interval
 			RegisterParameterMapping("dti", "DowntimeInterval", ParamType.Interval, Core.Properties.Resources.String385);
 			RegisterParameterMapping("uti", "UptimeInterval", ParamType.Interval, Core.Properties.Resources.String384);
-			RegisterParameterMapping("stat", "HasMonitoringData", ParamType.Bool);
-			RegisterParameterMapping("hp", "Performance", ParamType.Enumeration, Core.Properties.Resources.String151);
-			RegisterParameterMapping("pl", "PacketLoss", ParamType.Numeric, Core.Properties.Resources.String19);
-			RegisterParameterMapping("mos", "MOS", ParamType.Numeric, Core.Properties.Resources.String27);
-			RegisterParameterMapping("cv", "CV", ParamType.Numeric, Core.Properties.Resources.String16);
+			RegisterParameterMapping("stat", "HasMonitoringData", ParamType.Boolean, null);
+			RegisterParameterMapping("hp", "Performance", ParamType.Integer, Core.Properties.Resources.String151);
+			RegisterParameterMapping("pl", "PacketLoss", ParamType.Double, Core.Properties.Resources.String19);
+			RegisterParameterMapping("mos", "MOS", ParamType.Double, Core.Properties.Resources.String27);
+			RegisterParameterMapping("cv", "CV", ParamType.Double, Core.Properties.Resources.String16);
 
 			// LIVE VIEWS
 
@@ -42,36 +42,36 @@ namespace IXREVAN.PingMonitor.Web.Util
 			RegisterParameterMapping("hl", "Label", ParamType.String, Utils.Properties.Resources.String79);
 			RegisterParameterMapping("hn", "Address", ParamType.String, Core.Properties.Resources.String123);
 			RegisterParameterMapping("hd", "Description", ParamType.String, Utils.Properties.Resources.Description);
-			RegisterParameterMapping("hs", "State", ParamType.Enumeration, Utils.Properties.Resources.State);
-			RegisterParameterMapping("as", "LastNonPendingActivity", ParamType.Enumeration, Core.Properties.Resources.String323);
-			RegisterParameterMapping("sk", "StateKind", ParamType.Enumeration, Core.Properties.Resources.String1421);
-			RegisterParameterMapping("iu", "IsUnstable", ParamType.Bool, Core.Properties.Resources.String1431);
-			RegisterParameterMapping("hq", "Quality", ParamType.Enumeration, Utils.Properties.Resources.Quality);
-			RegisterParameterMapping("qk", "QualityKind", ParamType.Enumeration, Core.Properties.Resources.String1421);
+			RegisterParameterMapping("hs", "State", ParamType.Integer, Utils.Properties.Resources.State);
+			RegisterParameterMapping("as", "LastNonPendingActivity", ParamType.Integer, Core.Properties.Resources.String323);
+			RegisterParameterMapping("sk", "StateKind", ParamType.Integer, Core.Properties.Resources.String1421);
+			RegisterParameterMapping("iu", "IsUnstable", ParamType.Boolean, Core.Properties.Resources.String1431);
+			RegisterParameterMapping("hq", "Quality", ParamType.Integer, Utils.Properties.Resources.Quality);
+			RegisterParameterMapping("qk", "QualityKind", ParamType.Integer, Core.Properties.Resources.String1421);
 			
 			// Counter
 			// Host States
-			RegisterParameterMapping("onc", "Up");
-			RegisterParameterMapping("ofc", "Down");
-			RegisterParameterMapping("usc", "Unstable");
-			RegisterParameterMapping("urc", "Unreachable");
-			RegisterParameterMapping("pec", "Pending");
+			RegisterParameterMapping("onc", "Up", ParamType.Integer, null);
+			RegisterParameterMapping("ofc", "Down", ParamType.Integer, null);
+			RegisterParameterMapping("usc", "Unstable", ParamType.Integer, null);
+			RegisterParameterMapping("urc", "Unreachable", ParamType.Integer, null);
+			RegisterParameterMapping("pec", "Pending", ParamType.Integer, null);
 			// Connection Qaulity
-			RegisterParameterMapping("goc", "Good");
-			RegisterParameterMapping("wac", "Warning");
-			RegisterParameterMapping("bac", "Bad");
-			RegisterParameterMapping("crc", "Critical");
-			RegisterParameterMapping("out", "OutagesCount", ParamType.Enumeration, Core.Properties.Resources.String46);
+			RegisterParameterMapping("goc", "Good", ParamType.Integer, null);
+			RegisterParameterMapping("wac", "Warning", ParamType.Integer, null);
+			RegisterParameterMapping("bac", "Bad", ParamType.Integer, null);
+			RegisterParameterMapping("crc", "Critical", ParamType.Integer, null);
+			RegisterParameterMapping("out", "OutagesCount", ParamType.Integer, Core.Properties.Resources.String46);
 
 			// Interval parameters
-			RegisterParameterMapping("sit", "Type", ParamType.Enumeration, Utils.Properties.Resources.Type, "StateInterval");
-			RegisterParameterMapping("qit", "Type", ParamType.Enumeration, Utils.Properties.Resources.Type, "QualityInterval");
-			RegisterParameterMapping("shu", "HasUnreachable", ParamType.Bool, Utils.Properties.Resources.Type, "StateInterval");
-			RegisterParameterMapping("qhu", "HasUnreachable", ParamType.Bool, Utils.Properties.Resources.Type, "QualityInterval");
+			RegisterParameterMapping("sit", "Type", ParamType.Integer, Utils.Properties.Resources.Type, "StateInterval");
+			RegisterParameterMapping("qit", "Type", ParamType.Integer, Utils.Properties.Resources.Type, "QualityInterval");
+			RegisterParameterMapping("shu", "HasUnreachable", ParamType.Boolean, Utils.Properties.Resources.Type, "StateInterval");
+			RegisterParameterMapping("qhu", "HasUnreachable", ParamType.Boolean, Utils.Properties.Resources.Type, "QualityInterval");
 
 			// Alert parameters
-			RegisterParameterMapping("asv", "Severity", ParamType.Enumeration, Utils.Properties.Resources.String548);
-			RegisterParameterMapping("ast", "State", ParamType.Enumeration, Utils.Properties.Resources.State, "Alert");
+			RegisterParameterMapping("asv", "Severity", ParamType.Integer, Utils.Properties.Resources.String548);
+			RegisterParameterMapping("ast", "State", ParamType.Integer, Utils.Properties.Resources.State, "Alert");
 			RegisterParameterMapping("ad", "Duration", ParamType.Interval, Core.Properties.Resources.String390);
 			RegisterParameterMapping("ahd", "HoldDurationLeft", ParamType.Interval, Core.Properties.Resources.String181);
 			RegisterParameterMapping("at", "AlertType", ParamType.String, Utils.Properties.Resources.Name);

@@ -4,7 +4,6 @@ using System.Web;
 using IXREVAN.PingMonitor.Core;
 using IXREVAN.Utils.Formatters;
 using IXREVAN.PingMonitor.Core.FormatProviders;
-using IXREVAN.PingMonitor.Core.Base;
 using IXREVAN.PingMonitor.Core.Properties;
 using IXREVAN.Utils.Data.Filtering;
 using IXREVAN.Utils;
@@ -191,10 +190,10 @@ namespace IXREVAN.PingMonitor.Web.Util
 
             // IP addresses are never shown in StandaloneNetwork mode. The separating blank line is
             // added only if at least one address row follows.
-            if ((host.IP != null && Format.GetLocalServerMode() != ServerMode.StandaloneNetwork) || (host.ResolvedHostName != null))
+            if ((host.IP != null && IXREVAN.Web.Util.Format.GetLocalServerMode() != ServerMode.StandaloneNetwork) || (host.ResolvedHostName != null))
             {
                 tooltip += "\n";
-                if (host.IP != null && Format.GetLocalServerMode() != ServerMode.StandaloneNetwork)
+                if (host.IP != null && IXREVAN.Web.Util.Format.GetLocalServerMode() != ServerMode.StandaloneNetwork)
                 {
                     tooltip += string.Format("\n    {0}: {1}", Utils.Properties.Resources.String136, host.IP.ToString());
                 }
@@ -681,7 +680,7 @@ namespace IXREVAN.PingMonitor.Web.Util
 
 
             // IP addresses are hidden in StandaloneNetwork mode, as in the host state text.
-            if (host.IP != null && Format.GetLocalServerMode() != ServerMode.StandaloneNetwork)
+            if (host.IP != null && IXREVAN.Web.Util.Format.GetLocalServerMode() != ServerMode.StandaloneNetwork)
             {
                 line += string.Format(lineOneLevelFormat, Utils.Properties.Resources.String136, host.IP.ToString());
             }

@@ -4,7 +4,6 @@ using IXREVAN.PingMonitor.Core;
 using IXREVAN.PingMonitor.Core.Web;
 using IXREVAN.Server.Core;
 using IXREVAN.Server.Core.Web;
-using IXREVAN.Server.Core.WCF;
 using IXREVAN.Utils;
 using IXREVAN.Utils.FocusIntervals;
 using IXREVAN.Web.WCF;
@@ -27,7 +26,7 @@ namespace IXREVAN.PingMonitor.Web.WCF
         public static FocusIntervalInfo GetHistoricalInterval(IDateRange range, string timeZonedId)
         {
             // Only custom ranges are adjusted. Preset range types pass through unchanged.
-            if (range.Type == DateRangeType.CustomRange)
+            if (range.Type == DateRangeType.Custom)
             {
                 CustomDateRange customDateRange = (CustomDateRange)range;
                 // A custom range arrives with an exclusive end, and the historical interval takes

@@ -1,0 +1,1 @@
+<%@ Application Inherits="IXREVAN.PingMonitor.Web.MvcApplication" Language="C#" %>
