@@ -64,7 +64,7 @@ namespace RemoteShutdown.Tests
         [Fact]
         public void RunsLogMissingTaskOffersClearing()
         {
-            var json = Browser.Call(served.LoggedIn().Get("/Results/Index?start=30days&t=1&t=42"), "resultsModel.refreshData(");
+            var json = Browser.Json(served.LoggedIn().Get("/Results/Index?start=30days&t=1&t=42"), "resultsModel.refreshData(");
             var invalid = (System.Collections.Generic.Dictionary<string, object>)json["invalidConditions"];
             Assert.Equal(new object[] { 42 }, (object[])invalid["tasks"]);
             Assert.Contains("t=1", (string)invalid["clearURL"]);
@@ -85,16 +85,16 @@ namespace RemoteShutdown.Tests
         {
             string js = served.LoggedIn().Get("/Results/update?start=1hour&_=1");
             Assert.StartsWith("periodModel.set(", js.Trim());
-            Assert.Equal(new long[] { 101 }, Browser.Ids(Browser.Call(js, "resultsModel.refreshData("), "runs"));
+            Assert.Equal(new long[] { 101 }, Browser.Ids(Browser.Json(js, "resultsModel.refreshData("), "runs"));
         }
 
         [Fact]
         public void TaskPickerSearchAndPaging()
         {
             Browser b = served.LoggedIn();
-            Assert.Equal(new long[] { 7, 1 }, Browser.Ids(Browser.Call(b.Get("/Results/loadTasks?qf=SHUTDOWN"), "filterModel.setFilterNodes("), "tasks"));
+            Assert.Equal(new long[] { 7, 1 }, Browser.Ids(Browser.Json(b.Get("/Results/loadTasks?qf=SHUTDOWN"), "filterModel.setFilterNodes("), "tasks"));
             b.Cookie("tasks_page", "3");
-            Assert.Equal(new long[] { 4, 3, 1 }, Browser.Ids(Browser.Call(b.Get("/Results/loadTasks?page=2"), "filterModel.setFilterNodes("), "tasks"));
+            Assert.Equal(new long[] { 4, 3, 1 }, Browser.Ids(Browser.Json(b.Get("/Results/loadTasks?page=2"), "filterModel.setFilterNodes("), "tasks"));
         }
 
         [Theory]

@@ -93,68 +93,18 @@ namespace RemoteShutdown.Tests
 
     [CollectionDefinition("served")]
     public class ServedCollection : ICollectionFixture<Served> { }
+}
 
-    public class Browser
+public partial class Browser
+{
+    public static long[] Ids(Dictionary<string, object> json, string list)
     {
-        private readonly string baseUrl;
-        public readonly CookieContainer Cookies = new CookieContainer();
-        private readonly HttpClient http;
-
-        public Browser(string baseUrl)
-        {
-            this.baseUrl = baseUrl;
-            http = new HttpClient(new HttpClientHandler { CookieContainer = Cookies, AllowAutoRedirect = true }) { Timeout = TimeSpan.FromMinutes(3) };
-        }
-
-        public void Cookie(string name, string value) { Cookies.Add(new Uri(baseUrl), new Cookie(name, value, "/")); }
-
-        public HttpResponseMessage Send(string path) { return http.GetAsync(baseUrl + path).Result; }
-
-        public string Get(string path)
-        {
-            HttpResponseMessage r = Send(path);
-            string body = r.Content.ReadAsStringAsync().Result;
-            Assert.True(r.StatusCode == HttpStatusCode.OK, path + ": " + r.StatusCode + "\n" + body);
-            return body;
-        }
-
-        public string Post(string path, string form)
-        {
-            var content = new StringContent(form, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded");
-            HttpResponseMessage r = http.PostAsync(baseUrl + path, content).Result;
-            string body = r.Content.ReadAsStringAsync().Result;
-            Assert.True(r.StatusCode == HttpStatusCode.OK, path + ": " + r.StatusCode + "\n" + body);
-            return body;
-        }
-
-        /// <summary>The JSON object a page or poll answer hands to a script call such as "resultsModel.refreshData(".</summary>
-        public static Dictionary<string, object> Call(string body, string call)
-        {
-            int start = body.IndexOf(call, StringComparison.Ordinal);
-            Assert.True(start >= 0, call + " not found in: " + body);
-            start += call.Length;
-            int depth = 0, i = start;
-            bool inString = false;
-            for (; i < body.Length; i++)
-            {
-                char c = body[i];
-                if (inString) { if (c == '\\') i++; else if (c == '"') inString = false; continue; }
-                if (c == '"') inString = true;
-                else if (c == '{' || c == '[') depth++;
-                else if ((c == '}' || c == ']') && --depth == 0) break;
-            }
-            return (Dictionary<string, object>)new JavaScriptSerializer().DeserializeObject(body.Substring(start, i - start + 1));
-        }
-
-        public static long[] Ids(Dictionary<string, object> json, string list)
-        {
-            return ((object[])json[list]).Select(x => Convert.ToInt64(((Dictionary<string, object>)x)["id"])).ToArray();
-        }
-
-        /// <summary>Ids of the runs on a runs-log page or poll answer.</summary>
-        public long[] Runs(string path) { return Ids(Call(Get(path), "resultsModel.refreshData("), "runs"); }
-
-        /// <summary>Ids of the machine results on a run page or poll answer.</summary>
-        public long[] Machines(string path) { return Ids(Call(Get(path), "runModel.refreshData("), "results"); }
+        return ((object[])json[list]).Select(x => Convert.ToInt64(((Dictionary<string, object>)x)["id"])).ToArray();
     }
+
+    /// <summary>Ids of the runs on a runs-log page or poll answer.</summary>
+    public long[] Runs(string path) { return Ids(Json(Get(path), "resultsModel.refreshData("), "runs"); }
+
+    /// <summary>Ids of the machine results on a run page or poll answer.</summary>
+    public long[] Machines(string path) { return Ids(Json(Get(path), "runModel.refreshData("), "results"); }
 }
