@@ -74,12 +74,10 @@ namespace IXREVAN.PingMonitor.Core
         None,
         Paused = None,
         Excellent = Good,
-        GOOD = Good,
         Regular = Warning,
         Decent = Warning,
         Serious = Bad,
         Unknown = Pending,
-        UNKNOWN = Pending,
         Undefined = Pending
     }
 

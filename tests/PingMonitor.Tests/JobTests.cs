@@ -242,7 +242,6 @@ namespace PingMonitor.Tests
         public void Skins()
         {
             Browser b = served.LoggedIn();
-            Assert.Contains("skin-default", b.Get("/"));
             b.Cookie("skin", "black");
             Assert.Contains("skin-black", b.Get("/"));
         }

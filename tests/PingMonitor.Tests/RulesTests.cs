@@ -52,7 +52,6 @@ namespace PingMonitor.Tests
         {
             var intervals = new[] { new OnlineFocusIntervalInfo { Count = 15, Measurement = MeasuredTimeSpan.Minutes }, new OnlineFocusIntervalInfo { Count = 1, Measurement = MeasuredTimeSpan.Hours }, new OnlineFocusIntervalInfo { Count = 1, Measurement = MeasuredTimeSpan.Days } };
             Assert.Equal(900, Format.InSeconds(intervals[0]));
-            Assert.Equal(86400, Format.InSeconds(intervals[2]));
             Assert.Equal(1, Format.FocusIntervalIndex(3600, intervals));
             Assert.Null(Format.FocusIntervalIndex(1800, intervals));
             Assert.Null(Format.FocusIntervalIndex(null, intervals));

@@ -135,7 +135,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
             long[] checkedHosts = URLQuery.GetSelectedIDsFrom(HttpContext.Request.QueryString, "h");
 
-            // Groups from "g" take LEVEL_TERMINAL depth and groups from "gi" take LEVEL_EXACT
+            // Groups from "g" take Depth.Infinite and groups from "gi" take Depth.One
             // depth; an empty selection yields ParentGroupInfo.EmptyInfos rather than an empty
             // converted array.
             ParentGroupInfo[] resolvedCheckedGroups = checkedGroups.Length == 0 ? ParentGroupInfo.EmptyInfos :
