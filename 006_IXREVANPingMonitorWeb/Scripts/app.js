@@ -125,11 +125,22 @@ var app = (function () {
     }
     function periodChooser(p) {
         if (!p) return "";
+        // The alerts pages read their history period from hstart/hend (AlertsController), the others from start/end.
+        var k = base().toLowerCase() === "/alerts" ? "h" : "";
         var list = p.periods || p.allowedPeriods || p.items || [];
         var h = "";
         list.forEach(function (x) {
             var id = x.id != null ? x.id : x.Id;
-            h += '<a class="period' + (id === (p.current && (p.current.id || p.current.Id)) ? " current" : "") + '" href="' + esc(href({ start: id, end: null })) + '">' + esc(x.name || x.Name || id) + "</a> ";
+            var cls = "period" + (id === (p.current && (p.current.id || p.current.Id)) ? " current" : "");
+            // The entry that is no link (custom) takes a start and an end date, as getDateRange reads them.
+            if (x.isHRef === false) {
+                h += '<form class="' + cls + '" onsubmit="app.go({ ' + k + 'start: this.s.value, ' + k + 'end: this.e.value }); return false;">' + esc(x.name || id) +
+                    ' <input name="s" placeholder="start"/> <input name="e" placeholder="end"/> <button>show</button></form> ';
+                return;
+            }
+            var changes = {};
+            changes[k + "start"] = id; changes[k + "end"] = null;
+            h += '<a class="' + cls + '" href="' + esc(href(changes)) + '">' + esc(x.name || x.Name || id) + "</a> ";
         });
         return h || render(p);
     }

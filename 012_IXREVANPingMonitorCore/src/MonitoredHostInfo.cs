@@ -21,8 +21,8 @@ namespace IXREVAN.PingMonitor.Core
         Down,
         Up,
         Pending,
-        // Group state filters (MonitorController): paused hosts (value for value with
-        // StateIntervalType.Pause) and unstable hosts.
+        // Values of the groups board's state filter: MonitorController turns Paused into the
+        // filter on pending hosts and Flapping into the one on down hosts.
         Paused,
         Flapping,
         Off = Down,

@@ -13,9 +13,10 @@ namespace PingMonitorServer
 {
 	public static class Filter
 	{
-		public static Func<object, bool> Parse(string text)
+		/// <param name="only">When given, the terms that name another field hold for every object.</param>
+		public static Func<object, bool> Parse(string text, string only = null)
 		{
-			var p = new Parser { tokens = Tokenize(text) };
+			var p = new Parser { tokens = Tokenize(text), only = only };
 			var f = p.Or();
 			if (p.pos != p.tokens.Count) throw new FormatException("Unexpected '" + p.tokens[p.pos] + "' in filter: " + text);
 			return f;
@@ -31,7 +32,7 @@ namespace PingMonitorServer
 
 		class Parser
 		{
-			public List<string> tokens; public int pos;
+			public List<string> tokens; public int pos; public string only;
 			string Peek => pos < tokens.Count ? tokens[pos] : null;
 			bool Is(string t) { return Peek != null && string.Equals(Peek, t, StringComparison.OrdinalIgnoreCase); }
 			string Next() { return tokens[pos++]; }
@@ -59,18 +60,18 @@ namespace PingMonitorServer
 				{
 					string fn = Next().ToLowerInvariant(); Expect("(");
 					string field = Name(Next()); Expect(","); string value = Literal(Next()); Expect(")");
-					return o =>
+					return Term(field, o =>
 					{
 						string v = Convert.ToString(Value(o, field), CultureInfo.InvariantCulture) ?? "";
 						return fn == "contains" ? v.IndexOf(value, StringComparison.OrdinalIgnoreCase) >= 0
 							: fn == "startswith" ? v.StartsWith(value, StringComparison.OrdinalIgnoreCase) : v.EndsWith(value, StringComparison.OrdinalIgnoreCase);
-					};
+					});
 				}
 				string name = Name(Next());
 				if (Is("Is"))
 				{
 					pos++; bool not = false; if (Is("Not")) { pos++; not = true; } Expect("Null");
-					return o => (Value(o, name) == null) != not;
+					return Term(name, o => (Value(o, name) == null) != not);
 				}
 				bool negate = false;
 				if (Is("Not")) { pos++; negate = true; }
@@ -79,10 +80,10 @@ namespace PingMonitorServer
 					pos++; Expect("("); var values = new List<string>();
 					while (!Is(")")) { values.Add(Literal(Next())); if (Is(",")) pos++; }
 					Expect(")");
-					return o => values.Any(v => Compare(Value(o, name), v) == 0) != negate;
+					return Term(name, o => values.Any(v => Compare(Value(o, name), v) == 0) != negate);
 				}
 				string op = Next(); string lit = Literal(Next());
-				return o =>
+				return Term(name, o =>
 				{
 					int? c = Compare(Value(o, name), lit);
 					switch (op)
@@ -95,7 +96,12 @@ namespace PingMonitorServer
 						case "<=": return c <= 0;
 					}
 					throw new FormatException("Unknown operator " + op);
-				};
+				});
+			}
+
+			Func<object, bool> Term(string name, Func<object, bool> test)
+			{
+				return only == null || string.Equals(name, only, StringComparison.OrdinalIgnoreCase) ? test : (o => true);
 			}
 
 			static string Name(string t) { return t.StartsWith("[") ? t.Substring(1, t.Length - 2) : t; }

@@ -413,11 +413,13 @@ namespace PingMonitorServer
 			}
 			else ids = new HashSet<long>(Data.Select(alertsCond, out invalid, false).Select(h => h.ID));
 			// The filter of an alerts view names alert columns (e.g. "State == 0"), so it is applied to the alerts.
-			var active = Data.Alerts.Where(a => ids.Contains(a.HostID)).Select(Data.AlertInfoOf).ToArray();
-			active = Where(active, alertsHost != null ? alertsFilter : alertsCond.Filter);
+			string filter = alertsHost != null ? alertsFilter : alertsCond.Filter;
+			var active = Where(Data.Alerts.Where(a => ids.Contains(a.HostID)).Select(Data.AlertInfoOf).ToArray(), filter);
 			if (alertsSort != null && alertsSort.Length > 0) AlertInfo.Sort(active, alertsSort);
 			var range = Store.Resolve(alertsHistoryInterval, now);
 			var history = Data.AlertHistory.Where(r => ids.Contains(r.HostID) && r.End >= range.Start && r.Start <= range.End).OrderByDescending(r => r.Start).Select(Data.HistoryInfoOf).ToArray();
+			// Closed alerts take the filter's severity terms; its state terms name the state of the active ones.
+			if (!string.IsNullOrEmpty(filter)) { var bySeverity = Filter.Parse(filter, "Severity"); history = history.Where(x => bySeverity(x)).ToArray(); }
 			var activePage = Store.PageOf(active, alertsPage);
 			var historyPage = Store.PageOf(history, alertsHistoryPage);
 			var hostIDs = new HashSet<long>(activePage.Entries.Select(a => a.HostID).Concat(historyPage.Entries.Where(r => r.HostID != null).Select(r => r.HostID.Value)));
@@ -465,14 +467,9 @@ namespace PingMonitorServer
 			{
 				var b = new Range<DateTime>(t, t + step);
 				var p = new StatisticsSummaryPointData { Timestamp = t };
+				// Performance of each host in the bucket, graded by the data file's performance conditions as in Statistics.
 				foreach (var h in hosts)
-				{
-					var s = Store.SamplesIn(h, b);
-					if (s.Count == 0) continue;
-					double up = s.Count(x => x.response >= 0) * 100.0 / s.Count;
-					// Performance class of a host in the bucket, by its uptime.
-					if (up >= 99.9) p.High++; else if (up >= 95) p.Medium++; else if (up > 0) p.Low++; else p.Faulty++;
-				}
+					if (Store.SamplesIn(h, b).Count > 0) p.RegisterHostPerformance(Record(new StatisticsRecord(), h, b).Performance);
 				points.Add(p);
 			}
 			return new StatisticsSummaryChanges { Timestamp = now, From = range.Start, Till = range.End, MeasurementUnit = unit, Changed = points.ToArray(), Removed = new DateTime[0] };

@@ -47,6 +47,8 @@ namespace PingMonitorServer
 		public List<HistoryRec> AlertHistory = new List<HistoryRec>();
 		public PerformanceCheckInfo Performance = new PerformanceCheckInfo();
 		public QualityCheckConditionInfo LatencyQuality, PacketLossQuality, JitterQuality;
+		// The latency of a quality window is this percentile of its replies.
+		public int LatencyPercentile = 100;
 
 		/// <summary>Reads the data file: one record a line, fields separated by '|', '#' starts a comment.</summary>
 		public static Store Load(string path)
@@ -91,16 +93,22 @@ namespace PingMonitorServer
 						var qc = new QualityCheckConditionInfo { WarningCondition = Condition(f[2], f[3]), BadCondition = Condition(f[4], f[5]) };
 						if (f[1] == "Latency") s.LatencyQuality = qc; else if (f[1] == "PacketLoss") s.PacketLossQuality = qc; else s.JitterQuality = qc;
 						break;
+					case "quality-latency-percentile": s.LatencyPercentile = int.Parse(f[1]); break;
 					case "descriptor":
 						s.Descriptors.Add(new AlertDescriptor { ID = long.Parse(f[1]), Name = f[2], Description = f[3], Condition = f[4], Severity = (AlertSeverity)Enum.Parse(typeof(AlertSeverity), f[5]) });
 						break;
 					case "alert":
-						s.Alerts.Add(new Alert
+						var alert = new Alert
 						{
 							ID = long.Parse(f[1]), HostID = long.Parse(f[2]), DescriptorID = long.Parse(f[3]),
 							Severity = (AlertSeverity)Enum.Parse(typeof(AlertSeverity), f[4]), State = (AlertState)Enum.Parse(typeof(AlertState), f[5]),
-							Start = now.AddMinutes(-int.Parse(f[6])), OnHoldComment = f.Length > 7 && f[7].Length > 0 ? f[7] : null
-						});
+							Start = now.AddMinutes(-int.Parse(f[6])), OnHoldComment = f.Length > 7 && f[7].Length > 0 ? f[7] : null,
+							HoldType = f.Length > 8 && f[8].Length > 0 ? (AlertHoldType)Enum.Parse(typeof(AlertHoldType), f[8]) : (AlertHoldType?)null
+						};
+						// A timed hold runs from the stand-in's start.
+						TimeSpan? hold = alert.HoldType?.GetHoldLength();
+						if (hold != null) alert.OnHoldTill = now + hold.Value;
+						s.Alerts.Add(alert);
 						break;
 					case "history":
 						s.AlertHistory.Add(new HistoryRec
@@ -199,12 +207,13 @@ namespace PingMonitorServer
 		{
 			int n = window.Count, failed = window.Count(x => x.response < 0);
 			var ok = window.Where(x => x.response >= 0).Select(x => x.response / 100.0).ToArray();
-			double? avg = ok.Length > 0 ? ok.Average() : (double?)null;
+			// Nearest rank: the smallest reply at or above the percentile.
+			double? latency = ok.Length > 0 ? ok.OrderBy(v => v).ElementAt(Math.Max(0, (int)Math.Ceiling(LatencyPercentile / 100.0 * ok.Length) - 1)) : (double?)null;
 			double? jitter = ok.Length > 1 ? ok.Zip(ok.Skip(1), (a, b) => Math.Abs(a - b)).Average() : (double?)null;
 			double loss = n == 0 ? 0 : failed * 100.0 / n;
 			data = new ConnectionQualityDataInfo
 			{
-				SampleSize = n, LatencyPercentile = 100, Latency = avg, PacketLoss = loss, Jitter = jitter,
+				SampleSize = n, LatencyPercentile = LatencyPercentile, Latency = latency, PacketLoss = loss, Jitter = jitter,
 				LatencyCondition = LatencyQuality, PacketLossCondition = PacketLossQuality, JitterCondition = JitterQuality
 			};
 			return data.Quality;

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
 
 using IXREVAN.PingMonitor.Core;
 using PingMonitorServer;
@@ -69,6 +72,28 @@ namespace PingMonitor.Tests
             Assert.Contains("Servers", b.Get("/Monitor?d=groups"));
             Assert.Contains("db01.example.test", b.Get("/Monitor?m=quality"));
             Assert.Contains("Branch", b.Get("/Monitor?d=groups&m=quality"));
+        }
+
+        [Fact]
+        public void GroupsBoardFilters()
+        {
+            Browser b = served.LoggedIn();
+            // The groups listed behind a board's filter link (Workstations holds one host, up and of good quality).
+            System.Func<string, string, Dictionary<string, object>[]> follow = (board, label) =>
+            {
+                string href = Regex.Match(b.Get(board), "<a href=\"([^\"]*)\">" + label + "</a>").Groups[1].Value.Replace("&amp;", "&");
+                return ((object[])Browser.Json(b.Get("/Monitor" + href), "initial: ")["changes"]).Cast<Dictionary<string, object>>().ToArray();
+            };
+            var up = follow("/Monitor?d=groups", "up");
+            Assert.Contains(up, g => (string)g["name"] == "Workstations");
+            Assert.All(up, g => Assert.True((int)g["up"] > 0));
+            var down = follow("/Monitor?d=groups", "down");
+            Assert.All(down, g => Assert.True((int)g["down"] > 0));
+            Assert.DoesNotContain(down, g => (string)g["name"] == "Workstations");
+            var warning = follow("/Monitor?d=groups&m=quality", "warning");
+            Assert.All(warning, g => Assert.True((int)g["warning"] > 0));
+            Assert.DoesNotContain(warning, g => (string)g["name"] == "Workstations");
+            Assert.Contains(follow("/Monitor?d=groups&m=quality", "good"), g => (string)g["name"] == "Workstations");
         }
 
         [Fact]
@@ -154,6 +179,15 @@ namespace PingMonitor.Tests
         }
 
         [Fact]
+        public void AlertsOnHold()
+        {
+            Browser b = served.LoggedIn();
+            Assert.Contains("Line check booked", b.Get("/Alerts?f[ast][eq]=1"));
+            b.Get("/Alerts/Details?id=106&f[ast][eq]=1");
+            Assert.Contains("Line check booked", b.Get("/Alerts/updateDetails?id=106&f[ast][eq]=1"));
+        }
+
+        [Fact]
         public void ChangeAlert()
         {
             Browser b = served.LoggedIn();
@@ -179,6 +213,18 @@ namespace PingMonitor.Tests
         }
 
         [Fact]
+        public void StatisticsSortLink()
+        {
+            Browser b = served.LoggedIn();
+            string query = Regex.Match(b.Get("/Statistics"), "<a href=\"\\?([^\"]*)\">average response</a>").Groups[1].Value;
+            b.Get("/Statistics?" + query);
+            double[] averages = Regex.Matches(b.Get("/Statistics/update?" + query), "\"averageResponseTimeText\":\"([0-9.]+)\"").Cast<Match>()
+                .Select(m => double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture)).ToArray();
+            Assert.True(averages.Length > 2);
+            Assert.Equal(averages.OrderBy(x => x), averages);
+        }
+
+        [Fact]
         public void StatisticsDetails()
         {
             Browser b = served.LoggedIn();
@@ -194,9 +240,12 @@ namespace PingMonitor.Tests
         public void RawPingsCsv()
         {
             Browser b = served.LoggedIn();
-            string csv = b.Get("/Statistics/Download?id=101&head=1&start=3600");
-            string[] lines = csv.Split(new[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
-            Assert.True(lines.Length > 50, csv);
+            HttpResponseMessage r = b.Send("/Statistics/Download?id=101&head=1&start=3600&efname=pings.csv");
+            Assert.Equal(System.Web.MimeMapping.GetMimeMapping("pings.csv"), r.Content.Headers.ContentType.MediaType);
+            string[] lines = r.Content.ReadAsStringAsync().Result.Split(new[] { "\r\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+            Assert.True(lines.Length > 50);
+            // The header row, then one quoted row a ping: nothing else in the file.
+            Assert.All(lines, l => Assert.Matches("^\uFEFF?\"[^\"]*\",\"[^\"]*\"$", l));
         }
 
         [Fact]

@@ -830,8 +830,7 @@ namespace IXREVAN.Web.Controllers
 			Stream result;
 
 			Response.BufferOutput = false;
-			Response.Headers.Add("Content-Type", MimeMapping.GetMimeMapping(filename));
-			Response.Headers.Add("Transfer-Encoding", "chunked");
+			Response.ContentType = MimeMapping.GetMimeMapping(filename);
 			ContentDisposition cdisposition = new ContentDisposition();
 			cdisposition.FileName = filename;
 			cdisposition.Inline = false;
@@ -857,8 +856,6 @@ namespace IXREVAN.Web.Controllers
 			public override void Close()
 			{
 				flushBuffer();
-				output.WriteLine("0");
-				output.WriteLine();
 				base.Close();
 			}
 
@@ -882,11 +879,8 @@ namespace IXREVAN.Web.Controllers
 			{
 				if (Length > 0)
 				{
-					string s = Length.ToString("X");
-					output.WriteLine(s);
 					Position = 0;
 					this.CopyTo(outputStream);
-					output.WriteLine();
 					this.SetLength(0);
 				}
 			}
