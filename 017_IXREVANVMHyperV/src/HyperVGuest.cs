@@ -304,7 +304,7 @@ namespace IXREVAN.VM.HyperV
                     RootSnapshots[i].Remove(true, (long done, long total)=>
                                                       {
                                                           progresses[i].ReportProgress(done);
-                                                          return progresses[i].IsCanceled;
+                                                          return !progresses[i].IsCanceled;
                                                       });
                 }
             }

@@ -301,15 +301,15 @@ namespace IXREVAN.VM.VMware.Workstation
                     progresses[i] = new ProgressMonitor(monitor, 1f);
                 }
                 // Each root snapshot reports into its own child monitor, so the parent monitor
-                // combines the progress of all root removals. Returning IsCanceled from the
-                // callback lets cancellation on the parent stop the removal in progress.
+                // combines the progress of all root removals. The callback returns false once the
+                // parent is canceled, which stops the removal in progress.
                 for (int i = 0; i < rootSnapshots.Length; i++)
                 {
                     // The true argument is passed through to each root's Remove, and roots are
                     // removed one after another in array order.
                     rootSnapshots[i].Remove(true, delegate (long done, long total) {
                         progresses[i].ReportProgress((float)done);
-                        return progresses[i].IsCanceled;
+                        return !progresses[i].IsCanceled;
                     });
                 }
             }
