@@ -237,12 +237,12 @@ namespace PingMonitor.Tests
         }
 
         [Fact]
-        public void RawPingsCsv()
+        public async System.Threading.Tasks.Task RawPingsCsv()
         {
             Browser b = served.LoggedIn();
             HttpResponseMessage r = b.Send("/Statistics/Download?id=101&head=1&start=3600&efname=pings.csv");
             Assert.Equal(System.Web.MimeMapping.GetMimeMapping("pings.csv"), r.Content.Headers.ContentType.MediaType);
-            string[] lines = r.Content.ReadAsStringAsync().Result.Split(new[] { "\r\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = (await r.Content.ReadAsStringAsync()).Split(new[] { "\r\n" }, System.StringSplitOptions.RemoveEmptyEntries);
             Assert.True(lines.Length > 50);
             // The header row, then one quoted row a ping: nothing else in the file.
             Assert.All(lines, l => Assert.Matches("^\uFEFF?\"[^\"]*\",\"[^\"]*\"$", l));
