@@ -105,7 +105,6 @@ public abstract class SharewareProductDescriptor : IProductDescriptor
 {
 	private readonly string id;
 	private readonly ProductEdition edition;
-	private readonly ProductEdition licensedEdition;
 	private readonly LicenseType licenseType;
 	private readonly int allowedEntries;
 	private readonly bool isLimited;
@@ -115,7 +114,6 @@ public abstract class SharewareProductDescriptor : IProductDescriptor
 	{
 		this.id = id;
 		this.edition = edition;
-		this.licensedEdition = licensedEdition;
 		this.licenseType = licenseType;
 		this.allowedEntries = allowedEntries;
 		this.isLimited = isLimited;
@@ -129,8 +127,6 @@ public abstract class SharewareProductDescriptor : IProductDescriptor
 	public ProductType ProductType { get { return ProductType.Shareware; } }
 
 	public ProductEdition Edition { get { return edition; } }
-
-	public ProductEdition LicensedEdition { get { return licensedEdition; } }
 
 	public LicenseType LicenseType { get { return licenseType; } }
 

@@ -9,19 +9,10 @@ using System.Runtime.InteropServices;
 [Flags]
 public enum ServiceAccessExt : uint
 {
-    QueryConfig = 0x0001,
     ChangeConfig = 0x0002,
     QueryStatus = 0x0004,
-    EnumerateDependents = 0x0008,
     Start = 0x0010,
     Stop = 0x0020,
-    PauseContinue = 0x0040,
-    Interrogate = 0x0080,
-    UserDefinedControl = 0x0100,
-    Delete = 0x00010000,
-    ReadControl = 0x00020000,
-    WriteDac = 0x00040000,
-    WriteOwner = 0x00080000,
     /// <summary>
     /// STANDARD_RIGHTS_REQUIRED.
     /// </summary>
@@ -36,22 +27,14 @@ public enum ServiceAccessExt : uint
 public enum ServiceManagerAccessExt : uint
 {
     Connect = 0x0001,
-    CreateService = 0x0002,
     EnumerateService = 0x0004,
-    Lock = 0x0008,
-    QueryLockStatus = 0x0010,
-    ModifyBootConfig = 0x0020,
     AllAccess = 0x000F003F,
 }
 
 [Flags]
 public enum ServiceTypeExt : uint
 {
-    KernelDriver = 0x00000001,
-    FileSystemDriver = 0x00000002,
     Win32OwnProcess = 0x00000010,
-    Win32ShareProcess = 0x00000020,
-    InteractiveProcess = 0x00000100,
     /// <summary>
     /// SERVICE_NO_CHANGE, for ChangeServiceConfig.
     /// </summary>

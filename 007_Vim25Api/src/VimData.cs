@@ -10,7 +10,6 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class ManagedObjectReference
     {
-        
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string type;
@@ -26,7 +25,6 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public enum TaskInfoState
     {
-        
         /// <remarks/>
         queued,
         
@@ -46,7 +44,6 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public enum VirtualMachinePowerState
     {
-        
         /// <remarks/>
         poweredOff,
         
@@ -63,7 +60,6 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public enum VirtualMachineToolsStatus
     {
-        
         /// <remarks/>
         toolsNotInstalled,
         
@@ -107,8 +103,6 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class DynamicData
     {
-        /// <remarks/>
-        public string dynamicType;
     }
     
     /// <remarks/>
@@ -147,22 +141,7 @@ namespace Vim25Api
         public string key;
         
         /// <remarks/>
-        public string userName;
-        
-        /// <remarks/>
-        public string fullName;
-        
-        /// <remarks/>
-        public System.DateTime loginTime;
-        
-        /// <remarks/>
         public System.DateTime lastActiveTime;
-        
-        /// <remarks/>
-        public string locale;
-        
-        /// <remarks/>
-        public string messageLocale;
     }
     
     /// <remarks/>
@@ -295,11 +274,6 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class MissingProperty : DynamicData
     {
-        /// <remarks/>
-        public string path;
-        
-        /// <remarks/>
-        public LocalizedMethodFault fault;
     }
     
     /// <remarks/>
@@ -316,10 +290,6 @@ namespace Vim25Api
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("propSet")]
         public DynamicProperty[] propSet;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("missingSet")]
-        public MissingProperty[] missingSet;
     }
     
     /// <remarks/>
@@ -362,22 +332,10 @@ namespace Vim25Api
     public partial class TaskInfo : DynamicData
     {
         /// <remarks/>
-        public string key;
-        
-        /// <remarks/>
         public ManagedObjectReference task;
         
         /// <remarks/>
-        public string name;
-        
-        /// <remarks/>
-        public string descriptionId;
-        
-        /// <remarks/>
         public ManagedObjectReference entity;
-        
-        /// <remarks/>
-        public string entityName;
         
         /// <remarks/>
         public TaskInfoState state;
@@ -396,15 +354,6 @@ namespace Vim25Api
         
         /// <remarks/>
         public int progress;
-        
-        /// <remarks/>
-        public System.DateTime queueTime;
-        
-        /// <remarks/>
-        public System.DateTime startTime;
-        
-        /// <remarks/>
-        public System.DateTime completeTime;
     }
     
     /// <remarks/>
@@ -435,9 +384,6 @@ namespace Vim25Api
         public ManagedObjectReference snapshot;
         
         /// <remarks/>
-        public ManagedObjectReference vm;
-        
-        /// <remarks/>
         public string name;
         
         /// <remarks/>
@@ -447,13 +393,7 @@ namespace Vim25Api
         public long id;
         
         /// <remarks/>
-        public System.DateTime createTime;
-        
-        /// <remarks/>
         public VirtualMachinePowerState state;
-        
-        /// <remarks/>
-        public bool quiesced;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("childSnapshotList")]
@@ -502,9 +442,6 @@ namespace Vim25Api
         
         /// <remarks/>
         public System.DateTime accessTime;
-        
-        /// <remarks/>
-        public string symlinkTarget;
     }
     
     /// <remarks/>
@@ -515,12 +452,6 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class GuestWindowsFileAttributes : GuestFileAttributes
     {
-        /// <remarks/>
-        public bool hidden;
-        
-        /// <remarks/>
-        public bool readOnly;
-        
         /// <remarks/>
         public System.DateTime createTime;
     }
@@ -534,12 +465,6 @@ namespace Vim25Api
     public partial class FileTransferInformation : DynamicData
     {
         /// <remarks/>
-        public GuestFileAttributes attributes;
-        
-        /// <remarks/>
-        public long size;
-        
-        /// <remarks/>
         public string url;
     }
     
@@ -551,17 +476,6 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class GuestFileInfo : DynamicData
     {
-        /// <remarks/>
-        public string path;
-        
-        /// <remarks/>
-        public string type;
-        
-        /// <remarks/>
-        public long size;
-        
-        /// <remarks/>
-        public GuestFileAttributes attributes;
     }
     
     /// <remarks/>
@@ -575,9 +489,6 @@ namespace Vim25Api
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("files")]
         public GuestFileInfo[] files;
-        
-        /// <remarks/>
-        public int remaining;
     }
     
     /// <remarks/>
@@ -593,13 +504,6 @@ namespace Vim25Api
         
         /// <remarks/>
         public string arguments;
-        
-        /// <remarks/>
-        public string workingDirectory;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("envVariables")]
-        public string[] envVariables;
     }
     
     /// <remarks/>
@@ -610,21 +514,6 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class GuestProcessInfo : DynamicData
     {
-        /// <remarks/>
-        public string name;
-        
-        /// <remarks/>
-        public long pid;
-        
-        /// <remarks/>
-        public string owner;
-        
-        /// <remarks/>
-        public string cmdLine;
-        
-        /// <remarks/>
-        public System.DateTime startTime;
-        
         /// <remarks/>
         public System.DateTime endTime;
         

@@ -347,6 +347,7 @@ namespace IXREVAN.VM.VirtualBox.Web.VBox61WebApi {
             return retVal.returnval;
         }
         
+#pragma warning disable CS0108 // 成员会隐藏继承的成员；缺少关键字 new
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         IMachine_getCurrentSnapshotResponse vboxPortType.IMachine_getCurrentSnapshot(IMachine_getCurrentSnapshotRequest request) {
 #pragma warning restore CS0108 // 成员会隐藏继承的成员；缺少关键字 new
@@ -437,6 +438,7 @@ namespace IXREVAN.VM.VirtualBox.Web.VBox61WebApi {
             return retVal.returnval;
         }
         
+#pragma warning disable CS0108 // 成员会隐藏继承的成员；缺少关键字 new
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         IMachine_getStateResponse vboxPortType.IMachine_getState(IMachine_getStateRequest request) {
 #pragma warning restore CS0108 // 成员会隐藏继承的成员；缺少关键字 new

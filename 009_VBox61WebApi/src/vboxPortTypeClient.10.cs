@@ -190,46 +190,6 @@ namespace VBox61WebApi {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IMachine_lockMachineResponse vboxPortType.IMachine_lockMachine(IMachine_lockMachineRequest request) {
-            return base.Channel.IMachine_lockMachine(request);
-        }
-        
-        /// <summary>
-        /// The session argument is a reference string to a session object on the service, not a
-        /// live object; both it and _this must be references that the service itself issued
-        /// earlier, or the call fails there. The lock type selects how the machine is locked for
-        /// that session.
-        /// </summary>
-        public void IMachine_lockMachine(string _this, string session, LockType lockType) {
-            IMachine_lockMachineRequest inValue = new IMachine_lockMachineRequest();
-            inValue._this = _this;
-            inValue.session = session;
-            inValue.lockType = lockType;
-            ((vboxPortType)(this)).IMachine_lockMachine(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IMachine_launchVMProcessResponse vboxPortType.IMachine_launchVMProcess(IMachine_launchVMProcessRequest request) {
-            return base.Channel.IMachine_launchVMProcess(request);
-        }
-        
-        /// <summary>
-        /// Unlike lockMachine, this returns a string, which is the reference to whatever the
-        /// service creates for the launch, and the caller must keep it to follow the launched
-        /// process. The environmentChanges array is sent as is; a null array is serialized however
-        /// the message contract allows, not replaced with an empty one.
-        /// </summary>
-        public string IMachine_launchVMProcess(string _this, string session, string name, string[] environmentChanges) {
-            IMachine_launchVMProcessRequest inValue = new IMachine_launchVMProcessRequest();
-            inValue._this = _this;
-            inValue.session = session;
-            inValue.name = name;
-            inValue.environmentChanges = environmentChanges;
-            IMachine_launchVMProcessResponse retVal = ((vboxPortType)(this)).IMachine_launchVMProcess(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         IMachine_setBootOrderResponse vboxPortType.IMachine_setBootOrder(IMachine_setBootOrderRequest request) {
             return base.Channel.IMachine_setBootOrder(request);
         }

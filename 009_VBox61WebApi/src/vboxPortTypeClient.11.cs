@@ -249,23 +249,6 @@ namespace VBox61WebApi {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IMachine_findSnapshotResponse VBox61WebApi.vboxPortType.IMachine_findSnapshot(VBox61WebApi.IMachine_findSnapshotRequest request) {
-            return base.Channel.IMachine_findSnapshot(request);
-        }
-        
-        /// <summary>
-        /// A single string parameter accepts either a name or an id; this client does not
-        /// distinguish the two.
-        /// </summary>
-        public string IMachine_findSnapshot(string _this, string nameOrId) {
-            VBox61WebApi.IMachine_findSnapshotRequest inValue = new VBox61WebApi.IMachine_findSnapshotRequest();
-            inValue._this = _this;
-            inValue.nameOrId = nameOrId;
-            VBox61WebApi.IMachine_findSnapshotResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_findSnapshot(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         VBox61WebApi.IMachine_createSharedFolderResponse VBox61WebApi.vboxPortType.IMachine_createSharedFolder(VBox61WebApi.IMachine_createSharedFolderRequest request) {
             return base.Channel.IMachine_createSharedFolder(request);
         }
@@ -342,23 +325,6 @@ namespace VBox61WebApi {
             // The property value is returned, with its timestamp and flags as out parameters. All
             // three come from the same response, so they describe one reading of the property.
             return retVal.value;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IMachine_getGuestPropertyValueResponse VBox61WebApi.vboxPortType.IMachine_getGuestPropertyValue(VBox61WebApi.IMachine_getGuestPropertyValueRequest request) {
-            return base.Channel.IMachine_getGuestPropertyValue(request);
-        }
-        
-        /// <summary>
-        /// Returns just the value; use the fuller overload when the timestamp or flags are also
-        /// needed.
-        /// </summary>
-        public string IMachine_getGuestPropertyValue(string _this, string property) {
-            VBox61WebApi.IMachine_getGuestPropertyValueRequest inValue = new VBox61WebApi.IMachine_getGuestPropertyValueRequest();
-            inValue._this = _this;
-            inValue.property = property;
-            VBox61WebApi.IMachine_getGuestPropertyValueResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_getGuestPropertyValue(inValue);
-            return retVal.returnval;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -697,41 +663,6 @@ namespace VBox61WebApi {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IMachine_takeSnapshotResponse VBox61WebApi.vboxPortType.IMachine_takeSnapshot(VBox61WebApi.IMachine_takeSnapshotRequest request) {
-            return base.Channel.IMachine_takeSnapshot(request);
-        }
-        
-        /// <summary>
-        /// The pause flag is sent with the name and description in one request.
-        /// </summary>
-        public string IMachine_takeSnapshot(string _this, string name, string description, bool pause, out string returnval) {
-            VBox61WebApi.IMachine_takeSnapshotRequest inValue = new VBox61WebApi.IMachine_takeSnapshotRequest();
-            inValue._this = _this;
-            inValue.name = name;
-            inValue.description = description;
-            inValue.pause = pause;
-            VBox61WebApi.IMachine_takeSnapshotResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_takeSnapshot(inValue);
-            returnval = retVal.returnval;
-            // The snapshot id is the return value, and the out parameter returnval carries the
-            // other string from the response. Code that treats the return value as the second
-            // string would mix the two up, since both are plain strings.
-            return retVal.id;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IMachine_deleteSnapshotResponse VBox61WebApi.vboxPortType.IMachine_deleteSnapshot(VBox61WebApi.IMachine_deleteSnapshotRequest request) {
-            return base.Channel.IMachine_deleteSnapshot(request);
-        }
-        
-        public string IMachine_deleteSnapshot(string _this, string id) {
-            VBox61WebApi.IMachine_deleteSnapshotRequest inValue = new VBox61WebApi.IMachine_deleteSnapshotRequest();
-            inValue._this = _this;
-            inValue.id = id;
-            VBox61WebApi.IMachine_deleteSnapshotResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_deleteSnapshot(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         VBox61WebApi.IMachine_deleteSnapshotAndAllChildrenResponse VBox61WebApi.vboxPortType.IMachine_deleteSnapshotAndAllChildren(VBox61WebApi.IMachine_deleteSnapshotAndAllChildrenRequest request) {
             return base.Channel.IMachine_deleteSnapshotAndAllChildren(request);
         }
@@ -758,22 +689,6 @@ namespace VBox61WebApi {
             inValue.startId = startId;
             inValue.endId = endId;
             VBox61WebApi.IMachine_deleteSnapshotRangeResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_deleteSnapshotRange(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IMachine_restoreSnapshotResponse VBox61WebApi.vboxPortType.IMachine_restoreSnapshot(VBox61WebApi.IMachine_restoreSnapshotRequest request) {
-            return base.Channel.IMachine_restoreSnapshot(request);
-        }
-        
-        /// <summary>
-        /// The snapshot is identified by a string reference.
-        /// </summary>
-        public string IMachine_restoreSnapshot(string _this, string snapshot) {
-            VBox61WebApi.IMachine_restoreSnapshotRequest inValue = new VBox61WebApi.IMachine_restoreSnapshotRequest();
-            inValue._this = _this;
-            inValue.snapshot = snapshot;
-            VBox61WebApi.IMachine_restoreSnapshotResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_restoreSnapshot(inValue);
             return retVal.returnval;
         }
         

@@ -264,40 +264,6 @@ namespace VBox61WebApi {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        IConsole_powerDownResponse vboxPortType.IConsole_powerDown(IConsole_powerDownRequest request) {
-            return base.Channel.IConsole_powerDown(request);
-        }
-        
-        public string IConsole_powerDown(string _this) {
-            IConsole_powerDownRequest inValue = new IConsole_powerDownRequest();
-            inValue._this = _this;
-            IConsole_powerDownResponse retVal = ((vboxPortType)(this)).IConsole_powerDown(inValue);
-            return retVal.returnval;
-        }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        IConsole_resetResponse vboxPortType.IConsole_reset(IConsole_resetRequest request) {
-            return base.Channel.IConsole_reset(request);
-        }
-        
-        public void IConsole_reset(string _this) {
-            IConsole_resetRequest inValue = new IConsole_resetRequest();
-            inValue._this = _this;
-            IConsole_resetResponse retVal = ((vboxPortType)(this)).IConsole_reset(inValue);
-        }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        IConsole_pauseResponse vboxPortType.IConsole_pause(IConsole_pauseRequest request) {
-            return base.Channel.IConsole_pause(request);
-        }
-        
-        public void IConsole_pause(string _this) {
-            IConsole_pauseRequest inValue = new IConsole_pauseRequest();
-            inValue._this = _this;
-            IConsole_pauseResponse retVal = ((vboxPortType)(this)).IConsole_pause(inValue);
-        }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         IConsole_resumeResponse vboxPortType.IConsole_resume(IConsole_resumeRequest request) {
             return base.Channel.IConsole_resume(request);
         }
@@ -306,17 +272,6 @@ namespace VBox61WebApi {
             IConsole_resumeRequest inValue = new IConsole_resumeRequest();
             inValue._this = _this;
             IConsole_resumeResponse retVal = ((vboxPortType)(this)).IConsole_resume(inValue);
-        }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        IConsole_powerButtonResponse vboxPortType.IConsole_powerButton(IConsole_powerButtonRequest request) {
-            return base.Channel.IConsole_powerButton(request);
-        }
-        
-        public void IConsole_powerButton(string _this) {
-            IConsole_powerButtonRequest inValue = new IConsole_powerButtonRequest();
-            inValue._this = _this;
-            IConsole_powerButtonResponse retVal = ((vboxPortType)(this)).IConsole_powerButton(inValue);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]

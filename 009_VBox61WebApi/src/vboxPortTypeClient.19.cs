@@ -240,33 +240,6 @@ namespace VBox61WebApi {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IProgress_getCancelableResponse vboxPortType.IProgress_getCancelable(IProgress_getCancelableRequest request) {
-            return base.Channel.IProgress_getCancelable(request);
-        }
-        
-        public bool IProgress_getCancelable(string _this) {
-            IProgress_getCancelableRequest inValue = new IProgress_getCancelableRequest();
-            inValue._this = _this;
-            IProgress_getCancelableResponse retVal = ((vboxPortType)(this)).IProgress_getCancelable(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IProgress_getPercentResponse vboxPortType.IProgress_getPercent(IProgress_getPercentRequest request) {
-            return base.Channel.IProgress_getPercent(request);
-        }
-        
-        /// <summary>
-        /// The percentage is passed through as a uint. This wrapper does not clamp it to any range.
-        /// </summary>
-        public uint IProgress_getPercent(string _this) {
-            IProgress_getPercentRequest inValue = new IProgress_getPercentRequest();
-            inValue._this = _this;
-            IProgress_getPercentResponse retVal = ((vboxPortType)(this)).IProgress_getPercent(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         IProgress_getTimeRemainingResponse vboxPortType.IProgress_getTimeRemaining(IProgress_getTimeRemainingRequest request) {
             return base.Channel.IProgress_getTimeRemaining(request);
         }
@@ -279,62 +252,6 @@ namespace VBox61WebApi {
             IProgress_getTimeRemainingRequest inValue = new IProgress_getTimeRemainingRequest();
             inValue._this = _this;
             IProgress_getTimeRemainingResponse retVal = ((vboxPortType)(this)).IProgress_getTimeRemaining(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IProgress_getCompletedResponse vboxPortType.IProgress_getCompleted(IProgress_getCompletedRequest request) {
-            return base.Channel.IProgress_getCompleted(request);
-        }
-        
-        public bool IProgress_getCompleted(string _this) {
-            IProgress_getCompletedRequest inValue = new IProgress_getCompletedRequest();
-            inValue._this = _this;
-            IProgress_getCompletedResponse retVal = ((vboxPortType)(this)).IProgress_getCompleted(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IProgress_getCanceledResponse vboxPortType.IProgress_getCanceled(IProgress_getCanceledRequest request) {
-            return base.Channel.IProgress_getCanceled(request);
-        }
-        
-        public bool IProgress_getCanceled(string _this) {
-            IProgress_getCanceledRequest inValue = new IProgress_getCanceledRequest();
-            inValue._this = _this;
-            IProgress_getCanceledResponse retVal = ((vboxPortType)(this)).IProgress_getCanceled(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IProgress_getResultCodeResponse vboxPortType.IProgress_getResultCode(IProgress_getResultCodeRequest request) {
-            return base.Channel.IProgress_getResultCode(request);
-        }
-        
-        /// <summary>
-        /// The result code is a signed int that is passed through unchanged. This wrapper does not
-        /// check it or turn it into an exception.
-        /// </summary>
-        public int IProgress_getResultCode(string _this) {
-            IProgress_getResultCodeRequest inValue = new IProgress_getResultCodeRequest();
-            inValue._this = _this;
-            IProgress_getResultCodeResponse retVal = ((vboxPortType)(this)).IProgress_getResultCode(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IProgress_getErrorInfoResponse vboxPortType.IProgress_getErrorInfo(IProgress_getErrorInfoRequest request) {
-            return base.Channel.IProgress_getErrorInfo(request);
-        }
-        
-        /// <summary>
-        /// Returns an error-info reference string, which may be empty or null when there is no
-        /// error.
-        /// </summary>
-        public string IProgress_getErrorInfo(string _this) {
-            IProgress_getErrorInfoRequest inValue = new IProgress_getErrorInfoRequest();
-            inValue._this = _this;
-            IProgress_getErrorInfoResponse retVal = ((vboxPortType)(this)).IProgress_getErrorInfo(inValue);
             return retVal.returnval;
         }
         
@@ -443,22 +360,6 @@ namespace VBox61WebApi {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IProgress_waitForCompletionResponse vboxPortType.IProgress_waitForCompletion(IProgress_waitForCompletionRequest request) {
-            return base.Channel.IProgress_waitForCompletion(request);
-        }
-        
-        /// <summary>
-        /// The timeout is signed, so a negative value can be sent. What that value means is decided
-        /// by the service, not by this client.
-        /// </summary>
-        public void IProgress_waitForCompletion(string _this, int timeout) {
-            IProgress_waitForCompletionRequest inValue = new IProgress_waitForCompletionRequest();
-            inValue._this = _this;
-            inValue.timeout = timeout;
-            IProgress_waitForCompletionResponse retVal = ((vboxPortType)(this)).IProgress_waitForCompletion(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         IProgress_waitForOperationCompletionResponse vboxPortType.IProgress_waitForOperationCompletion(IProgress_waitForOperationCompletionRequest request) {
             return base.Channel.IProgress_waitForOperationCompletion(request);
         }
@@ -476,45 +377,6 @@ namespace VBox61WebApi {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IProgress_cancelResponse vboxPortType.IProgress_cancel(IProgress_cancelRequest request) {
-            return base.Channel.IProgress_cancel(request);
-        }
-        
-        /// <summary>
-        /// Sends the cancel request without first checking IProgress_getCancelable. A cancel the
-        /// service refuses arrives as a fault.
-        /// </summary>
-        public void IProgress_cancel(string _this) {
-            IProgress_cancelRequest inValue = new IProgress_cancelRequest();
-            inValue._this = _this;
-            IProgress_cancelResponse retVal = ((vboxPortType)(this)).IProgress_cancel(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ISnapshot_getIdResponse vboxPortType.ISnapshot_getId(ISnapshot_getIdRequest request) {
-            return base.Channel.ISnapshot_getId(request);
-        }
-        
-        public string ISnapshot_getId(string _this) {
-            ISnapshot_getIdRequest inValue = new ISnapshot_getIdRequest();
-            inValue._this = _this;
-            ISnapshot_getIdResponse retVal = ((vboxPortType)(this)).ISnapshot_getId(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ISnapshot_getNameResponse vboxPortType.ISnapshot_getName(ISnapshot_getNameRequest request) {
-            return base.Channel.ISnapshot_getName(request);
-        }
-        
-        public string ISnapshot_getName(string _this) {
-            ISnapshot_getNameRequest inValue = new ISnapshot_getNameRequest();
-            inValue._this = _this;
-            ISnapshot_getNameResponse retVal = ((vboxPortType)(this)).ISnapshot_getName(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ISnapshot_setNameResponse vboxPortType.ISnapshot_setName(ISnapshot_setNameRequest request) {
             return base.Channel.ISnapshot_setName(request);
         }
@@ -524,18 +386,6 @@ namespace VBox61WebApi {
             inValue._this = _this;
             inValue.name = name;
             ISnapshot_setNameResponse retVal = ((vboxPortType)(this)).ISnapshot_setName(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ISnapshot_getDescriptionResponse vboxPortType.ISnapshot_getDescription(ISnapshot_getDescriptionRequest request) {
-            return base.Channel.ISnapshot_getDescription(request);
-        }
-        
-        public string ISnapshot_getDescription(string _this) {
-            ISnapshot_getDescriptionRequest inValue = new ISnapshot_getDescriptionRequest();
-            inValue._this = _this;
-            ISnapshot_getDescriptionResponse retVal = ((vboxPortType)(this)).ISnapshot_getDescription(inValue);
-            return retVal.returnval;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -566,18 +416,6 @@ namespace VBox61WebApi {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ISnapshot_getOnlineResponse vboxPortType.ISnapshot_getOnline(ISnapshot_getOnlineRequest request) {
-            return base.Channel.ISnapshot_getOnline(request);
-        }
-        
-        public bool ISnapshot_getOnline(string _this) {
-            ISnapshot_getOnlineRequest inValue = new ISnapshot_getOnlineRequest();
-            inValue._this = _this;
-            ISnapshot_getOnlineResponse retVal = ((vboxPortType)(this)).ISnapshot_getOnline(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ISnapshot_getMachineResponse vboxPortType.ISnapshot_getMachine(ISnapshot_getMachineRequest request) {
             return base.Channel.ISnapshot_getMachine(request);
         }
@@ -602,22 +440,6 @@ namespace VBox61WebApi {
             ISnapshot_getParentRequest inValue = new ISnapshot_getParentRequest();
             inValue._this = _this;
             ISnapshot_getParentResponse retVal = ((vboxPortType)(this)).ISnapshot_getParent(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ISnapshot_getChildrenResponse vboxPortType.ISnapshot_getChildren(ISnapshot_getChildrenRequest request) {
-            return base.Channel.ISnapshot_getChildren(request);
-        }
-        
-        /// <summary>
-        /// The child references are returned as an array. This wrapper does not make them
-        /// consistent with ISnapshot_getChildrenCount, which is a separate round trip.
-        /// </summary>
-        public string[] ISnapshot_getChildren(string _this) {
-            ISnapshot_getChildrenRequest inValue = new ISnapshot_getChildrenRequest();
-            inValue._this = _this;
-            ISnapshot_getChildrenResponse retVal = ((vboxPortType)(this)).ISnapshot_getChildren(inValue);
             return retVal.returnval;
         }
         

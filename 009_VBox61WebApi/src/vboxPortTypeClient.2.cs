@@ -619,16 +619,6 @@ namespace VBox61WebApi {
             ((VBox61WebApi.vboxPortType)(this)).IDHCPIndividualConfig_setFixedAddress(inValue);
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        VBox61WebApi.IVirtualBox_getVersionResponse VBox61WebApi.vboxPortType.IVirtualBox_getVersion(VBox61WebApi.IVirtualBox_getVersionRequest request) {
-            return base.Channel.IVirtualBox_getVersion(request);
-        }
-        
-        public string IVirtualBox_getVersion(string _this) {
-            VBox61WebApi.IVirtualBox_getVersionRequest inValue = new VBox61WebApi.IVirtualBox_getVersionRequest();
-            inValue._this = _this;
-            return ((VBox61WebApi.vboxPortType)(this)).IVirtualBox_getVersion(inValue).returnval;
-        }
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         VBox61WebApi.IVirtualBox_getVersionNormalizedResponse VBox61WebApi.vboxPortType.IVirtualBox_getVersionNormalized(VBox61WebApi.IVirtualBox_getVersionNormalizedRequest request) {
             return base.Channel.IVirtualBox_getVersionNormalized(request);
         }

@@ -538,22 +538,6 @@ namespace VBox61WebApi {
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        ISession_getStateResponse VBox61WebApi.vboxPortType.ISession_getState(ISession_getStateRequest request) {
-            return base.Channel.ISession_getState(request);
-        }
-        
-        /// <summary>
-        /// The state reflects the service at the moment of the call and can change before the
-        /// caller acts on it.
-        /// </summary>
-        public VBox61WebApi.SessionState ISession_getState(string _this) {
-            VBox61WebApi.ISession_getStateRequest inValue = new VBox61WebApi.ISession_getStateRequest();
-            inValue._this = _this;
-            VBox61WebApi.ISession_getStateResponse retVal = ((VBox61WebApi.vboxPortType)(this)).ISession_getState(inValue);
-            return retVal.returnval;
-        }
-        
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         ISession_getTypeResponse VBox61WebApi.vboxPortType.ISession_getType(ISession_getTypeRequest request) {
             return base.Channel.ISession_getType(request);
         }
@@ -590,52 +574,6 @@ namespace VBox61WebApi {
             inValue._this = _this;
             inValue.name = name;
             ((VBox61WebApi.vboxPortType)(this)).ISession_setName(inValue);
-        }
-        
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        ISession_getMachineResponse VBox61WebApi.vboxPortType.ISession_getMachine(ISession_getMachineRequest request) {
-            return base.Channel.ISession_getMachine(request);
-        }
-        
-        /// <summary>
-        /// The returned string is another service-side object reference. It can be passed as _this
-        /// to other calls in this client.
-        /// </summary>
-        public string ISession_getMachine(string _this) {
-            VBox61WebApi.ISession_getMachineRequest inValue = new VBox61WebApi.ISession_getMachineRequest();
-            inValue._this = _this;
-            VBox61WebApi.ISession_getMachineResponse retVal = ((VBox61WebApi.vboxPortType)(this)).ISession_getMachine(inValue);
-            return retVal.returnval;
-        }
-        
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        ISession_getConsoleResponse VBox61WebApi.vboxPortType.ISession_getConsole(ISession_getConsoleRequest request) {
-            return base.Channel.ISession_getConsole(request);
-        }
-        
-        /// <summary>
-        /// The result is a service-side object reference, the same as ISession_getMachine.
-        /// </summary>
-        public string ISession_getConsole(string _this) {
-            VBox61WebApi.ISession_getConsoleRequest inValue = new VBox61WebApi.ISession_getConsoleRequest();
-            inValue._this = _this;
-            VBox61WebApi.ISession_getConsoleResponse retVal = ((VBox61WebApi.vboxPortType)(this)).ISession_getConsole(inValue);
-            return retVal.returnval;
-        }
-        
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        ISession_unlockMachineResponse VBox61WebApi.vboxPortType.ISession_unlockMachine(ISession_unlockMachineRequest request) {
-            return base.Channel.ISession_unlockMachine(request);
-        }
-        
-        /// <summary>
-        /// Only the reference is sent. The response carries no return value and is dropped, so
-        /// success is signalled only by the absence of an exception.
-        /// </summary>
-        public void ISession_unlockMachine(string _this) {
-            VBox61WebApi.ISession_unlockMachineRequest inValue = new VBox61WebApi.ISession_unlockMachineRequest();
-            inValue._this = _this;
-            ((VBox61WebApi.vboxPortType)(this)).ISession_unlockMachine(inValue);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]

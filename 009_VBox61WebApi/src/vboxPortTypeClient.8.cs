@@ -135,20 +135,6 @@ namespace VBox61WebApi {
         
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IMachine_getNameResponse VBox61WebApi.vboxPortType.IMachine_getName(VBox61WebApi.IMachine_getNameRequest request) {
-            return base.Channel.IMachine_getName(request);
-        }
-
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public string IMachine_getName(string _this) {
-            VBox61WebApi.IMachine_getNameRequest inValue = new VBox61WebApi.IMachine_getNameRequest();
-            inValue._this = _this;
-            VBox61WebApi.IMachine_getNameResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_getName(inValue);
-            return retVal.returnval;
-        }
-        
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         VBox61WebApi.IMachine_setNameResponse VBox61WebApi.vboxPortType.IMachine_setName(VBox61WebApi.IMachine_setNameRequest request) {
             return base.Channel.IMachine_setName(request);
         }
@@ -159,20 +145,6 @@ namespace VBox61WebApi {
             inValue._this = _this;
             inValue.name = name;
             VBox61WebApi.IMachine_setNameResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_setName(inValue);
-        }
-
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IMachine_getDescriptionResponse VBox61WebApi.vboxPortType.IMachine_getDescription(VBox61WebApi.IMachine_getDescriptionRequest request) {
-            return base.Channel.IMachine_getDescription(request);
-        }
-
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public string IMachine_getDescription(string _this) {
-            VBox61WebApi.IMachine_getDescriptionRequest inValue = new VBox61WebApi.IMachine_getDescriptionRequest();
-            inValue._this = _this;
-            VBox61WebApi.IMachine_getDescriptionResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_getDescription(inValue);
-            return retVal.returnval;
         }
         
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -187,34 +159,6 @@ namespace VBox61WebApi {
             inValue._this = _this;
             inValue.description = description;
             VBox61WebApi.IMachine_setDescriptionResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_setDescription(inValue);
-        }
-
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IMachine_getIdResponse VBox61WebApi.vboxPortType.IMachine_getId(VBox61WebApi.IMachine_getIdRequest request) {
-            return base.Channel.IMachine_getId(request);
-        }
-
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public string IMachine_getId(string _this) {
-            VBox61WebApi.IMachine_getIdRequest inValue = new VBox61WebApi.IMachine_getIdRequest();
-            inValue._this = _this;
-            VBox61WebApi.IMachine_getIdResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_getId(inValue);
-            return retVal.returnval;
-        }
-        
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IMachine_getGroupsResponse VBox61WebApi.vboxPortType.IMachine_getGroups(VBox61WebApi.IMachine_getGroupsRequest request) {
-            return base.Channel.IMachine_getGroups(request);
-        }
-
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public string[] IMachine_getGroups(string _this) {
-            VBox61WebApi.IMachine_getGroupsRequest inValue = new VBox61WebApi.IMachine_getGroupsRequest();
-            inValue._this = _this;
-            VBox61WebApi.IMachine_getGroupsResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IMachine_getGroups(inValue);
-            return retVal.returnval;
         }
         
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -179,22 +179,6 @@ namespace VBox61WebApi {
         }
 #pragma warning disable CS0108 // 成员会隐藏继承的成员；缺少关键字 new
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IMachine_getStateResponse vboxPortType.IMachine_getState(IMachine_getStateRequest request) {
-#pragma warning restore CS0108 // 成员会隐藏继承的成员；缺少关键字 new
-            return base.Channel.IMachine_getState(request);
-        }
-        
-        /// <summary>
-        /// The machine state is also a snapshot. Reading it and then issuing a state-dependent
-        /// setter is two separate round trips, with no lock held between them.
-        /// </summary>
-        public MachineState IMachine_getState(string _this) {
-            IMachine_getStateRequest inValue = new IMachine_getStateRequest();
-            inValue._this = _this;
-            return ((vboxPortType)(this)).IMachine_getState(inValue).returnval;
-        }
-#pragma warning disable CS0108 // 成员会隐藏继承的成员；缺少关键字 new
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         IMachine_getLastStateChangeResponse vboxPortType.IMachine_getLastStateChange(IMachine_getLastStateChangeRequest request) {
 #pragma warning restore CS0108 // 成员会隐藏继承的成员；缺少关键字 new
             return base.Channel.IMachine_getLastStateChange(request);
@@ -232,23 +216,6 @@ namespace VBox61WebApi {
             IMachine_getLogFolderRequest inValue = new IMachine_getLogFolderRequest();
             inValue._this = _this;
             return ((vboxPortType)(this)).IMachine_getLogFolder(inValue).returnval;
-        }
-#pragma warning disable CS0108 // 成员会隐藏继承的成员；缺少关键字 new
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IMachine_getCurrentSnapshotResponse vboxPortType.IMachine_getCurrentSnapshot(IMachine_getCurrentSnapshotRequest request) {
-#pragma warning restore CS0108 // 成员会隐藏继承的成员；缺少关键字 new
-            return base.Channel.IMachine_getCurrentSnapshot(request);
-        }
-        
-        /// <summary>
-        /// The current snapshot is returned as a reference string. Whether it is empty when the
-        /// machine has no snapshots depends on the host, so compare the result with
-        /// IMachine_getSnapshotCount rather than assuming.
-        /// </summary>
-        public string IMachine_getCurrentSnapshot(string _this) {
-            IMachine_getCurrentSnapshotRequest inValue = new IMachine_getCurrentSnapshotRequest();
-            inValue._this = _this;
-            return ((vboxPortType)(this)).IMachine_getCurrentSnapshot(inValue).returnval;
         }
 #pragma warning disable CS0108 // 成员会隐藏继承的成员；缺少关键字 new
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

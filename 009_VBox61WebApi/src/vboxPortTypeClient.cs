@@ -22,10 +22,6 @@ namespace VBox61WebApi {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
-        public vboxPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         VBox61WebApi.IVirtualBoxErrorInfo_getResultCodeResponse VBox61WebApi.vboxPortType.IVirtualBoxErrorInfo_getResultCode(VBox61WebApi.IVirtualBoxErrorInfo_getResultCodeRequest request) {
             return base.Channel.IVirtualBoxErrorInfo_getResultCode(request);
@@ -71,18 +67,6 @@ namespace VBox61WebApi {
             VBox61WebApi.IVirtualBoxErrorInfo_getComponentRequest inValue = new VBox61WebApi.IVirtualBoxErrorInfo_getComponentRequest();
             inValue._this = _this;
             VBox61WebApi.IVirtualBoxErrorInfo_getComponentResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IVirtualBoxErrorInfo_getComponent(inValue);
-            return retVal.returnval;
-        }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        VBox61WebApi.IVirtualBoxErrorInfo_getTextResponse VBox61WebApi.vboxPortType.IVirtualBoxErrorInfo_getText(VBox61WebApi.IVirtualBoxErrorInfo_getTextRequest request) {
-            return base.Channel.IVirtualBoxErrorInfo_getText(request);
-        }
-        
-        public string IVirtualBoxErrorInfo_getText(string _this) {
-            VBox61WebApi.IVirtualBoxErrorInfo_getTextRequest inValue = new VBox61WebApi.IVirtualBoxErrorInfo_getTextRequest();
-            inValue._this = _this;
-            VBox61WebApi.IVirtualBoxErrorInfo_getTextResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IVirtualBoxErrorInfo_getText(inValue);
             return retVal.returnval;
         }
         

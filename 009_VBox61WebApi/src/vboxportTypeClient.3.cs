@@ -128,22 +128,6 @@ namespace VBox61WebApi {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IVirtualBox_getMachinesResponse VBox61WebApi.vboxPortType.IVirtualBox_getMachines(IVirtualBox_getMachinesRequest request) {
-            return base.Channel.IVirtualBox_getMachines(request);
-        }
-        
-        /// <summary>
-        /// The result is the deserialized array as-is. This wrapper neither copies it nor replaces
-        /// a null with an empty array, so callers must handle both a null and an empty result.
-        /// </summary>
-        public string[] IVirtualBox_getMachines(string _this) {
-            IVirtualBox_getMachinesRequest inValue = new IVirtualBox_getMachinesRequest();
-            inValue._this = _this;
-            IVirtualBox_getMachinesResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IVirtualBox_getMachines(inValue);
-            return retVal.returnval;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         IVirtualBox_getMachineGroupsResponse VBox61WebApi.vboxPortType.IVirtualBox_getMachineGroups(IVirtualBox_getMachineGroupsRequest request) {
             return base.Channel.IVirtualBox_getMachineGroups(request);
         }
@@ -447,23 +431,6 @@ namespace VBox61WebApi {
             inValue._this = _this;
             inValue.machine = machine;
             IVirtualBox_registerMachineResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IVirtualBox_registerMachine(inValue);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        IVirtualBox_findMachineResponse VBox61WebApi.vboxPortType.IVirtualBox_findMachine(IVirtualBox_findMachineRequest request) {
-            return base.Channel.IVirtualBox_findMachine(request);
-        }
-        
-        /// <summary>
-        /// One string carries either a name or an id. The host decides how to read it; this wrapper
-        /// does not tell the two apart.
-        /// </summary>
-        public string IVirtualBox_findMachine(string _this, string nameOrId) {
-            IVirtualBox_findMachineRequest inValue = new IVirtualBox_findMachineRequest();
-            inValue._this = _this;
-            inValue.nameOrId = nameOrId;
-            IVirtualBox_findMachineResponse retVal = ((VBox61WebApi.vboxPortType)(this)).IVirtualBox_findMachine(inValue);
-            return retVal.returnval;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

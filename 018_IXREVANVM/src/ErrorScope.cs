@@ -12,28 +12,18 @@ namespace IXREVAN.VM {
 
         // The names the backends and the facade use for these four kinds.
         Application = Local,
-        Main = Local,
         IXREVAN = Local,
         Settings = Local,
-        Global = Local,
-        Source = Local,
         Host = VM,
-        Hypervisor = VM,
-        Provider = VM,
         Guest = VM,
         Server = VM,
         System = VM,
         VBox = VM,
-        Entity = VM,
-        Operation = VM,
         Action = VM,
-        COMMAND = VM,
-        PROCESS = VM,
         Process = VM,
         VM_ERRSCOPE_HOST = VM,
         VM_ERRSCOPE_PROV_VMWARE = VM,
         VM_ERRSCOPE_VM = VM,
-        CONNECTION = Communication,
         Internal = Unhandled
     }
 }

@@ -38,7 +38,6 @@ namespace IXREVAN.VM {
         Suspending = Pending,
         Transient = Pending,
         Transitioning = Pending,
-        Busy = Pending,
         Undefined = Unknown,
         NotTaken = Unknown,
         VmPowerStateUnknown = Unknown,

@@ -14,7 +14,6 @@ namespace VSphereServer
 		public long Id;
 		public string Name, Description;
 		public VirtualMachinePowerState State;
-		public DateTime Created;
 		public Snap Parent;
 		public List<Snap> Children = new List<Snap>();
 		public string MorId { get { return "snapshot-" + Id; } }
@@ -30,8 +29,7 @@ namespace VSphereServer
 	public class GuestProc
 	{
 		public long Pid;
-		public string Name, CmdLine, Owner;
-		public DateTime Start, PlannedEnd;
+		public DateTime PlannedEnd;
 		public DateTime? End;
 		public int ExitCode, PlannedExitCode;
 	}
@@ -139,7 +137,6 @@ namespace VSphereServer
 				Name = (string)x.Attribute("name"),
 				Description = (string)x.Attribute("description") ?? "",
 				State = (VirtualMachinePowerState)Enum.Parse(typeof(VirtualMachinePowerState), (string)x.Attribute("state") ?? "poweredOff"),
-				Created = DateTime.UtcNow,
 				Parent = parent
 			};
 			if ((bool?)x.Attribute("current") == true) vm.Current = s;

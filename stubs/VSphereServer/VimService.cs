@@ -140,7 +140,7 @@ namespace VSphereServer
 				var user = Arg<string>(op, "userName");
 				if (user != inv.User || Arg<string>(op, "password") != inv.Password)
 					throw Fault(new InvalidLogin(), "Cannot complete login due to an incorrect user name or password.");
-				var s = new UserSession { key = Guid.NewGuid().ToString(), userName = user, fullName = user, loginTime = DateTime.UtcNow, lastActiveTime = DateTime.UtcNow, locale = "en", messageLocale = "en" };
+				var s = new UserSession { key = Guid.NewGuid().ToString(), lastActiveTime = DateTime.UtcNow };
 				inv.Sessions[s.key] = s;
 				res.ExtraHeaders.Add("Set-Cookie: vmware_soap_session=\"" + s.key + "\"; Path=/; HttpOnly; Secure;");
 				return Ret(s);
@@ -183,10 +183,10 @@ namespace VSphereServer
 						t.Info.cancelled = true;
 						return null;
 					}
-				case "PowerOnVM_Task": return PowerTask(_this, "PowerOnVM_Task", v => v.Power != VirtualMachinePowerState.poweredOn, VirtualMachinePowerState.poweredOn);
-				case "PowerOffVM_Task": return PowerTask(_this, "PowerOffVM_Task", v => v.Power != VirtualMachinePowerState.poweredOff, VirtualMachinePowerState.poweredOff);
-				case "SuspendVM_Task": return PowerTask(_this, "SuspendVM_Task", v => v.Power == VirtualMachinePowerState.poweredOn, VirtualMachinePowerState.suspended);
-				case "ResetVM_Task": return PowerTask(_this, "ResetVM_Task", v => v.Power == VirtualMachinePowerState.poweredOn, VirtualMachinePowerState.poweredOn);
+				case "PowerOnVM_Task": return PowerTask(_this, v => v.Power != VirtualMachinePowerState.poweredOn, VirtualMachinePowerState.poweredOn);
+				case "PowerOffVM_Task": return PowerTask(_this, v => v.Power != VirtualMachinePowerState.poweredOff, VirtualMachinePowerState.poweredOff);
+				case "SuspendVM_Task": return PowerTask(_this, v => v.Power == VirtualMachinePowerState.poweredOn, VirtualMachinePowerState.suspended);
+				case "ResetVM_Task": return PowerTask(_this, v => v.Power == VirtualMachinePowerState.poweredOn, VirtualMachinePowerState.poweredOn);
 				case "ShutdownGuest":
 				case "RebootGuest":
 					{
@@ -202,23 +202,23 @@ namespace VSphereServer
 				case "RevertToCurrentSnapshot_Task":
 					{
 						var vm = VmOf(_this);
-						return StartTask(_this, name, () => vm.Current == null ? new NotFound() : null, () => vm.Power = vm.Current.State);
+						return StartTask(_this, () => vm.Current == null ? new NotFound() : null, () => vm.Power = vm.Current.State);
 					}
 				case "RemoveAllSnapshots_Task":
 					{
 						var vm = VmOf(_this);
-						return StartTask(_this, name, () => null, () => { vm.Roots.Clear(); vm.Current = null; });
+						return StartTask(_this, () => null, () => { vm.Roots.Clear(); vm.Current = null; });
 					}
 				case "RevertToSnapshot_Task":
 					{
 						var found = SnapOf(_this);
-						return StartTask(Mor("VirtualMachine", found.Item1.Id), name, () => null, () => { found.Item1.Current = found.Item2; found.Item1.Power = found.Item2.State; });
+						return StartTask(Mor("VirtualMachine", found.Item1.Id), () => null, () => { found.Item1.Current = found.Item2; found.Item1.Power = found.Item2.State; });
 					}
 				case "RemoveSnapshot_Task":
 					{
 						var found = SnapOf(_this);
 						bool removeChildren = Arg<bool>(op, "removeChildren");
-						return StartTask(Mor("VirtualMachine", found.Item1.Id), name, () => null, () => RemoveSnapshot(found.Item1, found.Item2, removeChildren));
+						return StartTask(Mor("VirtualMachine", found.Item1.Id), () => null, () => RemoveSnapshot(found.Item1, found.Item2, removeChildren));
 					}
 			}
 			return GuestOperation(name, op, _this);
@@ -240,10 +240,10 @@ namespace VSphereServer
 
 		// ---- tasks ----
 
-		XElement PowerTask(ManagedObjectReference obj, string name, Func<Vm, bool> allowed, VirtualMachinePowerState target)
+		XElement PowerTask(ManagedObjectReference obj, Func<Vm, bool> allowed, VirtualMachinePowerState target)
 		{
 			var vm = VmOf(obj);
-			return StartTask(obj, name,
+			return StartTask(obj,
 				() => allowed(vm) ? null : new InvalidPowerState { existingState = vm.Power, requestedState = target },
 				() => vm.Power = target);
 		}
@@ -253,12 +253,12 @@ namespace VSphereServer
 		/// its check runs when it starts (a failed check ends it in error) and its work when it ends.
 		/// A cancel request while running ends it in error with RequestCanceled.
 		/// </summary>
-		XElement StartTask(ManagedObjectReference entity, string name, Func<MethodFault> check, Action work)
+		XElement StartTask(ManagedObjectReference entity, Func<MethodFault> check, Action work)
 		{
 			var id = "task-" + inv.NextId++;
 			var t = new TaskRec
 			{
-				Info = new TaskInfo { key = id, task = Mor("Task", id), name = name, descriptionId = name, entity = entity, state = TaskInfoState.queued, cancelable = true, queueTime = DateTime.UtcNow },
+				Info = new TaskInfo { task = Mor("Task", id), entity = entity, state = TaskInfoState.queued, cancelable = true },
 				Check = check,
 				Work = work
 			};
@@ -275,7 +275,6 @@ namespace VSphereServer
 			lock (inv.Sync)
 			{
 				t.Info.state = TaskInfoState.running;
-				t.Info.startTime = DateTime.UtcNow;
 				var fault = t.Check();
 				if (fault != null) { End(t, fault); return; }
 			}
@@ -297,7 +296,6 @@ namespace VSphereServer
 
 		void End(TaskRec t, MethodFault fault)
 		{
-			t.Info.completeTime = DateTime.UtcNow;
 			t.Info.cancelable = false;
 			if (fault == null) { t.Info.state = TaskInfoState.success; return; }
 			t.Info.state = TaskInfoState.error;
@@ -310,11 +308,11 @@ namespace VSphereServer
 		{
 			var vm = VmOf(obj);
 			TaskRec rec = null;
-			var task = StartTask(obj, "CreateSnapshot_Task",
+			var task = StartTask(obj,
 				() => string.IsNullOrEmpty(name) ? new InvalidName { name = name, entity = obj } : null,
 				() =>
 				{
-					var s = new Snap { Id = inv.NextId++, Name = name, Description = description ?? "", Created = DateTime.UtcNow, Parent = vm.Current,
+					var s = new Snap { Id = inv.NextId++, Name = name, Description = description ?? "", Parent = vm.Current,
 						State = memory && vm.Power == VirtualMachinePowerState.poweredOn ? VirtualMachinePowerState.poweredOn : VirtualMachinePowerState.poweredOff };
 					(vm.Current == null ? vm.Roots : vm.Current.Children).Add(s);
 					vm.Current = s;
@@ -343,13 +341,12 @@ namespace VSphereServer
 			return s == x || s.Children.Any(c => Contains(c, x));
 		}
 
-		VirtualMachineSnapshotTree Tree(Vm vm, Snap s)
+		VirtualMachineSnapshotTree Tree(Snap s)
 		{
 			return new VirtualMachineSnapshotTree
 			{
-				snapshot = Mor("VirtualMachineSnapshot", s.MorId), vm = Mor("VirtualMachine", vm.Id), name = s.Name, description = s.Description,
-				id = s.Id, createTime = s.Created, state = s.State,
-				childSnapshotList = s.Children.Count == 0 ? null : s.Children.Select(c => Tree(vm, c)).ToArray()
+				snapshot = Mor("VirtualMachineSnapshot", s.MorId), name = s.Name, description = s.Description, id = s.Id, state = s.State,
+				childSnapshotList = s.Children.Count == 0 ? null : s.Children.Select(c => Tree(c)).ToArray()
 			};
 		}
 
@@ -372,7 +369,7 @@ namespace VSphereServer
 						p["snapshot"] = () => vm.Roots.Count == 0 ? null : new VirtualMachineSnapshotInfo
 						{
 							currentSnapshot = vm.Current == null ? null : Mor("VirtualMachineSnapshot", vm.Current.MorId),
-							rootSnapshotList = vm.Roots.Select(s => Tree(vm, s)).ToArray()
+							rootSnapshotList = vm.Roots.Select(s => Tree(s)).ToArray()
 						};
 						p["guest.toolsStatus"] = () => vm.Tools;
 						p["guest.guestOperationsReady"] = () => vm.Tools >= VirtualMachineToolsStatus.toolsOld && vm.GuestOpsReady;
@@ -559,16 +556,7 @@ namespace VSphereServer
 							.Where(n => string.IsNullOrEmpty(pattern) || Regex.IsMatch(n, "^(?:" + pattern + ")$")).OrderBy(n => n, StringComparer.Ordinal).ToList();
 						int index = Arg<int>(op, "index"), max = Arg<int>(op, "maxResults");
 						var pageOf = matching.Skip(index).Take(max > 0 ? max : int.MaxValue).ToList();
-						var dirOf = vm.Dirs.Contains(path) ? path : Inventory.Parent(path);
-						return Ret(new GuestListFileInfo
-						{
-							files = pageOf.Count == 0 ? null : pageOf.Select(n =>
-							{
-								var full = (dirOf == "/" ? "" : dirOf) + "/" + n;
-								return new GuestFileInfo { path = n, type = vm.Dirs.Contains(full) ? "directory" : "file", size = vm.Files.ContainsKey(full) ? vm.Files[full].Length : 0 };
-							}).ToArray(),
-							remaining = Math.Max(0, matching.Count - index - pageOf.Count)
-						});
+						return Ret(new GuestListFileInfo { files = pageOf.Count == 0 ? null : pageOf.Select(n => new GuestFileInfo()).ToArray() });
 					}
 				case "InitiateFileTransferToGuest":
 					{
@@ -585,7 +573,7 @@ namespace VSphereServer
 						if (vm.Dirs.Contains(path)) throw Fault(new NotAFile { file = path }, "Not a file");
 						byte[] data;
 						if (!vm.Files.TryGetValue(path, out data)) throw Fault(new FileNotFound { file = path }, "File " + path + " was not found");
-						return Ret(new FileTransferInformation { size = data.Length, url = TransferUrl(vm, path, data.Length, false), attributes = new GuestFileAttributes { modificationTime = DateTime.UtcNow, accessTime = DateTime.UtcNow } });
+						return Ret(new FileTransferInformation { url = TransferUrl(vm, path, data.Length, false) });
 					}
 				case "StartProgramInGuest":
 					{
@@ -596,8 +584,7 @@ namespace VSphereServer
 						var now = DateTime.UtcNow;
 						var proc = new GuestProc
 						{
-							Pid = inv.NextId++, Name = program.Path.Substring(program.Path.LastIndexOf('/') + 1), CmdLine = (program.Path + " " + spec.arguments).Trim(),
-							Owner = auth.username, Start = now, PlannedEnd = now.AddMilliseconds(program.RunMs), PlannedExitCode = program.ExitCode
+							Pid = inv.NextId++, PlannedEnd = now.AddMilliseconds(program.RunMs), PlannedExitCode = program.ExitCode
 						};
 						vm.Processes[proc.Pid] = proc;
 						return Ret(proc.Pid);
@@ -608,7 +595,7 @@ namespace VSphereServer
 						var list = (pids.Length == 0 ? vm.Processes.Values.ToList() : pids.Where(vm.Processes.ContainsKey).Select(p => vm.Processes[p]).ToList());
 						foreach (var p in list)
 							if (p.End == null && DateTime.UtcNow >= p.PlannedEnd) { p.End = p.PlannedEnd; p.ExitCode = p.PlannedExitCode; }
-						return list.Select(p => Ret(new GuestProcessInfo { name = p.Name, pid = p.Pid, owner = p.Owner, cmdLine = p.CmdLine, startTime = p.Start, endTime = p.End ?? default(DateTime), exitCode = p.End == null ? 0 : p.ExitCode })).ToArray();
+						return list.Select(p => Ret(new GuestProcessInfo { endTime = p.End ?? default(DateTime), exitCode = p.End == null ? 0 : p.ExitCode })).ToArray();
 					}
 				case "TerminateProcessInGuest":
 					{

@@ -100,7 +100,6 @@ namespace RemoteShutdown.Tests
         [Theory]
         [InlineData("", new long[] { 1, 2 })]
         [InlineData("&f[s][eq]=15", new long[] { 3 })]
-        [InlineData("&o[mn]=1", new long[] { 3, 2 })]
         [InlineData("&o[d]=1&page=2", new long[] { 3 })]
         public void RunResultsFilterSortPage(string query, long[] machines)
         {

@@ -19,8 +19,8 @@ public class PingTests
     [Fact]
     public void StatusTextsAndPackets()
     {
-        Assert.Equal(Resources.String11.Substring(0, Resources.String11.Length - 1) + string.Format(Resources.String28, (int)IPStatus.TimedOut),
-            PingExt.IPStatusToString(IPStatus.TimedOut));
+        Assert.Equal(Resources.String3.Substring(0, Resources.String3.Length - 1) + string.Format(Resources.String28, (int)IPStatus.DestinationHostUnreachable),
+            PingExt.IPStatusToString(IPStatus.DestinationHostUnreachable));
         Assert.Equal(Resources.String1 + string.Format(Resources.String28, 12345), PingExt.IPStatusToString((IPStatus)12345));
         Assert.Equal(new byte[] { 0, 1, 2, 3 }, PingExt.GetPacket(4));
         Assert.Same(PingExt.GetPacket(4), PingExt.GetPacket(4));

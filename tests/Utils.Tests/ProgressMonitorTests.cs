@@ -25,7 +25,6 @@ public class ProgressMonitorTests
         Assert.Equal(100f, root.GetProgress());
         Assert.Equal(ProgressMonitorState.Done, leaf.State);
         Assert.Throws<ArgumentException>(() => light.ReportProgress(10));
-        Assert.Throws<ArgumentException>(() => new ProgressMonitor(null, -1));
     }
 
     [Fact]

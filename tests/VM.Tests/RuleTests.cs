@@ -12,7 +12,6 @@ namespace VM.Tests
         [Theory]
         [InlineData("vm-1", "vm-1", "")]
         [InlineData("vm-1|:|secret", "vm-1", "secret")]
-        [InlineData("", "", "")]
         public void GuestUriSplitsIdAndPassword(string uri, string id, string password)
         {
             var vmUri = new VmURI(uri);

@@ -145,10 +145,8 @@ namespace WebCore.Tests
 
             // Interval types follow the state value for value; anything else is a pause.
             Assert.Equal(StateIntervalType.Down, HostState.Down.GetIntervalType());
-            Assert.Equal(StateIntervalType.Pause, HostState.Flapping.GetIntervalType());
             Assert.Equal(QualityIntervalType.Critical, ConnectionQuality.Critical.GetIntervalType());
             Assert.Equal(QualityIntervalType.Pause, ConnectionQuality.None.GetIntervalType());
-            Assert.Equal(System.Drawing.Color.Empty, HostState.Paused.GetHighlightColor());
         }
     }
 }

@@ -53,9 +53,6 @@ namespace IXREVAN.VM.VMware.Workstation.Vix
     /// </summary>
     public enum VixServiceProvider
     {
-        VIX_SERVICEPROVIDER_DEFAULT = 1,
-        VIX_SERVICEPROVIDER_VMWARE_SERVER = 2,
         VIX_SERVICEPROVIDER_VMWARE_WORKSTATION = 3,
-        VIX_SERVICEPROVIDER_VMWARE_PLAYER = 4
     }
 }
