@@ -201,10 +201,10 @@ namespace PingMonitorServer
 			return OK;
 		}
 
-		static T[] Where<T>(T[] all, string filter)
+		static T[] Where<T>(T[] all, string filter, string only = null)
 		{
 			if (string.IsNullOrEmpty(filter)) return all;
-			var f = Filter.Parse(filter);
+			var f = Filter.Parse(filter, only);
 			return all.Where(x => f(x)).ToArray();
 		}
 
@@ -419,7 +419,7 @@ namespace PingMonitorServer
 			var range = Store.Resolve(alertsHistoryInterval, now);
 			var history = Data.AlertHistory.Where(r => ids.Contains(r.HostID) && r.End >= range.Start && r.Start <= range.End).OrderByDescending(r => r.Start).Select(Data.HistoryInfoOf).ToArray();
 			// Closed alerts take the filter's severity terms; its state terms name the state of the active ones.
-			if (!string.IsNullOrEmpty(filter)) { var bySeverity = Filter.Parse(filter, "Severity"); history = history.Where(x => bySeverity(x)).ToArray(); }
+			history = Where(history, filter, "Severity");
 			var activePage = Store.PageOf(active, alertsPage);
 			var historyPage = Store.PageOf(history, alertsHistoryPage);
 			var hostIDs = new HashSet<long>(activePage.Entries.Select(a => a.HostID).Concat(historyPage.Entries.Where(r => r.HostID != null).Select(r => r.HostID.Value)));
