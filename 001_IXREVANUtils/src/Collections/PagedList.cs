@@ -161,9 +161,12 @@ public class PagedList<T> : IList<T>, ICollection<T>, IEnumerable<T>, IEnumerabl
 	public void Compact(int leaveBlocks = 1)
 	{
 		int pageIndex = last / PageSize + 1;
-		while (pageIndex < pages.Length && pages[pageIndex] != null && leaveBlocks <= 0)
+		while (pageIndex < pages.Length && pages[pageIndex] != null)
 		{
-			pages[pageIndex] = null;
+			if (leaveBlocks <= 0)
+			{
+				pages[pageIndex] = null;
+			}
 			pageIndex++;
 			leaveBlocks--;
 		}
@@ -255,7 +258,7 @@ public class PagedList<T> : IList<T>, ICollection<T>, IEnumerable<T>, IEnumerabl
 			{
 				int unusedPageIndex = GetLastUnusedPageIndex();
 				T[] page = ((unusedPageIndex >= pages.Length || pages[unusedPageIndex] == null) ? new T[PageSize] : pages[unusedPageIndex]);
-				Array.Copy(pages, 0, pages, 1, unusedPageIndex);
+				Array.Copy(pages, pageIndex, pages, pageIndex + 1, unusedPageIndex - pageIndex);
 				pages[pageIndex] = page;
 				if (pageIndex == 0)
 				{
@@ -443,7 +446,7 @@ public class PagedList<T> : IList<T>, ICollection<T>, IEnumerable<T>, IEnumerabl
 		{
 			int endOffset = removeEnd % PageSize;
 			int chunk = PageSize - 1 - endOffset;
-			Array.Copy(pages[startPage], endOffset, pages[startPage], startOffset, chunk);
+			Array.Copy(pages[startPage], endOffset + 1, pages[startPage], startOffset, chunk);
 			removeStart += chunk;
 			removeEnd += chunk;
 			startOffset += chunk;
