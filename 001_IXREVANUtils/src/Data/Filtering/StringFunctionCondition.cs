@@ -22,14 +22,14 @@ namespace IXREVAN.Utils.Data.Filtering
                 case StringFunctionTypeExt.NotEqual:
                     return !String.Equals(ReferenceValue, value);
                 case StringFunctionTypeExt.BeginsWith:
-                    return value != null && value.StartsWith(ReferenceValue);
+                    return value != null && value.StartsWith(ReferenceValue ?? String.Empty);
                 case StringFunctionTypeExt.EndsWith:
-                    return value != null && value.EndsWith(ReferenceValue);
+                    return value != null && value.EndsWith(ReferenceValue ?? String.Empty);
                 case StringFunctionTypeExt.Contains:
-                    return value != null && value.Contains(ReferenceValue);
+                    return value != null && value.Contains(ReferenceValue ?? String.Empty);
                 case StringFunctionTypeExt.DoesNotContain:
                     // A null value counts as not containing the reference.
-                    return value == null || !value.Contains(ReferenceValue);
+                    return value == null || !value.Contains(ReferenceValue ?? String.Empty);
                 default:
                     return false;
             }
