@@ -110,7 +110,7 @@ namespace IXREVAN.Utils.FocusIntervals
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (TimeZoneId != null ? TimeZoneId.GetHashCode() : 0) ^ (OnlineInterval != null ? 1 : 0) ^ (HistoricalInterval != null ? 2 : 0);
         }
 
         public override bool Equals(object obj)
