@@ -297,7 +297,7 @@ public class IPAddressExt : IComparable<IPAddressExt>, IComparable
 						case AddressFamily.InterNetwork:
 							{
 								IPAddress subnetMask;
-								if( IPAddress.TryParse(ipSubnetStrings[ i ], out subnetMask) && CalcNetworkAddress(ipAddress, subnetMask).Equals(CalcNetworkAddress(remoteAddress,
+								if( remoteAddress.AddressFamily == AddressFamily.InterNetwork && IPAddress.TryParse(ipSubnetStrings[ i ], out subnetMask) && CalcNetworkAddress(ipAddress, subnetMask).Equals(CalcNetworkAddress(remoteAddress,
 									subnetMask)) )
 								{
 									return true;
@@ -309,7 +309,7 @@ public class IPAddressExt : IComparable<IPAddressExt>, IComparable
 								int prefixLength;
 								// For IPv6 entries WMI reports the prefix length as a number, not
 								// a mask.
-								if( int.TryParse(ipSubnetStrings[ i ], out prefixLength) && CalcNetworkAddress(ipAddress, prefixLength).Equals(
+								if( remoteAddress.AddressFamily == AddressFamily.InterNetworkV6 && int.TryParse(ipSubnetStrings[ i ], out prefixLength) && CalcNetworkAddress(ipAddress, prefixLength).Equals(
 									CalcNetworkAddress(remoteAddress, prefixLength)) )
 								{
 									return true;
