@@ -55,11 +55,12 @@ public class Language : IComparable<Language>, IComparable
 		return info.EnglishName;
 	}
 	/// <summary>
-	/// Gets the hash code of the parent culture, or of the culture itself if it has no parent.
+	/// Gets the hash code of the parent culture, or of the culture itself if it is neutral or has
+	/// no parent.
 	/// </summary>
 	public override int GetHashCode()
 	{
-		if( info.Parent == null )
+		if( info.Parent == null || info.Parent == CultureInfo.InvariantCulture )
 			return info.GetHashCode();
 		return info.Parent.GetHashCode();
 	}
