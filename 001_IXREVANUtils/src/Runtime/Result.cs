@@ -16,6 +16,8 @@ namespace IXREVAN.Utils.Runtime
     [KnownType(typeof(FatalErrorResult))]
     [KnownType(typeof(CriticalErrorResult))]
     [KnownType(typeof(CancelResult))]
+    [KnownType(typeof(OKResult))]
+    [KnownType(typeof(TerminateResult))]
     public class Result : IResult
     {
         /// <summary>
@@ -286,8 +288,8 @@ namespace IXREVAN.Utils.Runtime
         /// <param name="ex">The exception.</param>
         public CriticalErrorResult(string message, Exception ex)
             : base(IXREVAN.Utils.Runtime.Severity.CriticalError, 
-            string.Format(string.Format(IXREVAN.Utils.Properties.Resources.String609,
-                        string.Format("{0} {1}", message, ExceptionData.Create(ex)))))
+            string.Format(IXREVAN.Utils.Properties.Resources.String609,
+                        string.Format("{0} {1}", message, ExceptionData.Create(ex))))
         {
             // The detailed message adds the exception type and stack trace to the short message,
             // which keeps only the exception data. ex must not be null here, since GetType is
