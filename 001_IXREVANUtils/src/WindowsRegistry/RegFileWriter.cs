@@ -98,12 +98,11 @@ namespace IXREVAN.Utils.WindowsRegistry
 					// to find it.
 					// Also note if the first found '\0' symbol is on zero position
 					// it mean that we have either empty string or error.
-					for (int i = 0; i < valueDataBuffer.Length; i += 2)
+					for (int i = 0; i < dataLenght; i += 2)
 					{
-						// The search stops at the first aligned double-zero pair. A pair in the
-						// last two bytes is not matched, so for a terminated buffer the fallback
-						// below drops the terminator instead.
-						if (i + 2 < valueDataBuffer.Length &&
+						// The search stops at the first aligned double-zero pair, including a pair
+						// in the last two bytes.
+						if (i + 1 < dataLenght &&
 							valueDataBuffer[i] == 0 &&
 							valueDataBuffer[i + 1] == 0)
 						{
@@ -115,7 +114,7 @@ namespace IXREVAN.Utils.WindowsRegistry
 					{
 						// We could not find the terminating '\0', so we write
 						// all bytes as a string.
-						strValue = Encoding.Unicode.GetString(valueDataBuffer, 0, dataLenght - 2);
+						strValue = Encoding.Unicode.GetString(valueDataBuffer, 0, dataLenght);
 					}
 				}
 				// Backslashes are escaped before quotes so that the backslash added in front of a
