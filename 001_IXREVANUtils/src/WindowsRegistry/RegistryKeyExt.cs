@@ -295,7 +295,7 @@ namespace IXREVAN.Utils.WindowsRegistry
                 // on the default view and wowKey has no effect.
                 if (OS.OSVersionInfo.Local.HasWOW)
                 {
-                    int wow = wowKey ? Advapi32.KEY_WOW64_32KEY : Advapi32.KEY_WOW64_64KEY;
+                    int wow = (wowKey || this.wowKey) ? Advapi32.KEY_WOW64_32KEY : Advapi32.KEY_WOW64_64KEY;
                     ret = Advapi32.RegDeleteKeyEx(hkey, subkey, wow, 0);
                 }
                 else
@@ -868,9 +868,9 @@ namespace IXREVAN.Utils.WindowsRegistry
 
                 if ((len & 1) != 0)
                 {
+                    *dest = *src;
                     dest++;
                     src++;
-                    *dest = *src;
                 }
             }
         }
