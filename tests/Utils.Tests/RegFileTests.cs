@@ -52,6 +52,9 @@ public class RegFileTests
         var big = new byte[100];
         for (int i = 0; i < big.Length; i++) big[i] = (byte)i;
         writer.WriteValue("Blob", RegistryValueTypeExt.Binary, big, big.Length);
+        var unterminated = Encoding.Unicode.GetBytes("abc");
+        writer.WriteValue("Raw", RegistryValueTypeExt.String, unterminated, unterminated.Length);
+        writer.WriteValue("RawExpand", RegistryValueTypeExt.ExpandableString, unterminated, unterminated.Length);
         writer.WriteKey(@"HKEY_LOCAL_MACHINE\Software\Other");
         writer.Close();
 
@@ -65,6 +68,9 @@ public class RegFileTests
         var blob = (Tuple<RegistryValueTypeExt, byte[]>)log.Values["Blob"];
         Assert.Equal(RegistryValueTypeExt.Binary, blob.Item1);
         Assert.Equal(big, blob.Item2);
+        // Strings stored without a terminating null keep their last character.
+        Assert.Equal("abc", log.Values["Raw"]);
+        Assert.Equal("expand:abc", log.Values["RawExpand"]);
     }
 
     [Fact]

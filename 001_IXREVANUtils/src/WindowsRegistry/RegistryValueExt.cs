@@ -141,9 +141,9 @@ namespace IXREVAN.Utils.WindowsRegistry
             }
 
             // cut the string at the first '\0' character
-            for (int i = 0; i < buffer.Length; i += 2)
+            for (int i = 0; i < dataSize; i += 2)
             {
-                if (i + 2 < buffer.Length && buffer[i] == 0 && buffer[i+1] == 0)
+                if (i + 1 < dataSize && buffer[i] == 0 && buffer[i+1] == 0)
                 {
                     if (i != 0)
                     {
@@ -152,7 +152,7 @@ namespace IXREVAN.Utils.WindowsRegistry
                     return string.Empty;
                 }
             }
-            return Encoding.Unicode.GetString(buffer, 0, dataSize - 2);
+            return Encoding.Unicode.GetString(buffer, 0, dataSize);
         }
        
         /// <summary>
