@@ -11,6 +11,7 @@ public enum ServiceAccessExt : uint
 {
     ChangeConfig = 0x0002,
     QueryStatus = 0x0004,
+    EnumerateDependents = 0x0008,
     Start = 0x0010,
     Stop = 0x0020,
     /// <summary>

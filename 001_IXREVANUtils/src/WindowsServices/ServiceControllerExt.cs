@@ -384,7 +384,7 @@ namespace IXREVAN.Utils.WindowsServices
             if (stopDependentServices)
             {
                 // Stop dependencies first
-                foreach (ServiceControllerExt s in GetDependentServices(ServiceAccessExt.Stop))
+                foreach (ServiceControllerExt s in GetDependentServices(ServiceAccessExt.Stop | ServiceAccessExt.QueryStatus | ServiceAccessExt.EnumerateDependents))
                 {
                     if (s.Status.dwCurrentState != ServiceStateExt.Stopped)
                     {
