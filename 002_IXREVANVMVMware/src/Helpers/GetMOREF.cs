@@ -29,7 +29,7 @@ namespace IXREVAN.VM.VMware.Helpers
         {
             ManagedObjectReference viewMgr = host.ServiceContent.viewManager;
 
-            // Each call creates a new container view on the server, and nothing here destroys it.
+            // Each call creates a new container view on the server; the caller destroys it when done.
             ManagedObjectReference viewTypeMgr = host.Service.CreateContainerView(new CreateContainerViewRequest(viewMgr, container, new[] { morefType }, true)).returnval;
 
             // Create Property Spec
@@ -128,9 +128,10 @@ namespace IXREVAN.VM.VMware.Helpers
         /// </summary>
         public Dictionary<String, ManagedObjectReference> FromFolderByType(ManagedObjectReference folder, String morefType, RetrieveOptions retrieveOptions)
         {
+            PropertyFilterSpec[] propertyFilterSpecs = null;
             try
             {
-                PropertyFilterSpec[] propertyFilterSpecs = SpecifyPropertyFilter(folder, morefType, "name");
+                propertyFilterSpecs = SpecifyPropertyFilter(folder, morefType, "name");
                 ManagedObjectReference propertyCollector = host.ServiceContent.propertyCollector;
 
                 RetrieveResult results = host.Service.RetrievePropertiesEx(new RetrievePropertiesExRequest(propertyCollector, propertyFilterSpecs, retrieveOptions)).returnval;
@@ -182,6 +183,10 @@ namespace IXREVAN.VM.VMware.Helpers
 
                 throw;
             }
+            finally
+            {
+                DestroyContainerView(propertyFilterSpecs);
+            }
         }
 
         /// <summary>
@@ -190,12 +195,14 @@ namespace IXREVAN.VM.VMware.Helpers
         public Dictionary<ManagedObjectReference, Dictionary<String, Object>> FromContainerByType(
             ManagedObjectReference container, String morefType, String[] morefProperties, RetrieveOptions retrieveOptions)
         {
+            PropertyFilterSpec[] propertyFilterSpecs = null;
             try
             {
                 Dictionary<ManagedObjectReference, Dictionary<String, Object>> buff =
                     new Dictionary<ManagedObjectReference, Dictionary<String, Object>>();
 
-                string token = PopulateProps(FromContainerViewByType(container, morefType, retrieveOptions, morefProperties), buff);
+                propertyFilterSpecs = SpecifyPropertyFilter(container, morefType, morefProperties);
+                string token = PopulateProps(FromContainerViewByType(container, morefType, morefProperties, retrieveOptions, propertyFilterSpecs), buff);
 
                 // Keeps reading pages until the server returns no token.
                 while (!string.IsNullOrEmpty(token))
@@ -217,6 +224,10 @@ namespace IXREVAN.VM.VMware.Helpers
 
                 throw;
             }
+            finally
+            {
+                DestroyContainerView(propertyFilterSpecs);
+            }
         }
 
         /// <summary>
@@ -226,11 +237,13 @@ namespace IXREVAN.VM.VMware.Helpers
         public Dictionary<String, ManagedObjectReference> FromContainerByType(
             ManagedObjectReference container, String morefType, RetrieveOptions retrieveOptions)
         {
+            PropertyFilterSpec[] propertyFilterSpecs = null;
             try
             {
                 Dictionary<String, ManagedObjectReference> buff = new Dictionary<String, ManagedObjectReference>();
 
-                RetrieveResult result = FromContainerViewByType(container, morefType, retrieveOptions);
+                propertyFilterSpecs = SpecifyPropertyFilter(container, morefType, "name");
+                RetrieveResult result = FromContainerViewByType(container, morefType, new String[] { "name" }, retrieveOptions, propertyFilterSpecs);
                 string token = null;
                 token = Populate(result, buff);
 
@@ -252,6 +265,10 @@ namespace IXREVAN.VM.VMware.Helpers
                 }
 
                 throw;
+            }
+            finally
+            {
+                DestroyContainerView(propertyFilterSpecs);
             }
         }
 
@@ -457,6 +474,21 @@ namespace IXREVAN.VM.VMware.Helpers
             }
 
             return token;
+        }
+
+        private void DestroyContainerView(PropertyFilterSpec[] propertyFilterSpecs)
+        {
+            if (propertyFilterSpecs == null)
+            {
+                return;
+            }
+            try
+            {
+                host.Service.DestroyView(propertyFilterSpecs[0].objectSet[0].obj);
+            }
+            catch (FaultException)
+            {
+            }
         }
 
         /// <summary>
