@@ -439,8 +439,11 @@ namespace IXREVAN.VM.VMware {
                     Thread.Sleep(500);
 
                 // Lists at most one entry in the parent directory that matches the file name. A
-                // null list means no match. The path is split using the local system's path rules.
-                return ((VMWareHost)Guest.Host).Service.ListFilesInGuest(this.fileManager, ((VMWareGuest)Guest).Obj, this.auth, Path.GetDirectoryName(vmPath), 0, 1, Path.GetFileName(vmPath)).files != null;
+                // null list means no match. The path is split at its last '/' or '\', keeping the
+                // guest's own separators.
+                int sep = vmPath.LastIndexOfAny(new[] { '/', '\\' });
+                string dir = sep < 0 ? string.Empty : vmPath.Substring(0, (sep == 0 || (sep == 2 && vmPath[1] == ':')) ? sep + 1 : sep);
+                return ((VMWareHost)Guest.Host).Service.ListFilesInGuest(this.fileManager, ((VMWareGuest)Guest).Obj, this.auth, dir, 0, 1, vmPath.Substring(sep + 1)).files != null;
             } catch (FaultException e) {
                 if (e.IsFaultOfType<InvalidState>() && retryCount++ < INVALID_STATE_RETRIES_COUNT)
                     goto retry;
