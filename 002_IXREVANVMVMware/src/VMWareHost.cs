@@ -59,6 +59,20 @@ namespace IXREVAN.VM.VMware
             // Connect() is a no-op while the session is considered live, so callers may call it
             // before every operation.
             if (IsConnected) return;
+            if (client != null)
+            {
+                // A previous client is still held: sign its session out and close it first.
+                try
+                {
+                    if (Session != null) Service.Logout(ServiceContent.sessionManager);
+                    client.Close();
+                }
+                catch
+                {
+                    client.Abort();
+                }
+                Release();
+            }
             try
             {
                 client = new Vim25ApiClient(string.Format("https://{0}/sdk", Server), username, password);
