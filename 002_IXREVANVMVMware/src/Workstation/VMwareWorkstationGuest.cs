@@ -191,6 +191,10 @@ namespace IXREVAN.VM.VMware.Workstation
             IntPtr descriptionPtr = description == null ? IntPtr.Zero : description.StringToHGlobalUTF8();
             try
             {
+                if (this.RootSnapshots == null)
+                {
+                    this.GetSnapshots(false);
+                }
                 VixJobHandler handler = new VixJobHandler(progress);
                 handler.RunJob(VixInterop.VixVM_CreateSnapshot(
                         Handle,

@@ -59,6 +59,10 @@ namespace IXREVAN.VM.VMware.Workstation
             IntPtr ptr2 = (description == null) ? IntPtr.Zero : description.StringToHGlobalUTF8();
             try
             {
+                if (this.RootSnapshots == null)
+                {
+                    this.GetSnapshots(false);
+                }
                 IVmSnapshot currentSnapshot;
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
                 // The online flag adds the memory state to the snapshot. Otherwise no options are
@@ -285,9 +289,8 @@ namespace IXREVAN.VM.VMware.Workstation
 
         public void RemoveAllSnapshots(ProgressRoutine progress)
         {
-            // With no cached roots nothing is removed, not even on the host. Call GetSnapshots
-            // first if the cache may be stale or empty.
-            if ((this.RootSnapshots != null) && (this.RootSnapshots.Length != 0))
+            // The roots are loaded first if the cache was never filled.
+            if ((this.GetSnapshots(false) != null) && (this.RootSnapshots.Length != 0))
             {
                 ProgressMonitor monitor = new ProgressMonitor(null, 1f);
                 if (progress != null)
