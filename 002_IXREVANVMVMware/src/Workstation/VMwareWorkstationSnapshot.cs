@@ -153,10 +153,10 @@ namespace IXREVAN.VM.VMware.Workstation
                     }
                     catch
                     {
-                        // The exception is swallowed once the partial children are disposed.
-                        // Children then becomes an array of already disposed nodes and Init
-                        // continues as if it had succeeded.
+                        // The partial children are disposed and the exception is passed on to
+                        // the caller, so Children is not set to already disposed nodes.
                         childs.ForEach(child => child.Dispose());
+                        throw;
                     }
 
                     Children = childs.ToArray();
