@@ -578,7 +578,7 @@ namespace IXREVAN.VM.VMware.Workstation.Vix
 		/// <param name="dest">A reference to the destination object.</param>
 		/// <param name="src">A reference to the source object.</param>
 		/// <param name="count">The number of bytes to copy.</param>
-		[DllImport("kernel32.dll", EntryPoint = "CopyMemory", CallingConvention = CallingConvention.StdCall)]
+		[DllImport("kernel32.dll", EntryPoint = "RtlMoveMemory", CallingConvention = CallingConvention.StdCall)]
 		public static extern void CopyMemory(IntPtr dest, IntPtr src, uint count);
    
 		/// <summary>
@@ -777,6 +777,8 @@ namespace IXREVAN.VM.VMware.Workstation.Vix
         /// </summary>
         private void HandleJob(VixHandle jobHandle, VixEventType eventType, VixHandle moreEventInfo, IntPtr clientData)
         {
+            try
+            {
             if (!completionEvent.WaitOne(0))
             {
                 switch (eventType)
@@ -793,6 +795,11 @@ namespace IXREVAN.VM.VMware.Workstation.Vix
                         completionEvent.Set();
                         break;
                 }
+            }
+            }
+            catch (ObjectDisposedException)
+            {
+                // The handler was disposed before the native job finished, so the event is dropped.
             }
         }
 
