@@ -15,5 +15,8 @@ public static class IPHlpApi
     public static extern int SendARP([In] IN_ADDR DestIP, [In] IN_ADDR SrcIP, [Out] byte[] pMacAddr, [In, Out] ref uint PhyAddrLen);
 
     [DllImport("iphlpapi.dll", EntryPoint = "ResolveIpNetEntry2")]
-    public static extern int ResolveIpNetEntry2([In, Out] ref MIB_IPNET_ROW2 Row, [In][Optional] ref nint SourceAddress);
+    private static extern int ResolveIpNetEntry2Native([In, Out] ref MIB_IPNET_ROW2 Row, nint SourceAddress);
+
+    public static int ResolveIpNetEntry2([In, Out] ref MIB_IPNET_ROW2 Row, [In][Optional] ref nint SourceAddress)
+        => ResolveIpNetEntry2Native(ref Row, SourceAddress);
 }
