@@ -64,7 +64,7 @@ public static class Kernel32
     /// Takes an sbyte array and counts characters up to a terminating zero; the array must contain
     /// one.
     /// </summary>
-    [DllImport("kernel32.dll", EntryPoint = "lstrlen", CharSet = CharSet.Unicode)]
+    [DllImport("kernel32.dll", EntryPoint = "lstrlenA", ExactSpelling = true, CharSet = CharSet.Ansi)]
     public static extern int lstrlen(sbyte[] ptr);
 
     /// <summary>
