@@ -205,7 +205,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       // The override note applies only when "ovr" is present, and "ovr" is also used as the URL
       // that cancels the override. A severity filter takes precedence over a state filter. Values
       // outside 0..2 for severity or 0..3 for state show no note.
-      if (HttpContext.Request["ovr"] != null)
+      if (HttpContext.Request["ovr"] != null && isLocalOrSameHostUrl(HttpContext.Request["ovr"]))
       {
         string noteFormat = "<span class=\"highlight\">{0}</span>";
 

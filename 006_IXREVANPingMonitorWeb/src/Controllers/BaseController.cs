@@ -221,6 +221,20 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       return iData;
     }
 
+    /// <summary>
+    /// The "ovr" cancel link is used only when it points at this site.
+    /// </summary>
+    protected bool isLocalOrSameHostUrl(string url)
+    {
+      if (Url.IsLocalUrl(url))
+        return true;
+      Uri absolute;
+      return Uri.TryCreate(url, UriKind.Absolute, out absolute)
+        && (absolute.Scheme == Uri.UriSchemeHttp || absolute.Scheme == Uri.UriSchemeHttps)
+        && Request.Url != null
+        && string.Equals(absolute.Authority, Request.Url.Authority, StringComparison.OrdinalIgnoreCase);
+    }
+
     protected class IntervalData {
       public string error;
       public FocusIntervalInfo interval;

@@ -167,10 +167,10 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
             ViewData["FilterCriteria"] = condition;
             ViewData["FilterOverrideIsUsed"] = false;
-            // The override note is shown only when "ovr" is present and the overridden value lies
-            // inside the enum's numeric range; out-of-range or unparsable values leave
+            // The override note is shown only when "ovr" is present and points at this site, and the
+            // overridden value lies inside the enum's numeric range; out-of-range or unparsable values leave
             // FilterOverrideIsUsed false.
-            if (HttpContext.Request["ovr"] != null)
+            if (HttpContext.Request["ovr"] != null && isLocalOrSameHostUrl(HttpContext.Request["ovr"]))
             {
                 string boldHighlightedText = "<span class=\"highlight\">{0}</span>";
                 // An activity filter takes precedence: when "f[as][eq]" is present, the state and

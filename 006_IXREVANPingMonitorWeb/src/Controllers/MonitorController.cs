@@ -141,7 +141,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
             ViewData["FilterOverrideLock"] = false;
             // "ovr" holds the URL of the view this page was opened from. Its presence means the
             // page is a filter override of that view.
-            if (HttpContext.Request["ovr"] != null)
+            if (HttpContext.Request["ovr"] != null && isLocalOrSameHostUrl(HttpContext.Request["ovr"]))
 			{                
 				string[] overrideParameters = HttpContext.Request.QueryString.GetValues("ovrp");
 				bool groupingOverriden = overrideParameters != null 

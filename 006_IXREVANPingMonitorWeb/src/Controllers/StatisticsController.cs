@@ -119,7 +119,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 			ViewData["FilterOverrideIsUsed"] = false;
 			// An override banner is shown only when "ovr" carries a cancel URL and "f[hp][eq]"
 			// holds a value from 0 to 3, which is cast to Performance.
-			if (HttpContext.Request["ovr"] != null) {
+			if (HttpContext.Request["ovr"] != null && isLocalOrSameHostUrl(HttpContext.Request["ovr"])) {
 				const string highlight = "<span class=\"highlight\">{0}</span>";
 				if (HttpContext.Request["f[hp][eq]"] != null) {
 					var p = URLQuery.GetLong("f[hp][eq]");
