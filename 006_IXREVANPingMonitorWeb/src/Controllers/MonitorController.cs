@@ -539,9 +539,9 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 		}
 
 		/// <summary>
-		/// Rebuilds a lost state session. The connector is only opened to list groups and is always
-		/// disconnected, with errors ignored. Any failure returns defaultResult with clientId and
-		/// errors set to null.
+		/// Rebuilds a lost state session. The connector is only opened to list groups and acquire
+		/// the session, and is always disconnected, with errors ignored. Any failure returns
+		/// defaultResult with clientId and errors set to null.
 		/// </summary>
 		protected ActionResult reconnectBinder(out string clientId, out MonitoringErrorsNotification errors,
 			ActionResult defaultResult, TimeZoneInfo currentTimeZone)
@@ -549,6 +549,9 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 			FilterGroupInfo[] groups = null;
 
 			DuplexConnector cInstance = (DuplexConnector)getConnector();
+			URL redirect;
+			string connectionError;
+			SQMonitoringSession session;
 			try
 			{
 				string error;
@@ -560,6 +563,8 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 				}
 
 				groups = cInstance.ListGroups();
+				session = acquireSession(cInstance, groups, out redirect, out connectionError,
+					currentTimeZone);
 			}
 			finally
 			{
@@ -569,11 +574,6 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 				}
 				catch (Exception) { }
 			}
-
-			URL redirect;
-			string connectionError;
-			SQMonitoringSession session = acquireSession(cInstance, groups, out redirect, out connectionError,
-				currentTimeZone);
 
 			if (redirect != null)
 			{
