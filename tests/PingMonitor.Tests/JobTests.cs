@@ -255,6 +255,8 @@ namespace PingMonitor.Tests
             b.Get("/Statistics/Timeline?id=101");
             string script = b.Get("/Statistics/takeSnapshot?id=101");
             Assert.Contains("snapshotModel.refreshData(", script);
+            // The whole recorded period (pall=1) has no interval of its own.
+            Assert.Contains("snapshotModel.refreshData(", b.Get("/Statistics/takeSnapshot?id=101&pall=1"));
             var segment = Browser.Json(script.Substring(script.IndexOf("}, {") + 1), ", ");
             script = b.Get("/Statistics/snapshotSegment?id=101&sid=" + segment["sid"]);
             Assert.Contains("snapshotModel.refreshData(", script);

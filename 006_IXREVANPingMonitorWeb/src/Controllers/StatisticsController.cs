@@ -79,7 +79,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 
 			// The page refreshes after 3 when an online interval is set and after 15 when it is
 			// not.
-			this.bindPageRefresh("rdelay", (r.interval.OnlineInterval == null) ? 15 : 3, false);
+			this.bindPageRefresh("rdelay", (r.interval == null || r.interval.OnlineInterval == null) ? 15 : 3, false);
 
 			HostsSelectCondition cond2 = new HostsSelectCondition();
 			long[] hosts = URLQuery.GetSelectedIDsFrom(HttpContext.Request.QueryString, "h");
@@ -300,7 +300,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 				return handleError(pageUrl, r.error, false);
 			}
 
-			this.bindPageRefresh("rdelay", (r.interval.OnlineInterval == null) ? 15 : 3, false);
+			this.bindPageRefresh("rdelay", (r.interval == null || r.interval.OnlineInterval == null) ? 15 : 3, false);
 
 			return null;
 		}
@@ -458,7 +458,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 			// A request that names a tab leaves the page locked.
 			ViewData["ManualUnlock"] = HttpContext.Request["tab"] == null;
 
-			this.bindPageRefresh("rdelay", (r.interval.OnlineInterval == null) ? 15 : 3, false);
+			this.bindPageRefresh("rdelay", (r.interval == null || r.interval.OnlineInterval == null) ? 15 : 3, false);
 
 			return null;
 		}
@@ -601,7 +601,8 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 				}
 				// dataInterval is the full snapshot length in seconds, used for the overview
 				// chart. For example, a historical range from 10:00 to 12:00 gives 7200.
-				long dataInterval = r.interval.OnlineInterval != null ? (long)Format.InSeconds(r.interval.OnlineInterval) :
+				long dataInterval = r.interval == null ? (long)(res.Data.Till - res.Data.From).TotalSeconds :
+					r.interval.OnlineInterval != null ? (long)Format.InSeconds(r.interval.OnlineInterval) :
 					(long)(r.interval.HistoricalInterval.End - r.interval.HistoricalInterval.Start).TotalSeconds;
 				bool segmentSelected = segStart != null;
 				DateTime from = segmentSelected ? (segStart != null ? segStart.Value : ChartUtil.AddDateTimeOffset(res.Data.Till, unit, -rate)) : res.Data.From;
