@@ -69,7 +69,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                 {
                     id = item.ID,
                     n = item.Name,
-                    nl = item.Name,
+                    nl = nameLongString,
                     t = name,
                     c = bImmediateAll,
                     e = bImmediateAll | System.Array.IndexOf(checkedGroups, item.ID) != -1,
