@@ -94,9 +94,9 @@ namespace IXREVAN.PingMonitor.Web.Helpers
         /// </summary>
         private static object[] convertSubIntervals(IntervalInfo interval, bool hasUnreachable, string status, bool isQuality, DateTimeFormatProvider formatter)
         {
-            int first = hasUnreachable ? 0 : 1;
+            int first = (hasUnreachable || interval.Intervals.Length == 0) ? 0 : 1;
             // With one sub-interval and no extra states this gives an empty array; with no
-            // sub-intervals at all and no extra states the length is -1 and allocation throws.
+            // sub-intervals at all the start index is zero and the array is empty.
             object[] subArr = new object[interval.Intervals.Length - first];
             int j = 0;
             for (int k = interval.Intervals.Length - 1; k >= first; k--) {
