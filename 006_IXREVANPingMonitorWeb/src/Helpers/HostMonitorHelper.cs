@@ -809,7 +809,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
             // Ticks step back from the oldest slot in fifths. For a dataSetSize of 60, the step is
             // 12, so the ticks fall at x = 0, 12, 24, 36 and 48 with labels -59, -47, -35, -23 and
             // -11.
-            int offset = dataSetSize / 5;
+            int offset = (dataSetSize + 4) / 5;
             int k = dataSetSize - 1;
             int lastTickValue = k;
 
