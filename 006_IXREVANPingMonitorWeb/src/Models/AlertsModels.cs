@@ -367,9 +367,15 @@ namespace IXREVAN.PingMonitor.Web.Models
 					this.effectiveRights != null && 
 					(this.effectiveRights & (long)IXREVAN.PingMonitor.Core.AccessRight.ManageAlertChanges) == (long)IXREVAN.PingMonitor.Core.AccessRight.ManageAlertChanges;
 
-				// Clients get empty pages rather than null so the waiting condition is released
-				// and the new rights are delivered.
-				UpdateClientsData(null, EMPTY_ACTIVE_ALERTS, EMPTY_ALERTS_HISTORY, false);
+				// Clients without pending alerts get an empty page rather than null so the waiting
+				// condition is released and the new rights are delivered.
+				if (initialized)
+					foreach (BasicDiff diff in clients.Values)
+					{
+						diff.canManageActivity = this.canManageActivity;
+						if (diff.currentActiveAlerts == null)
+							diff.currentActiveAlerts = EMPTY_ACTIVE_ALERTS;
+					}
 
 				// sign possible waiting clients that the data has been arived
 				Monitor.PulseAll(clients);

@@ -233,9 +233,15 @@ namespace IXREVAN.PingMonitor.Web.Models
 					this.effectiveRights != null && 
 					(this.effectiveRights & (long)IXREVAN.PingMonitor.Core.AccessRight.HostsManagement) == (long)IXREVAN.PingMonitor.Core.AccessRight.HostsManagement;
 
-				// The empty page wakes waiting clients so the changed permission reaches them with
-				// the next response.
-				UpdateClientsData(EMPTY_HOSTS, false);
+				// Clients without pending hosts get an empty page, which wakes them so the changed
+				// permission reaches them with the next response.
+				if (initialized)
+					foreach (BasicDiff diff in clients.Values)
+					{
+						diff.canManageActivity = canManageActivity;
+						if (diff.currentHosts == null)
+							diff.currentHosts = EMPTY_HOSTS;
+					}
 					
 				// sign possible waiting clients that the data has been arived
 				Monitor.PulseAll(clients);
