@@ -276,7 +276,8 @@ namespace IXREVAN.PingMonitor.Web.Models
                   }
                   catch (Exception)
                   {
-                     // ignore
+                     // the session ends, so mark it as no longer running
+                     this.token.Cancel();
                   }
                   finally
                   {
