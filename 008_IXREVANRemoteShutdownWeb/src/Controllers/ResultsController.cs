@@ -307,8 +307,8 @@ namespace IXREVAN.RemoteShutdown.Web.Controllers
                 pageUrl.Parameters.Remove("o[mn]");
                 if (update) return forceReloadJS(pageUrl.GetURL(true));
                 Response.Redirect(pageUrl.GetURL(true));
-                // Response.Redirect has already been issued. Null here only ends the binding.
-                return null;
+                // Response.Redirect has already been issued. An empty result stops any view from rendering.
+                return new EmptyResult();
             }
             ViewData["Order"] = ordering;
 
@@ -342,7 +342,7 @@ namespace IXREVAN.RemoteShutdown.Web.Controllers
                 pageUrl.Parameters.Remove("page");
                 if (update) return forceReloadJS(pageUrl.GetURL(true));
                 Response.Redirect(pageUrl.GetURL(true));
-                return null;
+                return new EmptyResult();
             }
 
             // Result is known to be non-null here because the null case returned above.
