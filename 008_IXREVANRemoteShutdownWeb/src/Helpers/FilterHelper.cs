@@ -119,7 +119,7 @@ namespace IXREVAN.RemoteShutdown.Web.Helpers
             return new
             {
                 id = mr.ID,
-                expandable = details.Length > 1,
+                expandable = details.Length > 0,
                 icon = Format.GetSeverityIconKey(mr.Severity),
                 path = dd,
                 groupName = string.IsNullOrEmpty(mr.GroupName) ? null : mr.GroupName,
