@@ -40,17 +40,17 @@ namespace IXREVAN.RemoteShutdown.Web.Util
             paramTypesMap.Add("rtf", ParamType.Integer);
             paramTypesMap.Add("rd", ParamType.DateTime);
             paramTypesMap.Add("ot", ParamType.Integer);
-            paramTypesMap.Add("on", ParamType.DateTime);
+            paramTypesMap.Add("on", ParamType.String);
             paramTypesMap.Add("d", ParamType.Interval);
             paramTypesMap.Add("s", ParamType.Integer);
             paramTypesMap.Add("sa", ParamType.Integer);
             paramTypesMap.Add("wa", ParamType.Integer);
             paramTypesMap.Add("ea", ParamType.Integer);
             paramTypesMap.Add("ca", ParamType.Integer);
-            paramTypesMap.Add("cn", ParamType.DateTime);
-            paramTypesMap.Add("gn", ParamType.DateTime);
-            paramTypesMap.Add("mn", ParamType.DateTime);
-            paramTypesMap.Add("de", ParamType.DateTime);
+            paramTypesMap.Add("cn", ParamType.String);
+            paramTypesMap.Add("gn", ParamType.String);
+            paramTypesMap.Add("mn", ParamType.String);
+            paramTypesMap.Add("de", ParamType.String);
             paramTypesMap.Add("g", ParamType.Integer);
 
             reverseParamMap.Add("RunType", "rtf");
