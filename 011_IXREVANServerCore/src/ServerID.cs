@@ -33,6 +33,8 @@ namespace IXREVAN.Server.Core {
                machineID = (string)key.GetValue("ServerID");
                if (string.IsNullOrEmpty(machineID)) {
                   machineID = Guid.NewGuid().ToString();
+                  key.Close();
+                  key = Registry.LocalMachine.OpenSubKey(ProductInfo.RegistryPath, true);
                   key.SetValue("ServerID", machineID);
                }
                key.Close();
