@@ -75,8 +75,8 @@ namespace IXREVAN.PingMonitor.Core.Alerts
                             result = value1.Severity.CompareTo(value2.Severity);
                             break;
                         case AlertPropertyName:
-                            // A null AlertName on the left side throws here.
-                            result = value1.AlertName.CompareTo(value2.AlertName);
+                            // A null AlertName sorts before any other name.
+                            result = string.Compare(value1.AlertName, value2.AlertName);
                             break;
                         // Start and End fall back to ID on ties so alerts with the same time keep
                         // a fixed order.
