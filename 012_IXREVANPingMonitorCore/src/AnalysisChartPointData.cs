@@ -118,7 +118,7 @@ namespace IXREVAN.PingMonitor.Core
         }
         /// <summary>Constructs a copy of the point</summary>
         public AnalysisChartPointData(DateTime timestamp, AnalysisChartPointData other)
-            : this(timestamp, other.ActualInactiveTime + other.ActiveTime + other.PauseTime, other.TotalTime, other.Minimum, other.Maximum, other.Average,
+            : this(timestamp, other.ActualInactiveTime + other.ActiveTime / 1000L * 1000L + other.PauseTime / 1000L * 1000L, other.TotalTime, other.Minimum, other.Maximum, other.Average,
                 other.Deviation, other.PauseTime, other.RegularUpTime, other.UnreachableUpTime, other.RegularDownTime, other.UnreachableDownTime,
                 other.RegularPendingTime, other.UnreachablePendingTime, other.RegularGoodQualityTime, other.UnreachableGoodQualityTime,
                 other.RegularWarningQualityTime, other.UnreachableWarningQualityTime, other.RegularBadQualityTime, other.UnreachableBadQualityTime,
