@@ -217,10 +217,11 @@ namespace IXREVAN.PingMonitor.Core
 				}
 			}
 
-			if (simplifyStart != i - 1)
+			// The last run is still open when the final point is not empty.
+			if (simplifyIndex == -1)
 			{
-				// This range leaves out the final point.
-				var p = SimplifyCurveRDP(pointsList.GetRange(simplifyStart, (i - 1 - simplifyStart)), epsilon, pointCoordinates, findDistance);
+				// This range runs through the final point.
+				var p = SimplifyCurveRDP(pointsList.GetRange(simplifyStart, (i - simplifyStart)), epsilon, pointCoordinates, findDistance);
 
 				res.AddRange(p);
 			}

@@ -148,5 +148,21 @@ namespace WebCore.Tests
             Assert.Equal(QualityIntervalType.Critical, ConnectionQuality.Critical.GetIntervalType());
             Assert.Equal(QualityIntervalType.Pause, ConnectionQuality.None.GetIntervalType());
         }
+
+        [Fact]
+        public void CompressedCurveKeepsItsLastPoint()
+        {
+            // Points are { x, y }; a NaN y is a ping without a response, a gap in the curve.
+            Func<double[][], double[]> last = points =>
+            {
+                var compressed = ChartUtils.CompressCurve(points, 0.1, p => double.IsNaN(p[1]),
+                    p => new[] { p[0], double.IsNaN(p[1]) ? 0 : p[1] }, ChartUtils.PerpendicularDistance);
+                return compressed[compressed.Length - 1];
+            };
+            var line = new[] { new[] { 0.0, 0 }, new[] { 1.0, 0 }, new[] { 2.0, 5 }, new[] { 3.0, 0 }, new[] { 4.0, 0 } };
+            Assert.Same(line[4], last(line));
+            var afterGap = new[] { new[] { 0.0, 0 }, new[] { 1.0, 0 }, new[] { 2.0, 0 }, new[] { 3.0, double.NaN }, new[] { 4.0, double.NaN }, new[] { 5.0, 7 } };
+            Assert.Same(afterGap[5], last(afterGap));
+        }
     }
 }
