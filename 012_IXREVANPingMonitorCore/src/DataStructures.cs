@@ -209,7 +209,7 @@ namespace IXREVAN.PingMonitor.Core
 		/// <seealso cref="Unreachable"/>
 		/// </summary>
 		[IgnoreDataMember]
-		public int Regular { get { return RegularPending + RegularUp + RegularDown - Unstable; } }
+		public int Regular { get { return RegularPending + RegularUp + RegularDown; } }
 		/// <summary>
 		/// Gets number of unreachable hosts.
 		/// <seealso cref="Up"/>

@@ -134,6 +134,7 @@ namespace WebCore.Tests
             summary.AddHost(down);
             summary.AddHost(none);
             Assert.Equal(new[] { 1, 1, 0, 1, 1, 2 }, new[] { summary.Up, summary.Down, summary.Pending, summary.Unreachable, summary.Unstable, summary.Total });
+            Assert.Equal(summary.Total, summary.Regular + summary.Unreachable);
             summary.RemoveHost(down);
             Assert.Equal(new[] { 1, 0, 0, 0 }, new[] { summary.Up, summary.Down, summary.Unreachable, summary.Unstable });
 
