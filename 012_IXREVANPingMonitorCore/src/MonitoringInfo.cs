@@ -297,8 +297,19 @@ namespace IXREVAN.PingMonitor.Core
 		[IgnoreDataMember]
 		IPAddressExt ipAddressExt;
 
+		[IgnoreDataMember]
+		string ipAddress;
+
 		[DataMember]
-		public string IPAddress { get; set; }
+		public string IPAddress
+		{
+			get { return ipAddress; }
+			set
+			{
+				ipAddress = value;
+				ipAddressExt = null;
+			}
+		}
 
 		[DataMember]
 		public string ResolvedHostName { get; set; }
@@ -327,7 +338,7 @@ namespace IXREVAN.PingMonitor.Core
 			{
 				// The parsed address is cached after the first successful parse. A null, empty or
 				// unparsable IPAddress leaves the cache empty, so parsing is tried again on each
-				// read. The cache is not cleared when IPAddress changes.
+				// read. The cache is cleared when IPAddress changes.
 				if ((ipAddressExt == null) && (IPAddress != null) && (!string.IsNullOrEmpty(IPAddress)) && (System.Net.IPAddress.TryParse(IPAddress, out System.Net.IPAddress ip)))
 				{
 					ipAddressExt = new IPAddressExt(ip);
@@ -346,7 +357,7 @@ namespace IXREVAN.PingMonitor.Core
 			State = mhInfo.State;
 			StateKind = mhInfo.StateKind;
 			IsUnstable = mhInfo.IsUnstable;
-			// StateKindTimestamp is not copied here, even though Equals compares it.
+			StateKindTimestamp = mhInfo.StateKindTimestamp;
 			StateTimestamp = mhInfo.StateTimestamp;
 			CurrentActivity = mhInfo.CurrentActivity;
 			LastNonPendingActivity = mhInfo.LastNonPendingActivity;
