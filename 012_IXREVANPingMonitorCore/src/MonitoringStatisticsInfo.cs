@@ -450,13 +450,13 @@ namespace IXREVAN.PingMonitor.Core
 		}
 
 		/// <summary>
-		/// base.Equals is reference equality from object, so two distinct instances never compare
-		/// equal even with identical fields. LatencySum and LatencySquareSum are not compared.
+		/// Compares the stored fields by value, so two distinct instances with identical fields
+		/// compare equal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
 			var other = obj as MonitoringStatisticsInfo;
-			return other != null && base.Equals(obj) && Equals(PauseTime, other.PauseTime) &&
+			return other != null && Equals(PauseTime, other.PauseTime) &&
 				Equals(RegularUptimeInterval, other.RegularUptimeInterval) && Equals(UnreachableUptimeInterval, other.UnreachableUptimeInterval) &&
 				Equals(RegularDowntimeInterval, other.RegularDowntimeInterval) && Equals(UnreachableDowntimeInterval, other.UnreachableDowntimeInterval) &&
 				Equals(RegularPendingInterval, other.RegularPendingInterval) && Equals(UnreachablePendingInterval, other.UnreachablePendingInterval) &&
@@ -466,6 +466,7 @@ namespace IXREVAN.PingMonitor.Core
 				Equals(RegularCriticalQualityInterval, other.RegularCriticalQualityInterval) && Equals(UnreachableCriticalQualityInterval, other.UnreachableCriticalQualityInterval) &&
 				Equals(RegularPendingQualityInterval, other.RegularPendingQualityInterval) && Equals(UnreachablePendingQualityInterval, other.UnreachablePendingQualityInterval) &&
 				Equals(MinimumResponseTime, other.MinimumResponseTime) && Equals(MaximumResponseTime, other.MaximumResponseTime) &&
+				Equals(LatencySum, other.LatencySum) && Equals(LatencySquareSum, other.LatencySquareSum) &&
 				Equals(SucceededPingsCount, other.SucceededPingsCount) && Equals(FailedPingsCount, other.FailedPingsCount) &&
 				Equals(OutagesCount, other.OutagesCount);
 		}
