@@ -498,7 +498,7 @@ namespace IXREVAN.Web.Controllers
 		protected ActionResult RenderAJAXHTMLResponse<T>(string sourcePage, ViewDataBinder<T> binder, string pageTitle)
 			where T : class, IConnector
 		{
-			getSourcePageURL(sourcePage);
+			URL url = getSourcePageURL(sourcePage);
 
 			ActionResult view = null;
 			// may be diconnectable
@@ -520,7 +520,7 @@ namespace IXREVAN.Web.Controllers
 					return redirectToHTML(new URL("").GetURL(true));
 				}
 
-				view = binder(null, i, currentTimeZone);
+				view = binder(url, i, currentTimeZone);
 			}
 			catch (TimeoutException)
 			{
