@@ -182,11 +182,10 @@ namespace WebCore.Tests
             var period = new PeriodInfo("custom", "c", new Range<DateTime>(day, day.AddDays(1)), false);
             Assert.Equal(TimeSpan.FromDays(1), period.Length());
             Assert.Equal(TimeSpan.Zero, new PeriodInfo("x", "x", null, true).Length());
-            // The copy's end is exclusive: one day only, shown as that single date.
+            // The copy keeps Inclusive, so it shows the same dates as the original.
             var copy = new PeriodInfo(period);
-            Assert.False(copy.Inclusive);
-            Assert.Equal(day.ToString(copy.DateTimeFormat), copy.GetCurrentName(TimeZoneInfo.Utc));
-            Assert.NotEqual(copy.GetCurrentName(TimeZoneInfo.Utc), period.GetCurrentName(TimeZoneInfo.Utc));
+            Assert.True(copy.Inclusive);
+            Assert.Equal(period.GetCurrentName(TimeZoneInfo.Utc), copy.GetCurrentName(TimeZoneInfo.Utc));
             Assert.Throws<InvalidOperationException>(() => new PeriodInfo("x", "x", null, false).GetCurrentName(TimeZoneInfo.Utc));
         }
     }

@@ -9,7 +9,7 @@ namespace IXREVAN.Web.Util
     public class PeriodInfo
     {
         /// <summary>
-        /// Copy constructor; copies every field except Inclusive, which stays false in the copy.
+        /// Copy constructor; copies every field.
         /// </summary>
         public PeriodInfo(PeriodInfo other)
         {
@@ -21,6 +21,7 @@ namespace IXREVAN.Web.Util
             IsDefault = other.IsDefault;
             NowBased = other.NowBased;
             Range = other.Range;
+            Inclusive = other.Inclusive;
         }
 
         public PeriodInfo(string id, string name, Range<DateTime>? range, bool nowBased)
