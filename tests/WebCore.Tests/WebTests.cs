@@ -58,6 +58,8 @@ namespace WebCore.Tests
             // Or-groups are joined with Or and appended in parentheses; null tests take no value.
             Assert.Equal("Name Is Null And (State == 0 Or IsOn == true)",
                 Query.ExtractFilter(Query.Q("f[st][eq][or][a]=0&f[on][eq][or][a]=true&f[n][null]="), out valid));
+            Assert.Equal("(State == 0 Or IsOn == true) And (Uptime >= 1 Or Name == x)",
+                Query.ExtractFilter(Query.Q("f[st][eq][or][a]=0&f[on][eq][or][a]=true&f[up][ge][or][b]=1&f[n][eq][or][b]=x"), out valid));
             Assert.Equal("State Not In (1,3)", Query.ExtractFilter(Query.Q("f[st][ne]=1&f[st][ne]=3"), out valid));
 
             var keys = new URLQuery.FilterKeySet { Include = new[] { "f[" }, Exclude = new[] { "f[n]" } };

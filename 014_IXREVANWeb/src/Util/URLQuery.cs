@@ -284,7 +284,7 @@ namespace IXREVAN.Web.Util
             {
                 foreach (string value2 in orGroupFilters.Values)
                 {
-                    filter = ((filter != null) ? (filter + " And (" + value2 + ")") : value2);
+                    filter = ((filter != null) ? (filter + " And (" + value2 + ")") : "(" + value2 + ")");
                 }
             }
             return filter;
