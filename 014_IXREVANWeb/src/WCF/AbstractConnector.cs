@@ -87,6 +87,8 @@ namespace IXREVAN.Web.WCF
                         noPrivileges = connectionErrorMsg = IXREVAN.Client.Properties.Resources.String63;
                         return false;
                     }
+                    if (context != null)
+                        context.Undo();
                     context = identity.Impersonate();
                 }
 
