@@ -350,7 +350,7 @@ namespace IXREVAN.VM.VirtualBox.Interop_6
 
         public string CreateTempDirectory(string nameTemplate, string path)
         {
-            return guestSessionComObj.DirectoryCreateTemp(nameTemplate, 700, path, 0);
+            return guestSessionComObj.DirectoryCreateTemp(nameTemplate, 448, path, 0); // 0700 octal
         }
 
         public IVBProgress DeleteDirectoryRecursive(string path)
