@@ -152,6 +152,8 @@ namespace IXREVAN.VM.VirtualBox
             {
                 // The snapshot current before the take becomes the parent of the new one in the
                 // cached tree.
+                if (this.RootSnapshots == null)
+                    this.GetSnapshots(false);
                 VBoxSnapshot prevSnaphot = this.CurrentSnapshot as VBoxSnapshot;
                 VBoxSnapshot newSnaphot;
 
@@ -537,6 +539,10 @@ namespace IXREVAN.VM.VirtualBox
             catch (System.Runtime.InteropServices.COMException e)
             {
                 throw new VmException(e, ErrorScope.Server, e.ErrorCode);
+            }
+            catch (System.OperationCanceledException)
+            {
+                throw;
             }
             catch (VmException)
             {
