@@ -200,7 +200,7 @@ namespace IXREVAN.VM.VirtualBox
             {
                 // The argument line is split here because the API takes a separate list of
                 // arguments.
-                Interop.IVBGuestProcess guestProcessObj = this.guestSessionObj.ProcessCreate(command, SplitArgs(args));
+                Interop.IVBGuestProcess guestProcessObj = this.guestSessionObj.ProcessCreate(command, String.IsNullOrEmpty(args) ? new string[0] : SplitArgs(args));
 
                 // A process that has not started within 15 seconds is terminated and reported as
                 // an error.
