@@ -77,9 +77,13 @@ namespace IXREVAN.VM.VirtualBox
                 dynamic obj = Activator.CreateInstance(VBoxClassType);
 
                 Version ver;
-                // If the version string cannot be parsed, no wrapper is created and the host stays
-                // unconnected without an error.
-                if (Version.TryParse((string)obj.Version, out ver))
+                // Only the leading numeric part of the version string is parsed; if even that cannot
+                // be parsed, Connect fails with an error.
+                string verText = (string)obj.Version;
+                string verNumber = new string(verText.TakeWhile(c => char.IsDigit(c) || c == '.').ToArray()).TrimEnd('.');
+                if (!Version.TryParse(verNumber, out ver))
+                    throw new VmException(new FormatException(verText), ErrorScope.VBox);
+                else
                 {
                     // Validate the local version of VirturalBox to the best of our abilities.
                     if (new Version(ver.Major, ver.Minor) < new Version(VBoxConstants.VBOX_LOCAL_MIN_VERSION))
