@@ -317,9 +317,8 @@ namespace IXREVAN.VM.VirtualBox
         /// </summary>
         public void RemoveAllSnapshots(ProgressRoutine progressRoutine)
         {
-            // Works on the cached RootSnapshots only; call GetSnapshots first, or nothing is
-            // removed.
-            if ((this.RootSnapshots != null) && (this.RootSnapshots.Length > 0))
+            // The roots are loaded first if the cache was never filled.
+            if ((this.GetSnapshots(false) != null) && (this.RootSnapshots.Length > 0))
             {
                 var mainProgress = new Utils.Runtime.Progress.ProgressMonitor(null);
                 if (progressRoutine != null)

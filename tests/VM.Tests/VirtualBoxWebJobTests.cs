@@ -99,6 +99,22 @@ namespace VM.Tests
         }
 
         [Fact]
+        public void SnapshotsOfAGuestWhoseTreeWasNotRead()
+        {
+            host.Connect();
+            // A snapshot taken first joins the machine's tree under its current snapshot.
+            var guest = host.OpenGuestMachine("build-agent", new VmURI("build-agent"));
+            var taken = guest.CreateSnapshot("first", "", false, Any);
+            Assert.Equal("Clean install", guest.GetSnapshots(false).Single().Name);
+            Assert.Same(taken, guest.GetSnapshots(false)[0].Children[0].Children.Single());
+
+            // Removing all snapshots removes them from the machine, whatever the guest object has read.
+            var opened = host.OpenGuestMachine("build-agent", new VmURI("4a1c7f52-9d0e-4b6e-8f21-3c5d9e7a0b11"));
+            opened.RemoveAllSnapshots(Any);
+            Assert.Empty(guest.GetSnapshots(true));
+        }
+
+        [Fact]
         public void LastErrorTellsWhyACallFailed()
         {
             void* hHost = OpenHost(standIn.Address, StandIn.User, StandIn.Password);

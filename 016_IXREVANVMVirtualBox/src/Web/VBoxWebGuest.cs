@@ -291,6 +291,9 @@ namespace IXREVAN.VM.VirtualBox.Web
 		{
 			VBoxWebHost host = (VBoxWebHost)Host;
 			try {
+				if (RootSnapshots == null) {
+					GetSnapshots (false);
+				}
 				// The lock is held for the whole snapshot, including the wait, and is released in
 				// the finally block even if the wait fails.
 				string lockedGuestRef = Lock (IXREVAN.VM.VirtualBox.Web.VBox61WebApi.LockType.Shared);
@@ -303,8 +306,8 @@ namespace IXREVAN.VM.VirtualBox.Web
 
 					string snapshotRef = WebClient.IMachine_findSnapshot (lockedGuestRef, snapshotID);
 					// The new snapshot is attached under the cached current snapshot rather than
-					// by reading the tree again. If the cache was never loaded, it becomes a new
-					// root.
+					// by reading the tree again. If the machine has no current snapshot, it becomes
+					// a new root.
 					VBoxWebSnapshot parent = CurrentSnapshot as VBoxWebSnapshot;
 					VBoxWebSnapshot newSnapshot = new VBoxWebSnapshot (this, snapshotRef, parent);
 					newSnapshot.Init (snapshotID, false);
@@ -366,7 +369,7 @@ namespace IXREVAN.VM.VirtualBox.Web
 		/// <param name="progress">Optional method for tracking progress.</param>
 		public void RemoveAllSnapshots (ProgressRoutine progress)
 		{
-			if ((RootSnapshots == null) || (RootSnapshots.Length == 0)) {
+			if ((GetSnapshots (false) == null) || (RootSnapshots.Length == 0)) {
 				return;
 			}
 			// Each root gets an equal weight of 1 under one parent monitor. With two roots, each
@@ -386,7 +389,7 @@ namespace IXREVAN.VM.VirtualBox.Web
 				// at creation.
 				snapshots [i].Remove (true, (done, total) => {
 					progresses [i].ReportProgress (done);
-					return (progresses [i].IsCanceled);
+					return (!progresses [i].IsCanceled);
 				});
 			}
 		}
@@ -573,8 +576,6 @@ namespace IXREVAN.VM.VirtualBox.Web
 				(done, total) => {
 					shutdownMonitor.ReportProgress (done);
 					// The callback returns true while the monitor is not canceled.
-					// RemoveAllSnapshots returns IsCanceled itself, so the two use opposite
-					// conventions.
 					return (!shutdownMonitor.IsCanceled);
 				});
 			shutdownMonitor.Done ();
@@ -591,6 +592,8 @@ namespace IXREVAN.VM.VirtualBox.Web
 					Thread.Sleep (500);
 				}
 				waitMonitor.Done ();
+			} catch (OperationCanceledException) {
+				throw;
 			} catch (FaultException ex) {
 				throw (((VBoxWebHost)Host).FaultToVmException (ex));
 			} catch (CommunicationException ex) {
