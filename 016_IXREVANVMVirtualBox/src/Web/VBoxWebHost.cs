@@ -115,7 +115,8 @@ namespace IXREVAN.VM.VirtualBox.Web
 				keepAliveThread.Start ();
 				Version webVersion;
 				// Only major and minor are compared with the minimum; build numbers are ignored.
-				if (!Version.TryParse (WebClient.IVirtualBox_getVersion (managerRef), out webVersion) ||
+				string versionText = new string (WebClient.IVirtualBox_getVersion (managerRef).TakeWhile (c => char.IsDigit (c) || c == '.').ToArray ()).TrimEnd ('.');
+				if (!Version.TryParse (versionText, out webVersion) ||
 					new Version (webVersion.Major, webVersion.Minor) < new Version (VBoxConstants.VBOX_WEB_MIN_VERSION)) {
 					Disconnect ();
 					throw (new VmException(string.Format(Properties.Resources.String21, VBoxConstants.VBOX_WEB_MIN_VERSION), ErrorScope.System, VmException.E_INCOMPATIBLE_REMOTE));
