@@ -121,9 +121,10 @@ namespace IXREVAN.VM.VirtualBox
                 }
                 catch
                 {
-                    // If enumeration fails part way, the children built so far are disposed but
-                    // still kept in the array below, and the error is not rethrown.
+                    // If enumeration fails part way, the children built so far are disposed and
+                    // the error is passed on, so Children is not set to disposed nodes.
                     children.ForEach(child => child.Dispose());
+                    throw;
                 }
 
                 this.Children = children.ToArray();

@@ -112,9 +112,10 @@ namespace IXREVAN.VM.VirtualBox.Web
                 }
                 catch
                 {
-                    // After a failure, every child gathered so far is disposed. Children then
-                    // still ends up as the array of those disposed nodes, not an empty array.
+                    // After a failure, every child gathered so far is disposed. The error is then
+                    // rethrown, so Children is not assigned those disposed nodes.
                     childs.ForEach(child => child.Dispose());
+                    throw;
                 }
 
                 Children = childs.ToArray();
