@@ -220,6 +220,7 @@ namespace IXREVAN.VM.HyperV
 
                     // With no current snapshot in the branch, the guest is treated as having no
                     // snapshots and the tree is built from an empty list.
+                    CurrentSnapshot = null;
                     if (currentSnapshotPath != null)
                     {
                         using (var query = Obj.GetRelated("Msvm_VirtualSystemSettingData", "Msvm_SnapshotOfVirtualSystem", null, null, "Dependent", "Antecedent",
@@ -281,6 +282,7 @@ namespace IXREVAN.VM.HyperV
 
         public void RemoveAllSnapshots(ProgressRoutine progress)
         {
+            GetSnapshots(false);
             if (RootSnapshots != null && RootSnapshots.Length > 0)
             {
                 // A parent monitor with one child per root snapshot, so overall progress covers
@@ -291,17 +293,19 @@ namespace IXREVAN.VM.HyperV
                     monitor.AddProgressReporter(new VM.Runtime.Progress.ProgressRoutineReporter(progress));
                 }
 
-                ProgressMonitor[] progresses = new ProgressMonitor[RootSnapshots.Length];
-                for (int i = 0; i < RootSnapshots.Length; i++)
+                // Remove replaces RootSnapshots with a shorter array, so the roots are read once.
+                IVmSnapshot[] snapshots = RootSnapshots;
+                ProgressMonitor[] progresses = new ProgressMonitor[snapshots.Length];
+                for (int i = 0; i < snapshots.Length; i++)
                 {
                     progresses[i] = new ProgressMonitor(monitor, 1);
                 }
 
-                for (int i = 0; i < RootSnapshots.Length; i++)
+                for (int i = 0; i < snapshots.Length; i++)
                 {
                     // The lambda captures the loop variable i; it is only valid while Remove runs
                     // synchronously within this iteration.
-                    RootSnapshots[i].Remove(true, (long done, long total)=>
+                    snapshots[i].Remove(true, (long done, long total)=>
                                                       {
                                                           progresses[i].ReportProgress(done);
                                                           return !progresses[i].IsCanceled;
