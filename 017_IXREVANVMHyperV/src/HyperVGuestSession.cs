@@ -27,7 +27,7 @@ namespace IXREVAN.VM.HyperV
                                                                                                null, "SettingData", "ManagedElement", false, null))
                 foreach (ManagementObject etherPortObj in virtualSystemObj.GetRelated("Msvm_SyntheticEthernetPortSettingData"))
                     foreach (ManagementObject guestNetworkAdapterObj in etherPortObj.GetRelated("Msvm_GuestNetworkAdapterConfiguration"))
-                        foreach (string address in (string[])guestNetworkAdapterObj["IPAddresses"])
+                        foreach (string address in (string[])guestNetworkAdapterObj["IPAddresses"] ?? new string[0])
                         {
                             IPAddress ip;
                             if (IPAddress.TryParse(address, out ip) &&
@@ -40,7 +40,7 @@ namespace IXREVAN.VM.HyperV
             {
                 var fqdn = "";
                 foreach (ManagementObject kvpExchangeComponentObj in query)
-                    foreach (string xml in (string[])kvpExchangeComponentObj["GuestIntrinsicExchangeItems"])
+                    foreach (string xml in (string[])kvpExchangeComponentObj["GuestIntrinsicExchangeItems"] ?? new string[0])
                     {
                         var doc = new XPathDocument(new StringReader(xml));
                         var navigator = doc.CreateNavigator();
