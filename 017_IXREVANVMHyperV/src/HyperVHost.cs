@@ -197,8 +197,8 @@ namespace IXREVAN.VM.HyperV
                                     configFile = settingsDataObj.Properties["ConfigurationDataRoot"].Value as string;
                                     string[] descriptions = settingsDataObj.Properties["Notes"].Value as string[];
                                     // Notes is an array of lines joined without a separator; a
-                                    // null array throws and fails the whole listing.
-                                    fileName = string.Join("", descriptions);
+                                    // null array leaves the name empty.
+                                    fileName = descriptions != null ? string.Join("", descriptions) : string.Empty;
                                 }
                         }
 
