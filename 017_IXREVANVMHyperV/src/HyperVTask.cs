@@ -47,14 +47,14 @@ namespace IXREVAN.VM.HyperV
                         while (!IsJobComplete(jobState = (ushort)job["JobState"]))
                         {
                             // If the progress routine returns false, the job is asked to move to
-                            // state 8 (Terminated). Polling goes on until the job actually ends,
+                            // state 4 (Terminate). Polling goes on until the job actually ends,
                             // so the cancel shows up as a final job state.
                             if (progressRoutine != null &&
                                 !progressRoutine((ushort)job["PercentComplete"], 100))
                                 using (var inParams2 =
                                     job.GetMethodParameters("RequestStateChange"))
                                 {
-                                    inParams2["RequestedState"] = (ushort)8;
+                                    inParams2["RequestedState"] = (ushort)4;
                                     using (job.InvokeMethod("RequestStateChange", inParams2,
                                         null))
                                     {

@@ -45,7 +45,7 @@ namespace IXREVAN.VM.HyperV
               if (progressRoutine != null && !progressRoutine((ushort)job["PercentComplete"], 100))
                 using (var stateChangeRes = job.GetMethodParameters("RequestStateChange"))
                 {
-                  stateChangeRes["RequestedState"] = (ushort)8; // Terminated
+                  stateChangeRes["RequestedState"] = (ushort)4; // Terminate
                   using (job.InvokeMethod("RequestStateChange", stateChangeRes, null)) ;
                 }
               System.Threading.Thread.Sleep(500);
