@@ -221,6 +221,7 @@ namespace IXREVAN.VM.VMware {
 
         IVmSnapshot[] snaps = VMWareSnapshot.EmptySnapshots;
         RootSnapshots = snaps;
+        CurrentSnapshot = null;
       } catch (FaultException ex) {
         if (ex.IsFaultOfType<Vim25Api.TaskInProgress>() || ex.IsFaultOfType<Vim25Api.InvalidState>())
           throw new VmException(ex, ErrorScope.VM, 5023);
