@@ -42,6 +42,11 @@ namespace Vim25Api
         
         [System.ServiceModel.OperationContractAttribute(Action="urn:vim25/6.7", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.FaultContractAttribute(typeof(Vim25Api.RuntimeFault), Action="urn:vim25/6.7", Name="RuntimeFaultFault")]
+        void DestroyView(Vim25Api.ManagedObjectReference _this);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:vim25/6.7", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.FaultContractAttribute(typeof(Vim25Api.InvalidProperty), Action="urn:vim25/6.7", Name="InvalidPropertyFault")]
         [System.ServiceModel.FaultContractAttribute(typeof(Vim25Api.RuntimeFault), Action="urn:vim25/6.7", Name="RuntimeFaultFault")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Vim25Api.MethodFault))]

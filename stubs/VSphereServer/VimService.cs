@@ -164,6 +164,9 @@ namespace VSphereServer
 						inv.Views[id] = Tuple.Create(Args<string>(op, "type"), Arg<bool>(op, "recursive"));
 						return Ret(Mor("ContainerView", id));
 					}
+				case "DestroyView":
+					inv.Views.Remove(_this.Value);
+					return null;
 				case "RetrievePropertiesEx":
 					return Ret(RetrieveProperties(Args<PropertyFilterSpec>(op, "specSet"), Arg<RetrieveOptions>(op, "options")));
 				case "ContinueRetrievePropertiesEx":

@@ -25,7 +25,7 @@ namespace IXREVAN.VM.VMware.Helpers
         public PropertyFilterSpec[] SpecifyPropertyFilter(ManagedObjectReference container, string morefType, params string[] morefProperties)
         {
             ManagedObjectReference viewManager = host.ServiceContent.viewManager;
-            // Each call creates a new server-side view that nothing here destroys.
+            // Each call creates a new server-side view; the caller destroys it when done.
             ManagedObjectReference viewMOR = host.Service.CreateContainerView(new CreateContainerViewRequest(viewManager, container, new string[] { morefType }, true)).returnval;
 
             return new PropertyFilterSpec[]
@@ -123,9 +123,10 @@ namespace IXREVAN.VM.VMware.Helpers
         /// </summary>
         public Dictionary<string, ManagedObjectReference> FromFolderByType(ManagedObjectReference folder, string morefType, RetrieveOptions retrieveOptions)
         {
+            PropertyFilterSpec[] propertyFilterSpecs = null;
             try
             {
-                PropertyFilterSpec[] propertyFilterSpecs = SpecifyPropertyFilter(folder, morefType, "name");
+                propertyFilterSpecs = SpecifyPropertyFilter(folder, morefType, "name");
 
                 ManagedObjectReference service = host.ServiceContent.propertyCollector;
 
@@ -176,6 +177,10 @@ namespace IXREVAN.VM.VMware.Helpers
                     throw;
                 }
             }
+            finally
+            {
+                DestroyContainerView(propertyFilterSpecs);
+            }
         }
 
         /// <summary>
@@ -186,20 +191,28 @@ namespace IXREVAN.VM.VMware.Helpers
         {
             Dictionary<ManagedObjectReference, Dictionary<string, object>> MOREFs = new Dictionary<ManagedObjectReference, Dictionary<string, object>>();
 
-            var foundItmes = FromContainerViewByType(container, morefType, retrieveOptions, morefProperties);
-
-            if (foundItmes.objects != null)
+            PropertyFilterSpec[] propertyFilterSpecs = SpecifyPropertyFilter(container, morefType, morefProperties);
+            try
             {
-                foreach (var itemFound in foundItmes.objects)
+                var foundItmes = FromContainerViewByType(container, morefType, morefProperties, retrieveOptions, propertyFilterSpecs);
+
+                if (foundItmes?.objects != null)
                 {
-                    var foundItem = new Dictionary<string, object>();
+                    foreach (var itemFound in foundItmes.objects)
+                    {
+                        var foundItem = new Dictionary<string, object>();
 
-                    if (itemFound.propSet != null)
-                        foreach (var oCon in itemFound.propSet)
-                            foundItem[oCon.name] = oCon.val;
+                        if (itemFound.propSet != null)
+                            foreach (var oCon in itemFound.propSet)
+                                foundItem[oCon.name] = oCon.val;
 
-                    MOREFs[itemFound.obj] = foundItem;
+                        MOREFs[itemFound.obj] = foundItem;
+                    }
                 }
+            }
+            finally
+            {
+                DestroyContainerView(propertyFilterSpecs);
             }
 
             return MOREFs;
@@ -211,11 +224,13 @@ namespace IXREVAN.VM.VMware.Helpers
         /// </summary>
         public Dictionary<string, ManagedObjectReference> FromContainerByType(ManagedObjectReference container, string morefType, RetrieveOptions retrieveOptions)
         {
+            PropertyFilterSpec[] propertyFilterSpecs = null;
             try
             {
                 Dictionary<string, ManagedObjectReference> MOREFs = new Dictionary<string, ManagedObjectReference>();
 
-                RetrieveResult results = FromContainerViewByType(container, morefType, retrieveOptions);
+                propertyFilterSpecs = SpecifyPropertyFilter(container, morefType, "name");
+                RetrieveResult results = FromContainerViewByType(container, morefType, new string[] { "name" }, retrieveOptions, propertyFilterSpecs);
 
                 var next = Populate(results, MOREFs);
 
@@ -240,6 +255,10 @@ namespace IXREVAN.VM.VMware.Helpers
                 {
                     throw;
                 }
+            }
+            finally
+            {
+                DestroyContainerView(propertyFilterSpecs);
             }
         }
 
@@ -424,6 +443,21 @@ namespace IXREVAN.VM.VMware.Helpers
             }
 
             return token;
+        }
+
+        private void DestroyContainerView(PropertyFilterSpec[] propertyFilterSpecs)
+        {
+            if (propertyFilterSpecs == null)
+            {
+                return;
+            }
+            try
+            {
+                host.Service.DestroyView(propertyFilterSpecs[0].objectSet[0].obj);
+            }
+            catch (FaultException)
+            {
+            }
         }
 
         /// <summary>
