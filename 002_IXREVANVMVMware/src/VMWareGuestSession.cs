@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Threading;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using IXREVAN.VM;
 using Vim25Api;
 
@@ -438,12 +439,12 @@ namespace IXREVAN.VM.VMware {
                 if (retryCount > 0)
                     Thread.Sleep(500);
 
-                // Lists at most one entry in the parent directory that matches the file name. A
-                // null list means no match. The path is split at its last '/' or '\', keeping the
-                // guest's own separators.
+                // Lists at most one entry in the parent directory that matches the escaped, anchored
+                // file name. A null list means no match. The path is split at its last '/' or '\',
+                // keeping the guest's own separators.
                 int sep = vmPath.LastIndexOfAny(new[] { '/', '\\' });
                 string dir = sep < 0 ? string.Empty : vmPath.Substring(0, (sep == 0 || (sep == 2 && vmPath[1] == ':')) ? sep + 1 : sep);
-                return ((VMWareHost)Guest.Host).Service.ListFilesInGuest(this.fileManager, ((VMWareGuest)Guest).Obj, this.auth, dir, 0, 1, vmPath.Substring(sep + 1)).files != null;
+                return ((VMWareHost)Guest.Host).Service.ListFilesInGuest(this.fileManager, ((VMWareGuest)Guest).Obj, this.auth, dir, 0, 1, "^" + Regex.Escape(vmPath.Substring(sep + 1)) + "$").files != null;
             } catch (FaultException e) {
                 if (e.IsFaultOfType<InvalidState>() && retryCount++ < INVALID_STATE_RETRIES_COUNT)
                     goto retry;

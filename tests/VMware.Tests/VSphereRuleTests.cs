@@ -110,6 +110,9 @@ namespace VMware.Tests
                 Assert.NotEqual(temp, session.CreateTempDirectory());
                 session.CreateDirectory(temp + "/a/b");   // parents are created too
                 Assert.True(session.IsFileExists(temp + "/a"));
+                // The name is matched as it is written, brackets included.
+                session.UploadFile(System.IO.Path.GetTempFileName(), temp + "/report (1).txt", null);
+                Assert.True(session.IsFileExists(temp + "/report (1).txt"));
             }
         }
     }

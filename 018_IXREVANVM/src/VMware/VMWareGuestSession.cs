@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using System.Threading;
 using IXREVAN.VM;
 using IXREVAN.VM.VMware;
@@ -459,11 +460,13 @@ namespace IXREVAN.VM.VMware {
                     if (retryCount != 0)
                         Thread.Sleep(500);
 
-                    // The parent directory is listed with index 0, at most 1 result, and the file
-                    // name as the match pattern. A null file list means nothing matched. Path
-                    // splits the guest path with the local path rules. For example,
-                    // "C:\\dir\\a.txt" lists "C:\\dir" for "a.txt".
-                    fileExists = ((VMWareHost)Guest.Host).Service.ListFilesInGuest(fileManager, guest.Obj, auth, Path.GetDirectoryName(vmPath), 0, 1, Path.GetFileName(vmPath)).files != null;
+                    // The parent directory is listed with index 0, at most 1 result, and the
+                    // escaped, anchored file name as the match pattern. A null file list means
+                    // nothing matched. The path is split at its last '/' or '\', keeping the
+                    // guest's own separators. For example, "C:\\dir\\a.txt" lists "C:\\dir" for "a.txt".
+                    int sep = vmPath.LastIndexOfAny(new[] { '/', '\\' });
+                    string dir = sep < 0 ? string.Empty : vmPath.Substring(0, (sep == 0 || (sep == 2 && vmPath[1] == ':')) ? sep + 1 : sep);
+                    fileExists = ((VMWareHost)Guest.Host).Service.ListFilesInGuest(fileManager, guest.Obj, auth, dir, 0, 1, "^" + Regex.Escape(vmPath.Substring(sep + 1)) + "$").files != null;
                     break;
                 } catch (FaultException fex) {
                     if (fex.IsFaultOfType<InvalidState>() && retryCount++ < INVALID_STATE_RETRIES_COUNT)
