@@ -59,6 +59,20 @@ namespace IXREVAN.VM.VMware
             // operation is cheap.
             if (!IsConnected)
             {
+                if (client != null)
+                {
+                    try
+                    {
+                        if (Session != null && client.State == CommunicationState.Opened)
+                            Service.Logout(ServiceContent.sessionManager);
+                        client.Close();
+                    }
+                    catch
+                    {
+                        client.Abort();
+                    }
+                    Release();
+                }
                 try
                 {
                     // The endpoint is always the /sdk path over HTTPS on the given server.
