@@ -14,20 +14,38 @@ namespace IXREVAN.VM.VMware
         {
             Func<AsyncCallback, object, IAsyncResult> begin = request.BeginGetRequestStream;
             Func<IAsyncResult, Stream> end = request.EndGetRequestStream;
-            return AsyncToSyncWithTimeout(begin, end, millisecondsTimeout ?? request.Timeout);
+            try
+            {
+                return AsyncToSyncWithTimeout(begin, end, millisecondsTimeout ?? request.Timeout);
+            }
+            catch (WebException ex)
+            {
+                if (ex.Status == WebExceptionStatus.Timeout)
+                    request.Abort();
+                throw;
+            }
         }
 
         public static WebResponse GetResponseWithTimeout(this HttpWebRequest request, int? millisecondsTimeout = null)
         {
             Func<AsyncCallback, object, IAsyncResult> begin = request.BeginGetResponse;
             Func<IAsyncResult, WebResponse> end = request.EndGetResponse;
-            return AsyncToSyncWithTimeout(begin, end, millisecondsTimeout ?? request.Timeout);
+            try
+            {
+                return AsyncToSyncWithTimeout(begin, end, millisecondsTimeout ?? request.Timeout);
+            }
+            catch (WebException ex)
+            {
+                if (ex.Status == WebExceptionStatus.Timeout)
+                    request.Abort();
+                throw;
+            }
         }
 
         private static T AsyncToSyncWithTimeout<T>(Func<AsyncCallback, object, IAsyncResult> begin, Func<IAsyncResult, T> end, int millisecondsTimeout)
         {
             IAsyncResult ar = begin(null, null);
-            // On timeout the pending operation is left running and End is never called; the caller
+            // On timeout End is never called here and the calling extension aborts the request; the caller
             // gets a WebException with status Timeout, as a synchronous request would throw.
             if (!ar.AsyncWaitHandle.WaitOne(millisecondsTimeout))
             {
