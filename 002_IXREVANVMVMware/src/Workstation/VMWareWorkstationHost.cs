@@ -257,8 +257,8 @@ namespace IXREVAN.VM.VMware.Workstation
             }
             catch (VixException e)
             {
-                // Unlike Connect, the raw error is compared without masking.
-                switch (e.Error)
+                // As in Connect, the error code is extracted before comparing.
+                switch (VixInterop.VIX_ERROR_CODE(e.Error))
                 {
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
                         throw new VmException(e, ErrorScope.Guest, 5);

@@ -172,8 +172,8 @@ namespace IXREVAN.VM.VMware.Workstation
 			}
 			catch (VixException ex)
 			{
-				// Unlike Connect, the raw error is compared without extracting its code.
-				switch (ex.Error)
+				// As in Connect, the error code is extracted before comparing.
+				switch (VixInterop.VIX_ERROR_CODE(ex.Error))
 				{
 					case VixError.VIX_E_AUTHENTICATION_FAIL:
 						throw new VmException(ex, ErrorScope.VM, 5);
