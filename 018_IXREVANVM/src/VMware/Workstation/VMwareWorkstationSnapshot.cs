@@ -300,9 +300,9 @@ namespace IXREVAN.VM.VMware.Workstation
 					}
 					catch
 					{
-						// The error is swallowed here, so Children gets the already disposed
-						// partial list.
+						// Already created children are disposed before the error is passed on.
 						children.ForEach(child => child.Dispose());
+						throw;
 					}
 
 					Children = children.ToArray();
