@@ -302,7 +302,7 @@ namespace IXREVAN.VM.VMware.Workstation.Vix
         /// Raw memory copy with no bounds checking; count is in bytes and both regions must be at
         /// least that long.
         /// </summary>
-        [DllImport("kernel32.dll")]
+        [DllImport("kernel32.dll", EntryPoint = "RtlMoveMemory")]
         public static extern void CopyMemory(IntPtr dest,
                                              IntPtr src,
                                              uint count);
