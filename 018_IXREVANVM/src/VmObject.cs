@@ -26,6 +26,7 @@ namespace IXREVAN.VM
         public void Dispose()
         {
             Dispose (true);
+            GC.SuppressFinalize (this);
         }
 
         protected virtual void Dispose (bool disposing)
