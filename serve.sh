@@ -14,8 +14,8 @@ root=$(pwd)
 
 app=${1:-}
 case "$app" in
-  remoteshutdown) appdir=008_IXREVANRemoteShutdownWeb; stub=RemoteShutdownServer; port=${PORT:-8008}; fport=${FCGI_PORT:-9008} ;;
-  pingmonitor)    appdir=006_IXREVANPingMonitorWeb;    stub=PingMonitorServer;    port=${PORT:-8006}; fport=${FCGI_PORT:-9006} ;;
+  remoteshutdown) appdir=IXREVAN.RemoteShutdown.Web; stub=RemoteShutdownServer; port=${PORT:-8008}; fport=${FCGI_PORT:-9008} ;;
+  pingmonitor)    appdir=IXREVAN.PingMonitor.Web;    stub=PingMonitorServer;    port=${PORT:-8006}; fport=${FCGI_PORT:-9006} ;;
   *) echo "usage: $0 remoteshutdown|pingmonitor [stop]" >&2; exit 2 ;;
 esac
 run=${RUN_DIR:-/tmp/serve-$app}

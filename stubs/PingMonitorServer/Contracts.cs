@@ -1,5 +1,5 @@
 // Ping Monitor server stand-in (test/demo double, not the real server): server-side copies of the
-// web server contracts (012 IPingMonitorDuplexWebServer and what it extends). Same interface names,
+// web server contracts (IXREVAN.PingMonitor.Core IPingMonitorDuplexWebServer and what it extends). Same interface names,
 // hierarchy and operations as the web app's contracts, so names and actions match on the wire; the
 // callback copy declares every callback one-way because Mono's WCF host mis-routes the replies of
 // two-way callbacks (the web app keeps its two-way declaration; both work together). The web app's

@@ -1,6 +1,6 @@
 // Remote Shutdown server stand-in: console program. Loads its data file (data.xml next to the program, or the
 // path given as first argument), hosts INetworkWebServer on net.tcp 127.0.0.1:48021/48022 and runs until killed.
-// Security modes as the web app's bindings (013) set them: Transport on the intranet port; on the internet port the
+// Security modes as the web app's bindings (IXREVAN.Client) set them: Transport on the intranet port; on the internet port the
 // InternetBindingSecurityMode appSetting (RemoteShutdownServer.exe.config, the key the web app's Web.config sets),
 // else TransportWithMessageCredential.
 using System;

@@ -1,4 +1,4 @@
-// Remote Shutdown server stand-in: reads the filter strings the web app builds (014 URLQuery.ExtractFilter and the
+// Remote Shutdown server stand-in: reads the filter strings the web app builds (IXREVAN.Web URLQuery.ExtractFilter and the
 // task search of ResultsController) into predicates over named fields, and sorts by SortInfo lists.
 // Grammar: clauses joined by " And " / " Or ", parentheses for groups; a clause is
 //   <Field> (>|<|>=|<=|==|<>) <value> | <Field> In (a,b) | <Field> Not In (a,b) | <Field> Is Null | <Field> Is Not Null

@@ -74,7 +74,7 @@ namespace RemoteShutdownServer
 
         #region hosting
 
-        /// <summary>The path the connector puts after host and port (014 AbstractConnector.OpenProxy).</summary>
+        /// <summary>The path the connector puts after host and port (IXREVAN.Web AbstractConnector.OpenProxy).</summary>
         public static string ServicePath => ProductInfo.ShortProductName + ProductInfo.Version.Major + "/WebAPI";
 
         /// <summary>Hosts the stand-in on both ports; the security modes must be those the web app's bindings use.</summary>

@@ -22,7 +22,7 @@ namespace PingMonitor.Tests
     public class Served : IDisposable
     {
         public static readonly string Root = FindRoot();
-        private const string App = "006_IXREVANPingMonitorWeb";
+        private const string App = "IXREVAN.PingMonitor.Web";
         private readonly StandIn standIn;
         private readonly Dictionary<string, string> env = new Dictionary<string, string>
         {

@@ -22,7 +22,7 @@ namespace RemoteShutdown.Tests
     public class Served : IDisposable
     {
         public static readonly string Root = FindRoot();
-        private const string App = "008_IXREVANRemoteShutdownWeb";
+        private const string App = "IXREVAN.RemoteShutdown.Web";
         private readonly ServiceHost host;
         private readonly Dictionary<string, string> env = new Dictionary<string, string>
         {

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace WebCore.Tests
 {
-    /// <summary>A page's query mapping, as 006/008 register theirs (StatQuery, LogQuery).</summary>
+    /// <summary>A page's query mapping, as IXREVAN.PingMonitor.Web/IXREVAN.RemoteShutdown.Web register theirs (StatQuery, LogQuery).</summary>
     class Query : URLQuery
     {
         static Query()
