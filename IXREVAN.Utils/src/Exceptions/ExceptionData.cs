@@ -128,16 +128,16 @@ namespace IXREVAN.Utils.Exceptions
             }
 
             if (ex is UnauthorizedAccessException)
-                return new Win32Exception(5);
+                return new Win32Exception(Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
             if (ex is DirectoryNotFoundException || ex is DriveNotFoundException)
-                return new Win32Exception(3);
+                return new Win32Exception(Win32ErrorCodes.ERROR_PATH_NOT_FOUND);
 
             if (ex is FileNotFoundException)
-                return new Win32Exception(2);
+                return new Win32Exception(Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
 
             if (ex is PathTooLongException)
-                return new Win32Exception(206);
+                return new Win32Exception(Win32ErrorCodes.ERROR_FILENAME_EXCED_RANGE);
 
             AggregateException aggrEx = ex as AggregateException;
             // A single wrapped exception is unwrapped; aggregates with several are kept as they

@@ -34,7 +34,7 @@ namespace IXREVAN.Utils.OS
 			IntPtr bufferPtr = IntPtr.Zero;
 			int res = Netapi32.NetServerGetInfo(hklm.Registry.MachineName,
 				101, out bufferPtr);
-			if (res != 0)
+			if (res != NERR_ERROR_CODES.NERR_Success)
 				throw new System.ComponentModel.Win32Exception(res);
 
 			SERVER_INFO_101 info =

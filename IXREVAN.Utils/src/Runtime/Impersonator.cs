@@ -42,7 +42,7 @@ namespace IXREVAN.Utils.Runtime
                 var winError = DoApplyCredentials(creds, progressMonitor);
                 // The flag is set only after a successful impersonation; on failure a
                 // Win32Exception carries the native error code and the instance can be used again.
-                if (winError != 0)
+                if (winError != Win32ErrorCodes.ERROR_SUCCESS)
                 {
                     throw new Win32Exception(winError);
                 }
@@ -78,7 +78,7 @@ namespace IXREVAN.Utils.Runtime
             // LOGON32_LOGON_NEW_CREDENTIALS keeps the local identity and uses the given
             // credentials only for outbound network access, so local checks still see the caller.
             IntPtr tokenHandle = IntPtr.Zero;
-            int result = 0;
+            int result = Win32ErrorCodes.ERROR_SUCCESS;
 
             if (Advapi32.LogonUser(
                 credentials.UserName,
@@ -119,7 +119,7 @@ namespace IXREVAN.Utils.Runtime
             if (WindowsIdentity.GetCurrent().ImpersonationLevel != TokenImpersonationLevel.Impersonation)
             {
                 // no impersonation
-                return 0;
+                return Win32ErrorCodes.ERROR_SUCCESS;
             }
 
             if (Advapi32.RevertToSelf() == false)
@@ -127,7 +127,7 @@ namespace IXREVAN.Utils.Runtime
                 return Marshal.GetLastWin32Error();
             }
 
-            return 0;
+            return Win32ErrorCodes.ERROR_SUCCESS;
         }
 
     }

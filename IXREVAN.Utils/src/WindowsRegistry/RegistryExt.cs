@@ -63,7 +63,7 @@ namespace IXREVAN.Utils.WindowsRegistry
 				new SafeRegistryHandleExt(new IntPtr((int)hive), false),
 				out handleRef);
 
-			if (lastWin32Error != 0)
+			if (lastWin32Error != Advapi32.ERROR_SUCCESS)
 			{
 				// A nonzero return is a Win32 error code and is raised as Win32Exception.
 				throw new Win32Exception(lastWin32Error);

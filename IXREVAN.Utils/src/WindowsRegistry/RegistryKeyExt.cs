@@ -231,7 +231,7 @@ namespace IXREVAN.Utils.WindowsRegistry
             int retval = Advapi32.RegCreateKeyEx(hkey, name,
                             0, null, 0, rights | wow, secAttrs, out skey, out disposition);
 
-            if (retval != 0)
+            if (retval != Advapi32.ERROR_SUCCESS)
             {
                 throw new Win32Exception(retval);
             }
@@ -309,7 +309,7 @@ namespace IXREVAN.Utils.WindowsRegistry
             }
             switch (ret)
             {
-                case 0:
+                case Advapi32.ERROR_SUCCESS:
                     {
                         return true;
                     }
@@ -392,7 +392,7 @@ namespace IXREVAN.Utils.WindowsRegistry
 
             switch (ret)
             {
-                case 0:
+                case Advapi32.ERROR_SUCCESS:
                     {
                         deleted = true;
                         break;
@@ -639,7 +639,7 @@ namespace IXREVAN.Utils.WindowsRegistry
         public void SetValueEx(string name, byte[] value, RegistryValueTypeExt valueType)
         {
             int ret = Advapi32.RegSetValueEx(hkey, name, 0, valueType, value, value.Length);
-            if (ret == 0)
+            if (ret == Advapi32.ERROR_SUCCESS)
             {
                 return;
             }
@@ -750,7 +750,7 @@ namespace IXREVAN.Utils.WindowsRegistry
             // success or ERROR_NO_MORE_ITEMS throws.
             while (Advapi32.ERROR_NO_MORE_ITEMS != (ret = Advapi32.RegEnumKeyEx(hkey, index, valBuf, out valLen, null, null, null, null)))
             {
-                if (ret == 0)
+                if (ret == Advapi32.ERROR_SUCCESS)
                 {
                     names.Add(valBuf.ToString());
                     valLen = valBuf.Capacity;
@@ -782,7 +782,7 @@ namespace IXREVAN.Utils.WindowsRegistry
             // Same enumeration rules as GetSubKeyNames, applied to value names.
             while (Advapi32.ERROR_NO_MORE_ITEMS != (ret = Advapi32.RegEnumValue(hkey, index, valBuf, ref valLen, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero)))
             {
-                if (ret == 0)
+                if (ret == Advapi32.ERROR_SUCCESS)
                 {
                     names.Add(valBuf.ToString());
                     valLen = valBuf.Capacity;
