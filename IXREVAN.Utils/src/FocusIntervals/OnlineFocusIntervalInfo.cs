@@ -46,7 +46,7 @@ namespace IXREVAN.Utils.FocusIntervals
         public override int GetHashCode()
         {
             return Hash.GetHashCode(Count, 
-                Hash.GetHashCode((int)Measurement, 7));
+                Hash.GetHashCode(Measurement, 7));
         }
 
         public override bool Equals(object obj) 

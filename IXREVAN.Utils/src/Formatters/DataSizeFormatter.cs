@@ -19,7 +19,7 @@ namespace IXREVAN.Utils.Formatters
 			// ToString.
 			long? value = null;
 			if (arg is int)
-				value = (long)(int)arg;
+				value = (int)arg;
 			else if (arg is long)
 				value = (long)arg;
 

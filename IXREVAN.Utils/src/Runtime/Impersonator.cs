@@ -101,7 +101,7 @@ namespace IXREVAN.Utils.Runtime
             }
             else
             {
-                result = (int)Marshal.GetLastWin32Error();
+                result = Marshal.GetLastWin32Error();
             }
 
             return result;
