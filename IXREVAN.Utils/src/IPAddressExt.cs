@@ -255,16 +255,16 @@ public class IPAddressExt : IComparable<IPAddressExt>, IComparable
 		// address; otherwise every enabled adapter is checked.
 		if( OSVersionInfo.Local.IsVistaOrLater )
 		{
-			uint num = 0;
-			SOCKADDR_INET sockaddr_INET = default (SOCKADDR_INET);
-			sockaddr_INET.FillFrom(remoteAddress);
+			uint bestInterfaceIndex = 0;
+			SOCKADDR_INET destination = default (SOCKADDR_INET);
+			destination.FillFrom(remoteAddress);
 			// A non-zero result means no route is known, reported as null (undetermined) rather
 			// than false.
-			if( IPHlpApi.GetBestInterfaceEx(ref sockaddr_INET, out num) != 0U )
+			if( IPHlpApi.GetBestInterfaceEx(ref destination, out bestInterfaceIndex) != 0U )
 			{
 				return null;
 			}
-			interfaceIndex = new uint?(num);
+			interfaceIndex = bestInterfaceIndex;
 		}
 		if( interfaceIndex != null )
 		{
@@ -279,10 +279,10 @@ public class IPAddressExt : IComparable<IPAddressExt>, IComparable
 		// "remote".
 		try
 		{
-			var socketManagementScope = new ManagementScopeExt();
-			socketManagementScope.Connect();
+			var managementScope = new ManagementScopeExt();
+			managementScope.Connect();
 			var objectQuery = new ObjectQuery(query);
-			var searcher = socketManagementScope.CreateSearcher(objectQuery);
+			var searcher = managementScope.CreateSearcher(objectQuery);
 			foreach( ManagementObject managementObject in searcher.Get() )
 			{
 				var ipAddressesStrings = managementObject[ "IPAddress" ] as string[];

@@ -85,32 +85,32 @@ namespace IXREVAN.Utils.Exceptions
         {
             Exception converted = ConvertException(ex);
 
-            string stration = converted.Message.Trim();
+            string message = converted.Message.Trim();
             // Empty messages are returned as they are, so the dot trimming below never cuts an
             // empty string.
-            if (stration.Length == 0)
-                return stration;
+            if (message.Length == 0)
+                return message;
 
-            if (!stration.EndsWith("."))
-                stration += ".";
-            stration = stration.Replace("\r\n", " ").Replace("\r", " ").Replace("\n", " ");
+            if (!message.EndsWith("."))
+                message += ".";
+            message = message.Replace("\r\n", " ").Replace("\r", " ").Replace("\n", " ");
 
             if (converted is Win32Exception)
             {
                 // Native messages may hold a %1 placeholder, filled here with the module name.
-                stration = stration.Replace("%1", moduleName);
+                message = message.Replace("%1", moduleName);
                 errorCode = (converted as Win32Exception).NativeErrorCode;
-                stration = stration.Substring(0, stration.Length - 1);   //cut dot at the end
-                stration += string.Format(Properties.Resources.String27, errorCode);
+                message = message.Substring(0, message.Length - 1);   //cut dot at the end
+                message += string.Format(Properties.Resources.String27, errorCode);
             }
             else if (addInnerErrorCode && converted.InnerException is Win32Exception)
             {
                 errorCode = (converted.InnerException as Win32Exception).NativeErrorCode;
-                stration = stration.Substring(0, stration.Length - 1);   //cut dot at the end
-                stration += string.Format(Properties.Resources.String27, errorCode);
+                message = message.Substring(0, message.Length - 1);   //cut dot at the end
+                message += string.Format(Properties.Resources.String27, errorCode);
             }
 
-            return stration;
+            return message;
         }
 
         /// <summary>

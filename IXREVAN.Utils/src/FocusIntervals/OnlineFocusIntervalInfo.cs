@@ -18,7 +18,7 @@ namespace IXREVAN.Utils.FocusIntervals
         public static int? FindClosest(OnlineFocusIntervalInfo findFor, OnlineFocusIntervalInfo[] findIn)
         {
             int? result = null;
-            TimeSpan max = TimeSpan.MaxValue;
+            TimeSpan closestDiff = TimeSpan.MaxValue;
 
             TimeSpan valueTs = new MeasuredTimeSpan(findFor.Count, findFor.Measurement).TimeSpan;
 
@@ -30,9 +30,9 @@ namespace IXREVAN.Utils.FocusIntervals
                 TimeSpan diff = currentTs > valueTs ? currentTs - valueTs : valueTs - currentTs;
 
                 // Strict comparison keeps the first of several equally close entries.
-                if (diff < max)
+                if (diff < closestDiff)
                 {
-                    max = diff;
+                    closestDiff = diff;
                     result = index;
                 }
                 index++;

@@ -38,12 +38,12 @@ namespace IXREVAN.Utils.WindowsRegistry
             // The name group is either "@" for the default value or a quoted name whose closing
             // quote is preceded by a character other than a backslash or equals sign, or by an
             // escaped backslash. This keeps an escaped quote from ending the name early.
-            string fileMatchingRegex = @"^(?<{0}>(""[\S\s]*(([^\\=])|(\\\\)){1}"")|@)=(?<{2}>[\S\s]*)$";
+            string valueLinePattern = @"^(?<{0}>(""[\S\s]*(([^\\=])|(\\\\)){1}"")|@)=(?<{2}>[\S\s]*)$";
 
             // Placeholder {1} is passed back in as the literal text "{1}" so that the "{1}"
             // quantifier inside the pattern survives string.Format.
             valueMatchingRegex = new Regex(
-                string.Format(fileMatchingRegex,
+                string.Format(valueLinePattern,
                     VALUE_KEY_MATCHING_GROUP, "{1}", VALUE_MATCHING_GROUP));
 
             // Progress is measured against the stream length taken here, so the stream has to

@@ -50,22 +50,22 @@ namespace IXREVAN.Utils.WindowsRegistry
 		public void WriteValue(string valueName, RegistryValueTypeExt valueType,
 			byte[] valueDataBuffer, int dataLenght)
 		{
-			string VALUE_NAME_TEMPLATE;
+			string valueHeader;
 			
 			if(string.IsNullOrEmpty(valueName))
 			{
-				VALUE_NAME_TEMPLATE = "@=";
+				valueHeader = "@=";
 			}
 			else
 			{
-				VALUE_NAME_TEMPLATE = string.Format(@"""{0}""=", valueName.Replace("\\", @"\\")
+				valueHeader = string.Format(@"""{0}""=", valueName.Replace("\\", @"\\")
 						.Replace("\"", "\\\""));
 			}
 
-			streamWriter.Write(VALUE_NAME_TEMPLATE);
+			streamWriter.Write(valueHeader);
 			
 			// Some rough estimation of current written symbols
-			int symbolsWritten = VALUE_NAME_TEMPLATE.Length;
+			int symbolsWritten = valueHeader.Length;
 
 			// Only a 4-byte buffer is written as "dword:". A DWord buffer of any other length
 			// falls back to the hex form.

@@ -58,15 +58,15 @@ namespace IXREVAN.Utils.WindowsRegistry
 			// A null machine name connects to the local machine. Otherwise the name is prefixed
 			// with "\\". The hive value is passed as a predefined handle that is not owned, so it
 			// is never closed.
-			int lastWin32Error = Advapi32.RegConnectRegistry(
+			int error = Advapi32.RegConnectRegistry(
 				machineName == null ? null : @"\\" + machineName,
 				new SafeRegistryHandleExt(new IntPtr((int)hive), false),
 				out handleRef);
 
-			if (lastWin32Error != Advapi32.ERROR_SUCCESS)
+			if (error != Advapi32.ERROR_SUCCESS)
 			{
 				// A nonzero return is a Win32 error code and is raised as Win32Exception.
-				throw new Win32Exception(lastWin32Error);
+				throw new Win32Exception(error);
 			}
 
 			return new RegistryHiveExt(handleRef, this, hive);
