@@ -120,45 +120,45 @@ namespace IXREVAN.Web.Util
 			if (ex is UnreportableException)
 			{
 				text = pageTitle;
-				UnreportableException ex2 = (UnreportableException)ex;
-				if (!string.IsNullOrEmpty(ex2.AdditionalData))
+				UnreportableException unreportable = (UnreportableException)ex;
+				if (!string.IsNullOrEmpty(unreportable.AdditionalData))
 				{
-					text = ex2.AdditionalData;
+					text = unreportable.AdditionalData;
 				}
 			}
 			// Exceptions are logged and offered for reporting unless they are an
 			// OperationException that is not a ReportableException. Those only show their message.
-			bool flag = ex is ReportableException || !(ex is OperationException);
+			bool report = ex is ReportableException || !(ex is OperationException);
 			string summary = null;
 			string detailedMessage = null;
-			if (flag)
+			if (report)
 			{
 				DefaultHTTPApplication.LogUnhandledError(ex);
 				summary = ex.Message;
 				detailedMessage = (ex is ReportableException) ? ((ReportableException)ex).DetailedMessage : null;
 			}
-			return VueHelpers.ErrorToJSON(text, ex, summary, detailedMessage, HttpContext.Current.Session["licenseType"] as string, flag);
+			return VueHelpers.ErrorToJSON(text, ex, summary, detailedMessage, HttpContext.Current.Session["licenseType"] as string, report);
 		}
 
 		public static URL GetErrorRedirectURL(Exception ex, string pageTitle)
 		{
-			URL uRL = new URL();
-			uRL.RelativePath = "/Error";
+			URL url = new URL();
+			url.RelativePath = "/Error";
 			string value = IXREVAN.Web.Properties.Resources.String38;
 			if (ex is UnreportableException)
 			{
 				value = pageTitle;
-				UnreportableException ex2 = (UnreportableException)ex;
-				if (!string.IsNullOrEmpty(ex2.AdditionalData))
+				UnreportableException unreportable = (UnreportableException)ex;
+				if (!string.IsNullOrEmpty(unreportable.AdditionalData))
 				{
-					value = ex2.AdditionalData;
+					value = unreportable.AdditionalData;
 				}
 			}
-			uRL.Parameters.Add("action", value);
+			url.Parameters.Add("action", value);
 			if (ex is ReportableException || !(ex is OperationException))
 			{
 				DefaultHTTPApplication.LogUnhandledError(ex);
-				uRL.Parameters.Add("report", "true");
+				url.Parameters.Add("report", "true");
 				// The description is the detailed message, if any, then a newline and the full
 				// exception text.
 				string text = ((ex is ReportableException) ? ((ReportableException)ex).DetailedMessage : "");
@@ -167,14 +167,14 @@ namespace IXREVAN.Web.Util
 					text += "\n";
 				}
 				text += ex.ToString();
-				uRL.Parameters.Add("description", text);
+				url.Parameters.Add("description", text);
 			}
 			else
 			{
-				uRL.Parameters.Add("report", "false");
-				uRL.Parameters.Add("gmessage", ex.Message);
+				url.Parameters.Add("report", "false");
+				url.Parameters.Add("gmessage", ex.Message);
 			}
-			return uRL;
+			return url;
 		}
 
 		public static URL GetSupportURL(ServerInfo info, string detailedMessage, Exception ex)
@@ -186,18 +186,18 @@ namespace IXREVAN.Web.Util
 
 		public static URL GetSupportURL(string licenseType, string detailedMessage, Exception ex)
 		{
-			URL uRL = new URL(VendorInfo.SupportURL);
-			uRL.Parameters.Add("subject", "technical-problem");
-			uRL.Parameters.Add("product", ProductInfo.ProductID);
-			uRL.Parameters.Add("edition", ProductInfo.Descriptor.Edition.ToString().ToLower());
-			uRL.Parameters.Add("version", Formatter.FormatVersion(ProductInfo.Version));
+			URL url = new URL(VendorInfo.SupportURL);
+			url.Parameters.Add("subject", "technical-problem");
+			url.Parameters.Add("product", ProductInfo.ProductID);
+			url.Parameters.Add("edition", ProductInfo.Descriptor.Edition.ToString().ToLower());
+			url.Parameters.Add("version", Formatter.FormatVersion(ProductInfo.Version));
 			if (licenseType != null)
 			{
-				uRL.Parameters.Add("type", licenseType);
+				url.Parameters.Add("type", licenseType);
 			}
-			uRL.Parameters.Add("environment", OSVersionInfo.Local.Environment + ". Runtime: " + System.Environment.Version);
-			uRL.Parameters.Add("os", OSVersionInfo.Local.OperatingSystemID);
-			uRL.Parameters.Add("summary", IXREVAN.Web.Properties.Resources.String38);
+			url.Parameters.Add("environment", OSVersionInfo.Local.Environment + ". Runtime: " + System.Environment.Version);
+			url.Parameters.Add("os", OSVersionInfo.Local.OperatingSystemID);
+			url.Parameters.Add("summary", IXREVAN.Web.Properties.Resources.String38);
 			string text = ((detailedMessage != null) ? detailedMessage : "");
 			if (ex != null)
 			{
@@ -207,8 +207,8 @@ namespace IXREVAN.Web.Util
 				}
 				text += ex.ToString();
 			}
-			uRL.Parameters.Add("description", text);
-			return uRL;
+			url.Parameters.Add("description", text);
+			return url;
 		}
 
 		public static TimeZoneInfo ConvertIANATzToWindows(string timeZoneID)
@@ -265,16 +265,16 @@ namespace IXREVAN.Web.Util
 
 		public static string DateRangeToString(DateTime start, DateTime end, DateTimeFormatProvider provider, string format)
 		{
-			string text = provider.Format(format, start);
-			string text2 = provider.Format(format, end);
-			if (text.Equals(text2))
+			string startText = provider.Format(format, start);
+			string endText = provider.Format(format, end);
+			if (startText.Equals(endText))
 			{
-				return text;
+				return startText;
 			}
 			// The resource format gets the end date as {0} and the start date as {1}. If both
 			// format to the same text, as with the same day under a date-only pattern, a single
 			// date is returned.
-			return string.Format(IXREVAN.Web.Properties.Resources.String10, text2, text);
+			return string.Format(IXREVAN.Web.Properties.Resources.String10, endText, startText);
 		}
 
 		public static string ConvertDateFormatToMomentJS(string format)
@@ -402,19 +402,19 @@ namespace IXREVAN.Web.Util
 
 		public static string WrapNonMonospaceDigits(string str)
 		{
-			string text = "";
+			string result = "";
 			for (int i = 0; i < str.Length; i++)
 			{
-				string text2 = str.Substring(i, 1);
+				string character = str.Substring(i, 1);
 				// Only ASCII digits are wrapped. "12:30" ->
 				// "<span>1</span><span>2</span>:<span>3</span><span>0</span>".
-				if ("0123456789".IndexOf(text2) != -1)
+				if ("0123456789".IndexOf(character) != -1)
 				{
-					text2 = "<span>" + text2 + "</span>";
+					character = "<span>" + character + "</span>";
 				}
-				text += text2;
+				result += character;
 			}
-			return text;
+			return result;
 		}
 
 		public static string AsJSString(string data, bool withQuotes = true)
@@ -593,76 +593,76 @@ namespace IXREVAN.Web.Util
 		public IList<Page> GetPages()
 		{
 			IList<Page> list = new List<Page>();
-			int num = LastPage - 1;
-			int num2 = CurrentPage - 1;
-			int num3 = leverLeft * 2 + 1;
-			int num4 = leverCenter * 2 + 1;
-			int num5 = leverRight * 2 + 1;
-			int num6 = 0;
-			int num7 = 0;
-			for (; num6 <= num3 - 1 && num6 <= num; num6++)
+			int lastIndex = LastPage - 1;
+			int currentIndex = CurrentPage - 1;
+			int leftWidth = leverLeft * 2 + 1;
+			int centerWidth = leverCenter * 2 + 1;
+			int rightWidth = leverRight * 2 + 1;
+			int pageIndex = 0;
+			int indexInSegment = 0;
+			for (; pageIndex <= leftWidth - 1 && pageIndex <= lastIndex; pageIndex++)
 			{
-				string text = (num6 + 1).ToString();
+				string pageText = (pageIndex + 1).ToString();
 				// Page 1 carries no parameter, so its link can omit the page argument.
-				list.Add(new Page(0, num7++, num6 + 1, text, (num6 == 0) ? null : text));
+				list.Add(new Page(SEG_LEFT, indexInSegment++, pageIndex + 1, pageText, (pageIndex == 0) ? null : pageText));
 			}
 			if (list.Count < PageCount)
 			{
-				int num8 = num2 - leverCenter;
-				int num9 = num2 + leverCenter;
-				int num10 = num - num5;
+				int centerFirst = currentIndex - leverCenter;
+				int centerLast = currentIndex + leverCenter;
+				int rightStart = lastIndex - rightWidth;
 				// No gap is shown when the centre window would touch the left segment, or when the
 				// whole list is no longer than 3 segments plus 2 gap slots. In that case the gap
 				// slot shows the next page and the centre follows it directly. With current page 4
 				// this gives 1 2 3 4 5 6 7 … 18 19 20.
-				if (num8 <= num3 + 1 || num3 + num4 + num5 + 2 >= num)
+				if (centerFirst <= leftWidth + 1 || leftWidth + centerWidth + rightWidth + 2 >= lastIndex)
 				{
-					string text2 = (num6 + 1).ToString();
-					list.Add(new Page(1, 0, num6 + 1, text2, (num6 == 0) ? null : text2));
-					num6++;
-					num8 = num6;
-					num9 = num8 + num4 - 1;
+					string pageText = (pageIndex + 1).ToString();
+					list.Add(new Page(SEG_SPACE_LEFT, 0, pageIndex + 1, pageText, (pageIndex == 0) ? null : pageText));
+					pageIndex++;
+					centerFirst = pageIndex;
+					centerLast = centerFirst + centerWidth - 1;
 				}
 				else
 				{
-					list.Add(new Page(1, 0, null, null, null));
+					list.Add(new Page(SEG_SPACE_LEFT, 0, null, null, null));
 					// Near the end the centre window is pulled left so it stays clear of the right
 					// segment. With current page 19 of 20 this gives 1 2 3 … 14 15 16 17 18 19 20.
-					if (num9 > num10 - 2)
+					if (centerLast > rightStart - 2)
 					{
-						num9 = num10 - 1;
-						num8 = num9 - num4 + 1;
+						centerLast = rightStart - 1;
+						centerFirst = centerLast - centerWidth + 1;
 					}
-					num6 = num8;
+					pageIndex = centerFirst;
 				}
 				// Centre indexes run from -leverCenter, so the middle entry is 0.
-				num7 = -leverCenter;
-				for (; num6 <= num9 && num6 <= num; num6++)
+				indexInSegment = -leverCenter;
+				for (; pageIndex <= centerLast && pageIndex <= lastIndex; pageIndex++)
 				{
-					string text3 = (num6 + 1).ToString();
-					list.Add(new Page(2, num7++, num6 + 1, text3, text3));
+					string pageText = (pageIndex + 1).ToString();
+					list.Add(new Page(SEG_CENTER, indexInSegment++, pageIndex + 1, pageText, pageText));
 				}
-				if (num9 < num)
+				if (centerLast < lastIndex)
 				{
 					// If only one page lies between the centre and the right segment, that page is
 					// shown in place of a gap.
-					if (num9 >= num10 - 1)
+					if (centerLast >= rightStart - 1)
 					{
-						string text4 = (num6 + 1).ToString();
-						list.Add(new Page(3, 0, num6 + 1, text4, text4));
-						num6++;
+						string pageText = (pageIndex + 1).ToString();
+						list.Add(new Page(SEG_SPACE_RIGHT, 0, pageIndex + 1, pageText, pageText));
+						pageIndex++;
 					}
 					else
 					{
-						list.Add(new Page(3, 0, null, null, null));
-						num6 = num10 + 1;
+						list.Add(new Page(SEG_SPACE_RIGHT, 0, null, null, null));
+						pageIndex = rightStart + 1;
 					}
 					// Right indexes count down, so the last page gets 0.
-					num7 = num5;
-					for (; num6 <= num; num6++)
+					indexInSegment = rightWidth;
+					for (; pageIndex <= lastIndex; pageIndex++)
 					{
-						string text5 = (num6 + 1).ToString();
-						list.Add(new Page(4, --num7, num6 + 1, text5, text5));
+						string pageText = (pageIndex + 1).ToString();
+						list.Add(new Page(SEG_RIGHT, --indexInSegment, pageIndex + 1, pageText, pageText));
 					}
 				}
 			}
@@ -703,18 +703,18 @@ namespace IXREVAN.Web.Util
 	{
 		public static void storeURLParameters(string viewKey, System.Collections.Specialized.NameValueCollection src, string[] paramPrefixes)
 		{
-			URL uRL = getInitializedURL(src, paramPrefixes);
-			HttpContext.Current.Session["urlDefaultParameters-" + viewKey] = uRL.Parameters;
+			URL url = getInitializedURL(src, paramPrefixes);
+			HttpContext.Current.Session["urlDefaultParameters-" + viewKey] = url.Parameters;
 		}
 
 		public static bool loadURLParameters(string viewKey, System.Collections.Specialized.NameValueCollection dst, string[] paramPrefixes)
 		{
-			System.Collections.Specialized.NameValueCollection nameValueCollection = (System.Collections.Specialized.NameValueCollection)HttpContext.Current.Session["urlDefaultParameters-" + viewKey];
-			if (nameValueCollection != null)
+			System.Collections.Specialized.NameValueCollection storedParameters = (System.Collections.Specialized.NameValueCollection)HttpContext.Current.Session["urlDefaultParameters-" + viewKey];
+			if (storedParameters != null)
 			{
-				URL uRL = getInitializedURL(nameValueCollection, paramPrefixes);
+				URL url = getInitializedURL(storedParameters, paramPrefixes);
 				// Stored values are appended to dst. Existing values there are kept.
-				dst.Add(uRL.Parameters);
+				dst.Add(url.Parameters);
 				return true;
 			}
 			return false;
@@ -722,31 +722,30 @@ namespace IXREVAN.Web.Util
 
 		protected static URL getInitializedURL(System.Collections.Specialized.NameValueCollection src, string[] paramPrefixes)
 		{
-			URL uRL = new URL();
-			uRL.Parameters.Add(src);
+			URL url = new URL();
+			url.Parameters.Add(src);
 			// Only keys that start with one of the prefixes are kept. Entries without a name are
 			// always dropped.
-			foreach (string text in src.AllKeys)
+			foreach (string key in src.AllKeys)
 			{
-				bool flag = true;
-				if (text != null)
+				bool drop = true;
+				if (key != null)
 				{
-					string[] array = paramPrefixes;
-					foreach (string value in array)
+					foreach (string prefix in paramPrefixes)
 					{
-						if (text.StartsWith(value))
+						if (key.StartsWith(prefix))
 						{
-							flag = false;
+							drop = false;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (drop)
 				{
-					uRL.Parameters.Remove(text);
+					url.Parameters.Remove(key);
 				}
 			}
-			return uRL;
+			return url;
 		}
 	}
 	public class URL
@@ -939,51 +938,50 @@ namespace IXREVAN.Web.Util
 
 		public void ImportParameters(System.Collections.Specialized.NameValueCollection from, string[] parametersToCopy, string[] mapTo)
 		{
-			int num = 0;
-			foreach (string text in parametersToCopy)
+			int index = 0;
+			foreach (string parameterName in parametersToCopy)
 			{
-				string[] values = from.GetValues(text);
+				string[] values = from.GetValues(parameterName);
 				if (values != null && values.Length != 0)
 				{
 					// mapTo is matched to parametersToCopy by position. Names without a mapTo
 					// entry keep their own name. Every value of a multi-valued parameter is
 					// appended.
-					string name = ((mapTo != null && mapTo.Length > num) ? mapTo[num] : text);
-					string[] array = values;
-					foreach (string value in array)
+					string name = ((mapTo != null && mapTo.Length > index) ? mapTo[index] : parameterName);
+					foreach (string value in values)
 					{
 						Parameters.Add(name, value);
 					}
 				}
-				num++;
+				index++;
 			}
 		}
 
 		private static string DecodePath(string path)
 		{
-			string[] array = path.Split('/');
+			string[] segments = path.Split('/');
 			path = "";
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < segments.Length; i++)
 			{
-				string text = HttpUtility.UrlDecode(array[i]);
-				path = ((path.Length <= 0) ? text : (path + "/" + text));
+				string segment = HttpUtility.UrlDecode(segments[i]);
+				path = ((path.Length <= 0) ? segment : (path + "/" + segment));
 			}
 			return path;
 		}
 
 		public static string NormalizePath(string path)
 		{
-			string[] array = path.Replace('\\', '/').Split('/');
+			string[] segments = path.Replace('\\', '/').Split('/');
 			path = "";
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < segments.Length; i++)
 			{
-				string text = array[i];
+				string segment = segments[i];
 				// The following segments are dropped: empty ones, ".", "..", and any segment
 				// directly followed by "..". The result has no leading or trailing slash.
 				// "a//b/./c/../d\e" -> "a/b/d/e". "a/b/../.." -> "a".
-				if (!string.IsNullOrEmpty(text) && !".".Equals(text) && !"..".Equals(text) && ((i + 1 >= array.Length) || !"..".Equals(array[i + 1])))
+				if (!string.IsNullOrEmpty(segment) && !".".Equals(segment) && !"..".Equals(segment) && ((i + 1 >= segments.Length) || !"..".Equals(segments[i + 1])))
 				{
-					path = ((path.Length <= 0) ? text : (path + "/" + text));
+					path = ((path.Length <= 0) ? segment : (path + "/" + segment));
 				}
 			}
 			return path;
