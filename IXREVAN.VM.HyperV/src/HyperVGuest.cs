@@ -114,7 +114,7 @@ namespace IXREVAN.VM.HyperV
                     if (HRESULT.HRESULT_CODE(ex.ErrorCode) == 1722)
                     {
                         (Host as HyperVHost).OnCommunicationError();
-                        throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                        throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
                     }
 
                     throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, HRESULT.HRESULT_CODE(ex.ErrorCode));
@@ -122,7 +122,7 @@ namespace IXREVAN.VM.HyperV
                 catch (TimeoutException ex)
                 {
                     (Host as HyperVHost).OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
                 }
                 catch (Exception ex)
                 {
@@ -186,7 +186,7 @@ namespace IXREVAN.VM.HyperV
                 if (HRESULT.HRESULT_CODE(ex.ErrorCode) == 1722)
                 {
                     hostObj.OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
                 }
 
                 throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, HRESULT.HRESULT_CODE(ex.ErrorCode));
@@ -194,7 +194,7 @@ namespace IXREVAN.VM.HyperV
             catch (TimeoutException ex)
             {
                 hostObj.OnCommunicationError();
-                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
             }
             catch (Exception ex)
             {
@@ -253,7 +253,7 @@ namespace IXREVAN.VM.HyperV
                     if (HRESULT.HRESULT_CODE(ex.ErrorCode) == 1722)
                     {
                         (Host as HyperVHost).OnCommunicationError();
-                        throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                        throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
                     }
 
                     throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, HRESULT.HRESULT_CODE(ex.ErrorCode));
@@ -261,7 +261,7 @@ namespace IXREVAN.VM.HyperV
                 catch (TimeoutException ex)
                 {
                     (Host as HyperVHost).OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
                 }
                 catch (Exception ex)
                 {
@@ -383,7 +383,7 @@ namespace IXREVAN.VM.HyperV
                 if (HRESULT.HRESULT_CODE(ex.ErrorCode) == 1722)
                 {
                     hostObj.OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
                 }
 
                 throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, HRESULT.HRESULT_CODE(ex.ErrorCode));
@@ -391,7 +391,7 @@ namespace IXREVAN.VM.HyperV
             catch (TimeoutException ex)
             {
                 hostObj.OnCommunicationError();
-                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
             }
             catch (Exception ex)
             {

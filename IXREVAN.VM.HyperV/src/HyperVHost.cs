@@ -130,14 +130,14 @@ namespace IXREVAN.VM.HyperV
                     OnCommunicationError();
 
                     if (HRESULT.HRESULT_CODE(ex.ErrorCode) == 1722)
-                        throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                        throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
 
                     throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, HRESULT.HRESULT_CODE(ex.ErrorCode));
                 }
                 catch (TimeoutException ex)
                 {
                     OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
                 }
                 catch (ManagementException ex)
                 {
@@ -184,7 +184,7 @@ namespace IXREVAN.VM.HyperV
                         string displayName = virtualMachineObj.Properties["ElementName"].Value as string,
                                configFile = string.Empty,
                                machineID = virtualMachineObj.Properties["Name"].Value as string,
-                               fileName = string.Empty;
+                               notes = string.Empty;
 
                         using (var query =
                             virtualMachineObj.GetRelated("Msvm_VirtualSystemSettingData", "Msvm_SettingsDefineState", null, null, null, null, false, null))
@@ -198,11 +198,11 @@ namespace IXREVAN.VM.HyperV
                                     string[] descriptions = settingsDataObj.Properties["Notes"].Value as string[];
                                     // Notes is an array of lines joined without a separator; a
                                     // null array leaves the name empty.
-                                    fileName = descriptions != null ? string.Join("", descriptions) : string.Empty;
+                                    notes = descriptions != null ? string.Join("", descriptions) : string.Empty;
                                 }
                         }
 
-                        list.Add(new VmGuestInfo(displayName, configFile, fileName, machineID, 0));
+                        list.Add(new VmGuestInfo(displayName, configFile, notes, machineID, 0));
                     }
 
                     return list.ToArray();
@@ -223,7 +223,7 @@ namespace IXREVAN.VM.HyperV
                 if (HRESULT.HRESULT_CODE(ex.ErrorCode) == 1722)
                 {
                     OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
                 }
 
                 throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, HRESULT.HRESULT_CODE(ex.ErrorCode));
@@ -231,7 +231,7 @@ namespace IXREVAN.VM.HyperV
             catch (TimeoutException ex)
             {
                 OnCommunicationError();
-                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
             }
             catch (Exception ex)
             {
@@ -276,7 +276,7 @@ namespace IXREVAN.VM.HyperV
                 if (HRESULT.HRESULT_CODE(ex.ErrorCode) == 1722)
                 {
                     OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
                 }
 
                 throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, HRESULT.HRESULT_CODE(ex.ErrorCode));
@@ -284,7 +284,7 @@ namespace IXREVAN.VM.HyperV
             catch (TimeoutException ex)
             {
                 OnCommunicationError();
-                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 1460);
+                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, VmException.E_CONNECT_TIMEOUT);
             }
             catch (Exception ex)
             {

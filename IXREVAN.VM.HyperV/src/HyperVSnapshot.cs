@@ -247,7 +247,7 @@ namespace IXREVAN.VM.HyperV
                 if (HRESULT.HRESULT_CODE(ex.ErrorCode) == 1722) // RPC_S_SERVER_UNAVAILABLE (the RPC server is unavailable)
                 {
                     host.OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.Host, 1460); // This operation returned because the timeout period expired.
+                    throw new VmException(ex, ErrorScope.Host, VmException.E_CONNECT_TIMEOUT); // This operation returned because the timeout period expired.
                 }
                 
                 throw new VmException(ex, ErrorScope.System, HRESULT.HRESULT_CODE(ex.ErrorCode)); // Unknown error
@@ -255,7 +255,7 @@ namespace IXREVAN.VM.HyperV
             catch (TimeoutException ex)
             {
                 host.OnCommunicationError();
-                throw new VmException(ex, ErrorScope.Host, 1460); // This operation returned because the timeout period expired.
+                throw new VmException(ex, ErrorScope.Host, VmException.E_CONNECT_TIMEOUT); // This operation returned because the timeout period expired.
             }
             catch (Exception ex)
             {
@@ -334,7 +334,7 @@ namespace IXREVAN.VM.HyperV
                 if (HRESULT.HRESULT_CODE(ex.ErrorCode) == 1722) // RPC_S_SERVER_UNAVAILABLE (the RPC server is unavailable)
                 {
                     host.OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.Host, 1460); // This operation returned because the timeout period expired.
+                    throw new VmException(ex, ErrorScope.Host, VmException.E_CONNECT_TIMEOUT); // This operation returned because the timeout period expired.
                 }
                 
                 throw new VmException(ex, ErrorScope.System, HRESULT.HRESULT_CODE(ex.ErrorCode)); // Unknown error
@@ -342,7 +342,7 @@ namespace IXREVAN.VM.HyperV
             catch (TimeoutException ex)
             {
                 host.OnCommunicationError();
-                throw new VmException(ex, ErrorScope.Host, 1460); // This operation returned because the timeout period expired.
+                throw new VmException(ex, ErrorScope.Host, VmException.E_CONNECT_TIMEOUT); // This operation returned because the timeout period expired.
             }
             catch (Exception ex)
             {

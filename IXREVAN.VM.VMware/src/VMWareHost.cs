@@ -147,10 +147,10 @@ namespace IXREVAN.VM.VMware
                     var notes = string.Empty;
                     var root = string.Empty;
                     string id = string.Empty;
-                    if (pair.Value.TryGetValue("name", out object na)) name = (string)na;
-                    if (pair.Value.TryGetValue("config.annotation", out object ano)) notes = (string)ano;
-                    if (pair.Value.TryGetValue("config.uuid", out object no)) id = (string)no;
-                    if (pair.Value.TryGetValue("config.files.vmPathName", out object pa)) root = (string)pa;
+                    if (pair.Value.TryGetValue("name", out object nameValue)) name = (string)nameValue;
+                    if (pair.Value.TryGetValue("config.annotation", out object annotationValue)) notes = (string)annotationValue;
+                    if (pair.Value.TryGetValue("config.uuid", out object uuidValue)) id = (string)uuidValue;
+                    if (pair.Value.TryGetValue("config.files.vmPathName", out object vmPathNameValue)) root = (string)vmPathNameValue;
                     // Machines without a uuid are left out, because the uuid is what
                     // OpenGuestMachine matches on.
                     if (id != string.Empty)

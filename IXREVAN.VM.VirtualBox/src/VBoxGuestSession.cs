@@ -99,7 +99,7 @@ namespace IXREVAN.VM.VirtualBox
                     // minimum.
                     this.toolsVersion = new Version(ver.Major, ver.Minor);
                     if (this.toolsVersion < new Version(VBoxConstants.VBOX_LOCAL_MIN_VERSION))
-                        throw new VmException(String.Format(Properties.Resources.String26, VBoxConstants.VBOX_LOCAL_MIN_VERSION), ErrorScope.Settings, 1638);
+                        throw new VmException(String.Format(Properties.Resources.String26, VBoxConstants.VBOX_LOCAL_MIN_VERSION), ErrorScope.Settings, VmException.E_INCOMPATIBLE_REMOTE);
 
                     // A guest session needs a user already logged on inside the guest.
                     if (guestObj.HaveLoggedOnUser() == false)

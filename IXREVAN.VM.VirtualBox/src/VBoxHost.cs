@@ -87,13 +87,13 @@ namespace IXREVAN.VM.VirtualBox
                 {
                     // Validate the local version of VirturalBox to the best of our abilities.
                     if (new Version(ver.Major, ver.Minor) < new Version(VBoxConstants.VBOX_LOCAL_MIN_VERSION))
-                        throw new VmException(String.Format(Resources.String21, VBoxConstants.VBOX_LOCAL_MIN_VERSION), ErrorScope.VBox, 1638);
+                        throw new VmException(String.Format(Resources.String21, VBoxConstants.VBOX_LOCAL_MIN_VERSION), ErrorScope.VBox, VmException.E_INCOMPATIBLE_REMOTE);
 
                     // Cast to the right interface type.
                     if (new Version(ver.Major, ver.Minor) < new Version(7, 0))
                         vboxObj = new VirtualBox6(obj);
                     else if (new Version(ver.Major, ver.Minor) < new Version(7, 1))
-                        throw new VmException(Resources.String29, ErrorScope.VBox, 1638);
+                        throw new VmException(Resources.String29, ErrorScope.VBox, VmException.E_INCOMPATIBLE_REMOTE);
                     else
                         vboxObj = new VirtualBox7(obj);
                 }

@@ -153,7 +153,7 @@ namespace IXREVAN.VM.VMware.Workstation
         /// This method never throws a VixException. A password error only sets bit 1 in attributes,
         /// and any other Vix error leaves the name empty, so the file name is used instead.
         /// </summary>
-        void GetMachineInto(string machineURI, out string machineName, out int attributes)
+        void GetMachineInfo(string machineURI, out string machineName, out int attributes)
         {
             machineName = string.Empty;
             attributes = 0;
@@ -161,14 +161,14 @@ namespace IXREVAN.VM.VMware.Workstation
             {
                 IntPtr uri = machineURI.StringToHGlobalUTF8();
 
-                VixProperty openHagetMachineINfondle = new VixProperty(VixPropertyID.VIX_PROPERTY_JOB_RESULT_HANDLE, new VixIntPropertyValue());
+                VixProperty openHandle = new VixProperty(VixPropertyID.VIX_PROPERTY_JOB_RESULT_HANDLE, new VixIntPropertyValue());
                 try
                 {
-                    VixJobHandler jobHandler = new VixJobHandler(null, openHagetMachineINfondle);
+                    VixJobHandler jobHandler = new VixJobHandler(null, openHandle);
 
                     jobHandler.RunJob(VixInterop.VixVM_Open(hostHandle, uri, jobHandler.Callback, IntPtr.Zero));
 
-                    VixHandle machineHandle = (VixHandle)openHagetMachineINfondle.GetValue<VixIntPropertyValue>().Value;
+                    VixHandle machineHandle = (VixHandle)openHandle.GetValue<VixIntPropertyValue>().Value;
 
                     using (VixProperty vmName = new VixProperty(VixPropertyID.VIX_PROPERTY_VM_NAME, new VixStringPropertyValue()))
                     {
@@ -187,7 +187,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 finally
                 {
                     Marshal.FreeHGlobal(uri);
-                    openHagetMachineINfondle.Dispose();
+                    openHandle.Dispose();
                 }
             }
             catch (VixException e)
@@ -197,7 +197,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 {
                     case VixError.VIX_E_CRYPTO_NEED_PASSWORD:
                     case VixError.VIX_E_CRYPTO_BAD_PASSWORD:
-                        attributes = attributes | 1;
+                        attributes = attributes | VmGuestInfo.VM_GUEST_ATTR_ENCRYPTED;
                         break;
                 }
             }
@@ -249,7 +249,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 {
                     string machineName;
                     int attributes;
-                    GetMachineInto(guestUrl, out machineName, out attributes);
+                    GetMachineInfo(guestUrl, out machineName, out attributes);
                     guests.Add(new VmGuestInfo(machineName, guestUrl, string.Empty, guestUrl, attributes));
                 }
 

@@ -103,9 +103,9 @@ namespace IXREVAN.VM.VirtualBox.Interop_6
 
         public void LockMachine(IVBMachine machine)
         {
-            VBMachine vb5Machine = (VBMachine)machine;
+            VBMachine vbMachine = (VBMachine)machine;
             // Always takes a shared lock. The machine must be this namespace's VBMachine.
-            vb5Machine.machineComObj.LockMachine(sessionComObj, LockType.LockType_Shared);
+            vbMachine.machineComObj.LockMachine(sessionComObj, LockType.LockType_Shared);
         }
 
         public void UnlockMachine()

@@ -113,10 +113,10 @@ namespace IXREVAN.VM.VirtualBox.Interop_7
 
         public void LockMachine(IVBMachine machine)
         {
-            VBMachine vb5Machine = (VBMachine)machine;
+            VBMachine vbMachine = (VBMachine)machine;
             // Always takes a shared lock. The machine must be a VBMachine from this interop
             // version, or the cast throws.
-            vb5Machine.machineComObj.LockMachine(sessionComObj, LockType.LockType_Shared);
+            vbMachine.machineComObj.LockMachine(sessionComObj, LockType.LockType_Shared);
         }
 
         public void UnlockMachine()

@@ -16,7 +16,7 @@ namespace IXREVAN.VM.VirtualBox.Web
         public VBox61WebClient(string url) :
             base(new CustomBinding(
                 new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8),
-                new HttpTransportBindingElement { AllowCookies = true, MaxReceivedMessageSize = 2147483647 }),
+                new HttpTransportBindingElement { AllowCookies = true, MaxReceivedMessageSize = int.MaxValue }),
                 new System.ServiceModel.EndpointAddress(url))
         {
         }

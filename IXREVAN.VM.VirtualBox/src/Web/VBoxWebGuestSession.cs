@@ -37,7 +37,7 @@ namespace IXREVAN.VM.VirtualBox.Web
 					}
 				}
 			}
-			throw (new VmException (string.Format (Resources.String12, Guest.Name), ErrorScope.Application, 232));
+			throw (new VmException (string.Format (Resources.String12, Guest.Name), ErrorScope.Application, VMErrors.VM_ERR_GUEST_URL));
 		}
 	}
 }

@@ -146,7 +146,7 @@ namespace IXREVAN.VM.VirtualBox.Web
             var host = (VBoxWebHost)guest.Host;
             try
             {
-                var sessionRef = guest.Lock(LockType.Shared);
+                var lockedGuestRef = guest.Lock(LockType.Shared);
                 try
                 {
                     if (removeChildren)
@@ -171,7 +171,7 @@ namespace IXREVAN.VM.VirtualBox.Web
                         // descendants are still listed after it.
                         for (int i = snapshots.Count - 1; i >= 0; i--)
                         {
-                            var progressRef = guest.WebClient.IMachine_deleteSnapshot(sessionRef, snapshots[i].IdentityKey);
+                            var progressRef = guest.WebClient.IMachine_deleteSnapshot(lockedGuestRef, snapshots[i].IdentityKey);
                             VBoxWebTask.WaitForCompletion(guest.WebClient, progressRef, (done, total) =>
                             {
                                 progresses[i].ReportProgress(done);
@@ -183,14 +183,14 @@ namespace IXREVAN.VM.VirtualBox.Web
                     }
                     else
                     {
-                        var progressRef = guest.WebClient.IMachine_deleteSnapshot(sessionRef, IdentityKey);
+                        var progressRef = guest.WebClient.IMachine_deleteSnapshot(lockedGuestRef, IdentityKey);
                         VBoxWebTask.WaitForCompletion(guest.WebClient, progressRef, progress);
                     }
                 }
                 finally
                 {
                     // The shared lock is released even when a deletion or wait throws.
-                    guest.Unlock(sessionRef);
+                    guest.Unlock(lockedGuestRef);
                 }
             }
             catch (FaultException ex)
@@ -204,7 +204,7 @@ namespace IXREVAN.VM.VirtualBox.Web
             catch (TimeoutException ex)
             {
                 host.OnCommunicationError();
-                throw new VmException(ex, ErrorScope.Action, 1460);
+                throw new VmException(ex, ErrorScope.Action, VmException.E_CONNECT_TIMEOUT);
             }
             catch (VmException)
             {
@@ -291,10 +291,10 @@ namespace IXREVAN.VM.VirtualBox.Web
                 // counted.
                 powerOffMonitor.Done();
 
-                var sessionRef = guest.Lock(LockType.Shared);
+                var lockedGuestRef = guest.Lock(LockType.Shared);
                 try
                 {
-                    var progressRef = guest.WebClient.IMachine_restoreSnapshot(sessionRef, snapshotRef);
+                    var progressRef = guest.WebClient.IMachine_restoreSnapshot(lockedGuestRef, snapshotRef);
                     VBoxWebTask.WaitForCompletion(guest.WebClient, progressRef, (done, total) =>
                     {
                         revertMonitor.ReportProgress(done);
@@ -307,7 +307,7 @@ namespace IXREVAN.VM.VirtualBox.Web
                 }
                 finally
                 {
-                    guest.Unlock(sessionRef);
+                    guest.Unlock(lockedGuestRef);
                 }
                 revertMonitor.Done();
 
@@ -332,7 +332,7 @@ namespace IXREVAN.VM.VirtualBox.Web
             catch (TimeoutException ex)
             {
                 host.OnCommunicationError();
-                throw new VmException(ex, ErrorScope.Action, 1460);
+                throw new VmException(ex, ErrorScope.Action, VmException.E_CONNECT_TIMEOUT);
             }
             catch (VmException)
             {

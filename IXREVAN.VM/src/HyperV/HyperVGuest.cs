@@ -75,13 +75,13 @@ namespace IXREVAN.VM.HyperV
 						throw new VmException(e, ErrorScope.Communication, 233);
 					} else if (HRESULT.HRESULT_CODE(e.ErrorCode) == 1722) {
 						((HyperVHost)Host).OnCommunicationError();
-						throw new VmException(e, ErrorScope.Communication, 1460);
+						throw new VmException(e, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
 					} else {
 						throw new VmException(e, ErrorScope.VM, HRESULT.HRESULT_CODE(e.ErrorCode));
 					}
 				} catch (System.TimeoutException e) {
 					((HyperVHost)Host).OnCommunicationError();
-					throw new VmException(e, ErrorScope.Communication, 1460);
+					throw new VmException(e, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
 				} catch (Exception e) {
 					throw new VmException(e, ErrorScope.Unhandled);
 				}
@@ -129,13 +129,13 @@ namespace IXREVAN.VM.HyperV
 					throw new VmException(e, ErrorScope.Communication, 233);
 				} else if (HRESULT.HRESULT_CODE(e.ErrorCode) == 1722) {
 					host.OnCommunicationError();
-					throw new VmException(e, ErrorScope.Communication, 1460);
+					throw new VmException(e, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
 				} else {
 					throw new VmException(e, ErrorScope.VM, HRESULT.HRESULT_CODE(e.ErrorCode));
 				}
 			} catch (System.TimeoutException e) {
 				host.OnCommunicationError();
-				throw new VmException(e, ErrorScope.Communication, 1460);
+				throw new VmException(e, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
 			} catch (Exception e) {
 				throw new VmException(e, ErrorScope.Unhandled);
 			}
@@ -179,13 +179,13 @@ namespace IXREVAN.VM.HyperV
 						throw new VmException(e, ErrorScope.Communication, 233);
 					} else if (HRESULT.HRESULT_CODE(e.ErrorCode) == 1722) {
 						((HyperVHost)Host).OnCommunicationError();
-						throw new VmException(e, ErrorScope.Communication, 1460);
+						throw new VmException(e, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
 					} else {
 						throw new VmException(e, ErrorScope.VM, HRESULT.HRESULT_CODE(e.ErrorCode));
 					}
 				} catch (System.TimeoutException e) {
 					((HyperVHost)Host).OnCommunicationError();
-					throw new VmException(e, ErrorScope.Communication, 1460);
+					throw new VmException(e, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
 				} catch (Exception e) {
 					throw new VmException(e, ErrorScope.Unhandled);
 				}
@@ -288,13 +288,13 @@ namespace IXREVAN.VM.HyperV
 					throw new VmException(e, ErrorScope.Communication, 233);
 				} else if (HRESULT.HRESULT_CODE(e.ErrorCode) == 1722) {
 					host.OnCommunicationError();
-					throw new VmException(e, ErrorScope.Communication, 1460);
+					throw new VmException(e, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
 				} else {
 					throw new VmException(e, ErrorScope.VM, HRESULT.HRESULT_CODE(e.ErrorCode));
 				}
 			} catch (System.TimeoutException e) {
 				host.OnCommunicationError();
-				throw new VmException(e, ErrorScope.Communication, 1460);
+				throw new VmException(e, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
 			} catch (Exception e) {
 				throw new VmException(e, ErrorScope.Unhandled);
 			}

@@ -128,9 +128,9 @@ namespace IXREVAN.VM.HyperV
 				}
 				throw new VmException(e, ErrorScope.VM, 5);
 			} catch (TimeoutException e) {
-				throw new VmException(e, ErrorScope.VM, 1460);
+				throw new VmException(e, ErrorScope.VM, VmException.E_CONNECT_TIMEOUT);
 			} catch (EndpointNotFoundException e) {
-				throw new VmException(e, ErrorScope.VM, 1460);
+				throw new VmException(e, ErrorScope.VM, VmException.E_CONNECT_TIMEOUT);
 			} catch (Exception e) {
 				throw new VmException(e, ErrorScope.Unhandled);
 			}
@@ -156,7 +156,7 @@ namespace IXREVAN.VM.HyperV
 			} catch (Win32Exception e) {
 				throw new VmException(e, ErrorScope.VM, e.NativeErrorCode);
 			} catch (TimeoutException e) {
-				throw new VmException(e, ErrorScope.VM, 1460);
+				throw new VmException(e, ErrorScope.VM, VmException.E_CONNECT_TIMEOUT);
 			} catch (Exception e) {
 				throw new VmException(e, ErrorScope.Unhandled);
 			}
@@ -350,7 +350,7 @@ namespace IXREVAN.VM.HyperV
 
 			// No KVP item with a FullyQualifiedDomainName means the helper cannot be addressed;
 			// error 232 is raised.
-			throw new VmException(string.Format(IXREVAN.VM.Properties.Resources.String12, Guest.Name), ErrorScope.Local, 232);
+			throw new VmException(string.Format(IXREVAN.VM.Properties.Resources.String12, Guest.Name), ErrorScope.Local, VMErrors.VM_ERR_GUEST_URL);
 		}
 	}
 }

@@ -125,11 +125,11 @@ namespace IXREVAN.VM.RemoteTools
             catch (TimeoutException te)
             {
                 // Timeouts and an unreachable endpoint both map to code 1460.
-                throw new VmException(te, ErrorScope.VM, 1460);
+                throw new VmException(te, ErrorScope.VM, VmException.E_CONNECT_TIMEOUT);
             }
             catch (EndpointNotFoundException ee)
             {
-                throw new VmException(ee, ErrorScope.VM, 1460);
+                throw new VmException(ee, ErrorScope.VM, VmException.E_CONNECT_TIMEOUT);
             }
             catch (Exception ex)
             {
@@ -157,7 +157,7 @@ namespace IXREVAN.VM.RemoteTools
             }
             catch (TimeoutException te)
             {
-                throw new VmException(te, ErrorScope.VM, 1460);
+                throw new VmException(te, ErrorScope.VM, VmException.E_CONNECT_TIMEOUT);
             }
             catch (Exception ex)
             {

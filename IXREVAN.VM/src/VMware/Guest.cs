@@ -73,7 +73,7 @@ namespace IXREVAN.VM.VMware {
           throw new VmException(ex, ErrorScope.Communication);
         } catch (TimeoutException ex) {
           ((VMWareHost)this.Host).OnCommunicationError();
-          throw new VmException(ex, ErrorScope.Communication, 1460);
+          throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
         } catch (VmException) {
           // VmException is rethrown untouched so the catch-all below does not wrap it a second
           // time.
@@ -115,7 +115,7 @@ namespace IXREVAN.VM.VMware {
           throw new VmException(ex, ErrorScope.Communication);
         } catch (TimeoutException ex) {
           ((VMWareHost)this.Host).OnCommunicationError();
-          throw new VmException(ex, ErrorScope.Communication, 1460);
+          throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
         } catch (VmException) {
           throw;
         } catch (Exception ex) {
@@ -163,7 +163,7 @@ namespace IXREVAN.VM.VMware {
         throw new VmException(ex, ErrorScope.Communication);
       } catch (TimeoutException ex) {
         ((VMWareHost)Host).OnCommunicationError();
-        throw new VmException(ex, ErrorScope.Communication, 1460);
+        throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
       } catch (VmException) {
         throw;
       } catch (Exception ex) {
@@ -204,7 +204,7 @@ namespace IXREVAN.VM.VMware {
         throw new VmException(ex, ErrorScope.Communication);
       } catch (TimeoutException ex) {
         host.OnCommunicationError();
-        throw new VmException(ex, ErrorScope.Communication, 1460);
+        throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
       } catch (VmException) {
         throw;
       } catch (Exception ex) {
@@ -239,7 +239,7 @@ namespace IXREVAN.VM.VMware {
         throw new VmException(ex, ErrorScope.Communication);
       } catch (TimeoutException ex) {
         host.OnCommunicationError();
-        throw new VmException(ex, ErrorScope.Communication, 1460);
+        throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
       } catch (VmException) {
         throw;
       } catch (Exception ex) {
@@ -280,7 +280,7 @@ namespace IXREVAN.VM.VMware {
         throw new VmException(ex, ErrorScope.Communication);
       } catch (TimeoutException ex) {
         ((VMWareHost)Host).OnCommunicationError();
-        throw new VmException(ex, ErrorScope.Communication, 1460);
+        throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
       } catch (VmException) {
         throw;
       } catch (Exception ex) {
@@ -310,7 +310,7 @@ namespace IXREVAN.VM.VMware {
         throw new VmException(ex, ErrorScope.Communication);
       } catch (TimeoutException ex) {
         ((VMWareHost)Host).OnCommunicationError();
-        throw new VmException(ex, ErrorScope.Communication, 1460);
+        throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
       } catch (VmException) {
         throw;
       } catch (Exception ex) {
@@ -340,7 +340,7 @@ namespace IXREVAN.VM.VMware {
         throw new VmException(ex, ErrorScope.Communication);
       } catch (TimeoutException ex) {
         ((VMWareHost)Host).OnCommunicationError();
-        throw new VmException(ex, ErrorScope.Communication, 1460);
+        throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
       } catch (VmException) {
         throw;
       } catch (Exception ex) {
@@ -373,7 +373,7 @@ namespace IXREVAN.VM.VMware {
         throw new VmException(ex, ErrorScope.Communication);
       } catch (TimeoutException ex) {
         ((VMWareHost)Host).OnCommunicationError();
-        throw new VmException(ex, ErrorScope.Communication, 1460);
+        throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
       } catch (VmException) {
         throw;
       } catch (Exception ex) {
@@ -399,7 +399,7 @@ namespace IXREVAN.VM.VMware {
         throw new VmException(ex, ErrorScope.Communication);
       } catch (TimeoutException ex) {
         ((VMWareHost)Host).OnCommunicationError();
-        throw new VmException(ex, ErrorScope.Communication, 1460);
+        throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
       } catch (VmException) {
         throw;
       } catch (Exception ex) {
@@ -424,7 +424,7 @@ namespace IXREVAN.VM.VMware {
         throw new VmException(ex, ErrorScope.Communication);
       } catch (TimeoutException ex) {
         ((VMWareHost)Host).OnCommunicationError();
-        throw new VmException(ex, ErrorScope.Communication, 1460);
+        throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
       } catch (VmException) {
         throw;
       } catch (Exception ex) {

@@ -102,7 +102,7 @@ namespace IXREVAN.VM.VMware
                     OnCommunicationError();
                     // Timeouts carry code 1460, kept the same in every catch that maps a
                     // TimeoutException.
-                    throw new VmException(ex, ErrorScope.Communication, 1460);
+                    throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
                 }
                 catch(Exception ex)
                 {
@@ -158,7 +158,7 @@ namespace IXREVAN.VM.VMware
             catch (TimeoutException ex)
             {
                 OnCommunicationError();
-                throw new VmException(ex, ErrorScope.Communication, 1460);
+                throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
             }
             catch(VmException)
             {

@@ -75,7 +75,7 @@ namespace IXREVAN.VM.VMware
             catch (TimeoutException ex)
             {
                 host.OnCommunicationError();
-                throw new VmException(ex, ErrorScope.Communication, 1460);
+                throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
             }
             catch (VmException)
             {
@@ -138,7 +138,7 @@ namespace IXREVAN.VM.VMware
             catch (TimeoutException ex)
             {
                 host.OnCommunicationError();
-                throw new VmException(ex, ErrorScope.Communication, 1460);
+                throw new VmException(ex, ErrorScope.Communication, VmException.E_CONNECT_TIMEOUT);
             }
             catch (VmException)
             {

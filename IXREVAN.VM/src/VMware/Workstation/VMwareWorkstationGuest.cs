@@ -67,8 +67,8 @@ namespace IXREVAN.VM.VMware.Workstation
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
                 // The online flag adds the memory state to the snapshot. Otherwise no options are
                 // passed.
-                VixHandle arg = VixInterop.VixVM_CreateSnapshot(this.Handle, ptr, ptr2, online ? VixCreateSnapshotOptions.VIX_SNAPSHOT_INCLUDE_MEMORY : default(VixCreateSnapshotOptions), VixHandle.VIX_INVALID_HANDLE, handler.Callback, IntPtr.Zero);
-                handler.RunJob(arg);
+                VixHandle jobHandle = VixInterop.VixVM_CreateSnapshot(this.Handle, ptr, ptr2, online ? VixCreateSnapshotOptions.VIX_SNAPSHOT_INCLUDE_MEMORY : default(VixCreateSnapshotOptions), VixHandle.VIX_INVALID_HANDLE, handler.Callback, IntPtr.Zero);
+                handler.RunJob(jobHandle);
                 // The host is asked for the current snapshot after the job finishes, and that
                 // snapshot is taken to be the one just created.
                 VixHandle handle2 = VixHandle.VIX_INVALID_HANDLE;
@@ -228,8 +228,8 @@ namespace IXREVAN.VM.VMware.Workstation
             try
             {
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
-                VixHandle errorCode = VixInterop.VixVM_PowerOff(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
-                handler.RunJob(errorCode);
+                VixHandle jobHandle = VixInterop.VixVM_PowerOff(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
+                handler.RunJob(jobHandle);
             }
             catch (VixException exception)
             {
@@ -268,8 +268,8 @@ namespace IXREVAN.VM.VMware.Workstation
             try
             {
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
-                VixHandle errorCode = VixInterop.VixVM_PowerOn(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, VixHandle.VIX_INVALID_HANDLE, handler.Callback, IntPtr.Zero);
-                handler.RunJob(errorCode);
+                VixHandle jobHandle = VixInterop.VixVM_PowerOn(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, VixHandle.VIX_INVALID_HANDLE, handler.Callback, IntPtr.Zero);
+                handler.RunJob(jobHandle);
             }
             catch (VixException exception)
             {
@@ -323,8 +323,8 @@ namespace IXREVAN.VM.VMware.Workstation
             try
             {
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
-                VixHandle errorCode = VixInterop.VixVM_Reset(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
-                handler.RunJob(errorCode);
+                VixHandle jobHandle = VixInterop.VixVM_Reset(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
+                handler.RunJob(jobHandle);
             }
             catch (VixException exception)
             {
@@ -352,8 +352,8 @@ namespace IXREVAN.VM.VMware.Workstation
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
                 // Resetting from the guest asks the guest OS to restart. When the guest cannot run
                 // power scripts, this is reported the same way as a machine that is not running.
-                VixHandle errorCode = VixInterop.VixVM_Reset(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_FROM_GUEST, handler.Callback, IntPtr.Zero);
-                handler.RunJob(errorCode);
+                VixHandle jobHandle = VixInterop.VixVM_Reset(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_FROM_GUEST, handler.Callback, IntPtr.Zero);
+                handler.RunJob(jobHandle);
             }
             catch (VixException exception)
             {
@@ -394,8 +394,8 @@ namespace IXREVAN.VM.VMware.Workstation
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
                 // Powering off from the guest asks the guest OS to shut down. It does not cut
                 // power directly.
-                VixHandle errorCode = VixInterop.VixVM_PowerOff(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_FROM_GUEST, handler.Callback, IntPtr.Zero);
-                handler.RunJob(errorCode);
+                VixHandle jobHandle = VixInterop.VixVM_PowerOff(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_FROM_GUEST, handler.Callback, IntPtr.Zero);
+                handler.RunJob(jobHandle);
             }
             catch (VixException exception)
             {
@@ -442,8 +442,8 @@ namespace IXREVAN.VM.VMware.Workstation
             try
             {
                 VixJobHandler handler = new VixJobHandler(progress, new VixProperty[0]);
-                VixHandle errorCode = VixInterop.VixVM_Suspend(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
-                handler.RunJob(errorCode);
+                VixHandle jobHandle = VixInterop.VixVM_Suspend(this.Handle, VixVMPowerOpOptions.VIX_VMPOWEROP_NORMAL, handler.Callback, IntPtr.Zero);
+                handler.RunJob(jobHandle);
             }
             catch (VixException exception)
             {

@@ -142,7 +142,7 @@ namespace IXREVAN.VM.Interop
             }
             // Reached when the handle is unknown or names an object of another kind; both are
             // reported as error 6.
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -176,7 +176,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -226,7 +226,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return new IntPtr(-1);
         }
@@ -267,7 +267,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return new IntPtr(-1);
         }
@@ -315,7 +315,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -354,7 +354,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -389,7 +389,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -424,7 +424,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -463,7 +463,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -504,7 +504,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return new IntPtr(-1);
         }
@@ -542,7 +542,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -581,7 +581,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -616,7 +616,7 @@ namespace IXREVAN.VM.Interop
                     }
                 }
             }
-            LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+            LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
             GC.KeepAlive(this);
             return false;
         }
@@ -631,7 +631,7 @@ namespace IXREVAN.VM.Interop
             IVmObject vmObject = null;
             if (!vmObjects.TryRemove(hVmObject, out vmObject))
             {
-                LastError.Value.Error = new VmError(new VmException(new Win32Exception(6), ErrorScope.Application, 6));
+                LastError.Value.Error = new VmError(new VmException(new Win32Exception(VmException.E_INVALID_OBJECT_REFERENCE), ErrorScope.Application, VmException.E_INVALID_OBJECT_REFERENCE));
                 return false;
             }
 

@@ -13,7 +13,7 @@ internal partial class VmError : IDisposable
 	private uint systemError;
 
 	/// <summary>
-	/// This stays null until GetNativeError fills it, and it is released through fk.
+	/// This stays null until GetNativeError fills it, and it is released through FreeNativeError.
 	/// </summary>
 	private unsafe VM_ERROR* nativeError;
 
@@ -32,11 +32,11 @@ internal partial class VmError : IDisposable
 
 	private void DisposeManaged()
 	{
-		fk();
+		FreeNativeError();
 	}
 
 	/// <summary>
-	/// Both dispose paths end in fk, so the native error is released on explicit disposal and on
+	/// Both dispose paths end in FreeNativeError, so the native error is released on explicit disposal and on
 	/// finalization alike.
 	/// </summary>
 	[HandleProcessCorruptedStateExceptions]
@@ -47,7 +47,7 @@ internal partial class VmError : IDisposable
 			DisposeManaged();
 			return;
 		}
-		fk();
+		FreeNativeError();
 	}
 
 	public void Dispose()

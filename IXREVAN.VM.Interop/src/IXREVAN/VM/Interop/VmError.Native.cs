@@ -29,7 +29,7 @@ internal partial class VmError
 		return nativeError;
 	}
 
-	private unsafe void fk()
+	private unsafe void FreeNativeError()
 	{
 		if (nativeError != null)
 		{
