@@ -16,37 +16,29 @@ internal class Module1
 	/// </summary>
 	internal static unsafe void* OpenVmHost(uint vmProvider, char* server, char* username, char* password)
 	{
-		var intPtr = LibraryFacade.Instance.OpenVmHost((VmProvider)(int)vmProvider, new string(server), new string(username), new string(password));
-		return intPtr.ToPointer();
+		return LibraryFacade.Instance.OpenVmHost((VmProvider)vmProvider, new string(server), new string(username), new string(password)).ToPointer();
 	}
 
 	internal static unsafe int ConnectVmHost(void* hVmHost)
 	{
-		var hVmHost2 = new IntPtr(hVmHost);
 		// The facade's bool becomes 1 or 0, so native callers can test for zero to detect failure.
-		return (LibraryFacade.Instance.ConnectVmHost(hVmHost2) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.ConnectVmHost(new IntPtr(hVmHost)) ? 1 : 0;
 	}
 
 	internal static unsafe int DisconnectVmHost(void* hVmHost)
 	{
-		var hVmHost2 = new IntPtr(hVmHost);
-		return (LibraryFacade.Instance.DisconnectVmHost(hVmHost2) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.DisconnectVmHost(new IntPtr(hVmHost)) ? 1 : 0;
 	}
 
 	internal static unsafe void* OpenVmGuest(void* hVmHost, char* guestName, char* guestURI)
 	{
-		var hVmHost2 = new IntPtr(hVmHost);
-		var intPtr = LibraryFacade.Instance.OpenVmGuest(hVmHost2, new string(guestName), new string(guestURI));
-		return intPtr.ToPointer();
+		return LibraryFacade.Instance.OpenVmGuest(new IntPtr(hVmHost), new string(guestName), new string(guestURI)).ToPointer();
 	}
 
 	internal static unsafe void* OpenVmGuestSession(void* hVmGuest, char* username, char* password, int interactive)
 	{
 		// Any nonzero interactive value counts as true, the same as a C boolean.
-		int num = ((interactive != 0) ? 1 : 0);
-		var hVmGuest2 = new IntPtr(hVmGuest);
-		var intPtr = LibraryFacade.Instance.OpenVmGuestSession(hVmGuest2, new string(username), new string(password), (byte)num != 0);
-		return intPtr.ToPointer();
+		return LibraryFacade.Instance.OpenVmGuestSession(new IntPtr(hVmGuest), new string(username), new string(password), interactive != 0).ToPointer();
 	}
 
 	/// <summary>
@@ -54,34 +46,29 @@ internal class Module1
 	/// </summary>
 	internal static unsafe int CreateTempDirectoryOnGuest(void* hGuestSession, uint bufferLength, char* buffer)
 	{
-		var hGuestSession2 = new IntPtr(hGuestSession);
-		return (LibraryFacade.Instance.CreateTempDirectoryOnGuest(hGuestSession2, bufferLength, buffer) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.CreateTempDirectoryOnGuest(new IntPtr(hGuestSession), bufferLength, buffer) ? 1 : 0;
 	}
 
 	internal static unsafe int CreateDirectoryOnGuest(void* hGuestSession, char* guestPath)
 	{
-		var hGuestSession2 = new IntPtr(hGuestSession);
-		return (LibraryFacade.Instance.CreateDirectoryOnGuest(hGuestSession2, new string(guestPath)) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.CreateDirectoryOnGuest(new IntPtr(hGuestSession), new string(guestPath)) ? 1 : 0;
 	}
 
 	internal static unsafe int DeleteDirectoryOnGuest(void* hGuestSession, char* guestPath)
 	{
-		var hGuestSession2 = new IntPtr(hGuestSession);
-		return (LibraryFacade.Instance.DeleteDirectoryOnGuest(hGuestSession2, new string(guestPath)) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.DeleteDirectoryOnGuest(new IntPtr(hGuestSession), new string(guestPath)) ? 1 : 0;
 	}
 
 	internal static unsafe int DeleteFileOnGuest(void* hGuestSession, char* guestPath)
 	{
-		var hGuestSession2 = new IntPtr(hGuestSession);
-		return (LibraryFacade.Instance.DeleteFileOnGuest(hGuestSession2, new string(guestPath)) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.DeleteFileOnGuest(new IntPtr(hGuestSession), new string(guestPath)) ? 1 : 0;
 	}
 
 	internal static unsafe int IsFileExistsOnGuest(void* hGuestSession, char* guestPath, int* isExists)
 	{
-		var hGuestSession2 = new IntPtr(hGuestSession);
 		// The result is written through isExists. The return value only tells whether the check
 		// itself succeeded.
-		return (LibraryFacade.Instance.IsFileExistsOnGuest(hGuestSession2, new string(guestPath), isExists) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.IsFileExistsOnGuest(new IntPtr(hGuestSession), new string(guestPath), isExists) ? 1 : 0;
 	}
 
 	internal static unsafe void* RunProcessOnGuest(void* hGuestSession, char* applicationPath, char* parameters)
@@ -90,15 +77,12 @@ internal class Module1
 		// a string from a null pointer.
 		string parameters2 = ((parameters != null) ? new string(parameters) : string.Empty);
 		var applicationPath2 = ((applicationPath != null) ? new string(applicationPath) : string.Empty);
-		var hGuestSession2 = new IntPtr(hGuestSession);
-		var intPtr = LibraryFacade.Instance.RunProcessOnGuest(hGuestSession2, applicationPath2, parameters2);
-		return intPtr.ToPointer();
+		return LibraryFacade.Instance.RunProcessOnGuest(new IntPtr(hGuestSession), applicationPath2, parameters2).ToPointer();
 	}
 
 	internal static unsafe int GetExitCodeProcessOnGuest(void* hProcess, long* exitCode)
 	{
-		var hProcess2 = new IntPtr(hProcess);
-		return (LibraryFacade.Instance.GetExitCodeProcessOnGuest(hProcess2, exitCode) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.GetExitCodeProcessOnGuest(new IntPtr(hProcess), exitCode) ? 1 : 0;
 	}
 
 	/// <summary>
@@ -107,20 +91,17 @@ internal class Module1
 	/// </summary>
 	internal static unsafe int WaitProcessOnGuest(void* hProcess, long timeout, int* waitComplete)
 	{
-		var hProcess2 = new IntPtr(hProcess);
-		return (LibraryFacade.Instance.WaitProcessOnGuest(hProcess2, timeout, waitComplete) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.WaitProcessOnGuest(new IntPtr(hProcess), timeout, waitComplete) ? 1 : 0;
 	}
 
 	internal static unsafe int TerminateProcessOnGuest(void* hProcess)
 	{
-		var hProcess2 = new IntPtr(hProcess);
-		return (LibraryFacade.Instance.TerminateProcessOnGuest(hProcess2) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.TerminateProcessOnGuest(new IntPtr(hProcess)) ? 1 : 0;
 	}
 
 	internal static unsafe int CloseVmHandle(void* hVmObject)
 	{
-		var hObject = new IntPtr(hVmObject);
-		return (LibraryFacade.Instance.CloseVmHandle(hObject) ? 1 : 0) != 0 ? 1 : 0;
+		return LibraryFacade.Instance.CloseVmHandle(new IntPtr(hVmObject)) ? 1 : 0;
 	}
 
 	/// <summary>

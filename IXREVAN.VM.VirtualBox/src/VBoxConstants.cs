@@ -16,7 +16,7 @@ namespace IXREVAN.VM.VirtualBox
         /// <summary>
         /// VirtualBox Standard Web API IP port.
         /// </summary>
-        public static readonly int STANDARD_VBOX_PORT = (int)18083;
+        public static readonly int STANDARD_VBOX_PORT = 18083;
         /// <summary>
         /// VirtualBox headless mode setting value.
         /// </summary>

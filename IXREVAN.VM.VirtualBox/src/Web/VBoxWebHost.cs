@@ -268,7 +268,7 @@ namespace IXREVAN.VM.VirtualBox.Web
 				throw (new VmException (ex, ErrorScope.System, VmException.E_INVALID_OBJECT_REFERENCE));
 			}
 			if (ex.IsFaultOfType<IXREVAN.VM.VirtualBox.Web.VBox61WebApi.RuntimeFault> ()) {
-				int code = ((IXREVAN.VM.VirtualBox.Web.VBox61WebApi.RuntimeFault)ex.GetFaultOfType<IXREVAN.VM.VirtualBox.Web.VBox61WebApi.RuntimeFault> ()).resultCode;
+				int code = ex.GetFaultOfType<IXREVAN.VM.VirtualBox.Web.VBox61WebApi.RuntimeFault> ().resultCode;
 				throw (new VmException (ex, ErrorScope.System, code));
 			}
 			OnCommunicationError ();

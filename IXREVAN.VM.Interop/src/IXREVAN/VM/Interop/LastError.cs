@@ -18,8 +18,7 @@ internal class LastError : IDisposable
 
 	private void ReleaseError()
 	{
-		var vmError = error;
-		vmError?.Dispose();
+		error?.Dispose();
 	}
 
 	public VmError Error
@@ -37,8 +36,7 @@ internal class LastError : IDisposable
 			}
 			// The old error is disposed before the new one is stored. Any native pointer handed
 			// out from the old error is invalid after this.
-			var vmError = error;
-			vmError?.Dispose();
+			error?.Dispose();
 			error = value;
 		}
 	}
