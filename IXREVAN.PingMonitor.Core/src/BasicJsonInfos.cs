@@ -44,7 +44,7 @@ namespace IXREVAN.PingMonitor.Core
     /// </summary>
     public virtual void SetVersions(uint[] versions)
     {
-      BasicGroupInfoVersion = versions[3];
+      BasicGroupInfoVersion = versions[MonitoredObjectChanges.BasicGroupInfo];
     }
 
     [IgnoreDataMember]

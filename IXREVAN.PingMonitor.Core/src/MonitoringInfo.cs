@@ -291,7 +291,7 @@ namespace IXREVAN.PingMonitor.Core
 		public override void SetVersions(uint[] versions)
 		{
 			base.SetVersions(versions);
-			MonitoredHostInfoVersion = versions[1];
+			MonitoredHostInfoVersion = versions[MonitoredObjectChanges.MonitoredHostInfo];
 		}
 
 		[IgnoreDataMember]

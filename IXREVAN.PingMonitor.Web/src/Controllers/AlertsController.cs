@@ -216,7 +216,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
           val = URLQuery.GetLong("f[asv][eq]");
 
           //check correct filter value
-          if (val >= 0 && val <= 2)
+          if (val >= (long)AlertSeverity.Critical && val <= (long)AlertSeverity.Minor)
           {
             ViewData["FilterOverrideIsUsed"] = true;
 
@@ -231,7 +231,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         {
           val = URLQuery.GetLong("f[ast][eq]");
 
-          if (val >= 0 && val <= 3)
+          if (val >= (long)AlertState.Active && val <= (long)AlertState.Cancelled)
           {
             ViewData["FilterOverrideIsUsed"] = true;
 
@@ -666,7 +666,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         AlertSeverity? severity = null;
         Nullable<long> tmpSeverity = URLQuery.GetLong("severity");
         // Severity outside 0..2, or absent, stays null in every update.
-        if (tmpSeverity >= 0 && tmpSeverity <= 2)
+        if (tmpSeverity >= (long)AlertSeverity.Critical && tmpSeverity <= (long)AlertSeverity.Minor)
         {
           severity = (AlertSeverity)(int)tmpSeverity.Value;
         }
@@ -678,10 +678,10 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         Nullable<long> tmpState = URLQuery.GetLong("state");
         // State 1 puts alerts on hold, but only when "acknowledge" is within 0..6. Otherwise state
         // stays null. State 0 reactivates alerts, and any other value leaves state null.
-        if (tmpState == 1)
+        if (tmpState == (long)AlertState.OnHold)
         {
           Nullable<long> tmpHoldType = URLQuery.GetLong("acknowledge");
-          if (tmpHoldType >= 0 && tmpHoldType <= 6)
+          if (tmpHoldType >= (long)AlertHoldType.Minutes5 && tmpHoldType <= (long)AlertHoldType.Till)
           {
             state = AlertState.OnHold;
             holdType = (AlertHoldType)(int)tmpHoldType.Value;
@@ -708,7 +708,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
             }
           }
         }
-        else if (tmpState == 0)
+        else if (tmpState == (long)AlertState.Active)
         {
           state = AlertState.Active;
         }

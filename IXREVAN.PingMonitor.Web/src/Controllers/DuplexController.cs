@@ -107,7 +107,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 			catch (OperationException oe)
 			{
 				// These two operation error codes are treated as a service restart.
-				if (oe.ErrorCode == 1115 || oe.ErrorCode == 997)
+				if (oe.ErrorCode == ERR_SERVICE_SHUTDOWN || oe.ErrorCode == ERR_SERVICE_STARTING)
 					return inProgressDisconnectHTML("svcrestart");
 
 				return (oe is ReportableException) ? reportErrorJSON(oe) : inProgressDisconnectHTML("nosession");

@@ -123,7 +123,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 				const string highlight = "<span class=\"highlight\">{0}</span>";
 				if (HttpContext.Request["f[hp][eq]"] != null) {
 					var p = URLQuery.GetLong("f[hp][eq]");
-					if (p >= 0L && p <= 3L) {
+					if (p >= (long)Performance.Faulty && p <= (long)Performance.High) {
 						ViewData["FilterOverrideIsUsed"] = true;
 						var cancel = new URL(HttpContext.Request["ovr"]);
 						ViewData["CancelFilterOverride"] = cancel.GetURL(true);
@@ -582,7 +582,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 				var unitSelection = URLQuery.GetLong("offslen");
 				// An "offslen" value from 0 to 8 is cast directly to the unit. Otherwise "seglen"
 				// selects a segment of that many minutes.
-				if (unitSelection >= 0L && unitSelection <= 8L) {
+				if (unitSelection >= (long)DateTimeMeasureUnitExt.Millisecond && unitSelection <= (long)DateTimeMeasureUnitExt.Year) {
 					unit = (DateTimeMeasureUnitExt)unitSelection.Value;
 				}
 				else {
@@ -705,7 +705,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 
 			DateTimeMeasureUnitExt unit = ChartUtil.GetDefaultMeasureUnit(tData.Data.From, tData.Data.Till);
 			var unitSelection = URLQuery.GetLong("offslen");
-			if (unitSelection >= 0L && unitSelection <= 8L) {
+			if (unitSelection >= (long)DateTimeMeasureUnitExt.Millisecond && unitSelection <= (long)DateTimeMeasureUnitExt.Year) {
 				unit = (DateTimeMeasureUnitExt)unitSelection.Value;
 			}
 			var offsetSelectionL = URLQuery.GetLong("from");

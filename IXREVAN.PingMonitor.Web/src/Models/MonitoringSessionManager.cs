@@ -98,7 +98,7 @@ namespace IXREVAN.PingMonitor.Web.Models
                         {
                             // check exceptions thrown when user credentials was changed on a remote host and all current connections was closed
                             // these exceptions demand WebView restart
-                            this.serviceIsRestarting = ex is OperationException && (((OperationException)ex).ErrorCode == 1115 || ((OperationException)ex).ErrorCode == 997);
+                            this.serviceIsRestarting = ex is OperationException && (((OperationException)ex).ErrorCode == IXREVAN.Web.Controllers.DefaultController.ERR_SERVICE_SHUTDOWN || ((OperationException)ex).ErrorCode == IXREVAN.Web.Controllers.DefaultController.ERR_SERVICE_STARTING);
                         }
                         // The session stays in the dictionary after an exception, but it is not
                         // running, so the next call for this key creates a new one.

@@ -284,9 +284,9 @@ namespace IXREVAN.PingMonitor.Web.Util
 			int index = 0;
 			foreach (AnalysisChartPointData point in source)
 			{
-				// When the measure unit's value is above 3, the local provider is used instead of
+				// When the measure unit is above Hour, the local provider is used instead of
 				// the caller's formatter. The same string becomes the axis tick.
-				string time = Format.Timestamp(((int)mUnit > 3) ? DateTimeFormatProvider.Local : formatter, point.Timestamp, mUnit, true);
+				string time = Format.Timestamp((mUnit > DateTimeMeasureUnitExt.Hour) ? DateTimeFormatProvider.Local : formatter, point.Timestamp, mUnit, true);
 				// Converts to milliseconds since the Unix epoch, the number form the chart reads
 				// for a date. For example, one minute after the epoch gives 60000.
 				TimeSpan sinceEpoch = point.Timestamp - Timestamp.UnixEpoch;

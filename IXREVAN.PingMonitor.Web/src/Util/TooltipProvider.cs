@@ -316,8 +316,8 @@ namespace IXREVAN.PingMonitor.Web.Util
                 tooltip += ("\n\n" + group.Description);
             }
 
-            // ID -1 gets an extra footnote line marked with "*".
-            if (group.ID == -1)
+            // The individual hosts group gets an extra footnote line marked with "*".
+            if (group.ID == BasicGroupInfo.IndividualHostsGroupID)
             {
                 tooltip += ("\n\n* " + string.Format(IXREVAN.PingMonitor.Core.Properties.Resources.String88, IXREVAN.PingMonitor.Core.Properties.Resources.String14));
             }
@@ -344,7 +344,7 @@ namespace IXREVAN.PingMonitor.Web.Util
                 tooltip += ("\n\n" + group.Description);
             }
 
-            if (group.ID == -1)
+            if (group.ID == BasicGroupInfo.IndividualHostsGroupID)
             {
                 tooltip += ("\n\n* " + string.Format(IXREVAN.PingMonitor.Core.Properties.Resources.String88, IXREVAN.PingMonitor.Core.Properties.Resources.String14));
             }

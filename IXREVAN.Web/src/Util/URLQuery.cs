@@ -328,7 +328,7 @@ namespace IXREVAN.Web.Util
                     if (parts != null && parts.Length == 2 &&
                         paramMap.TryGetValue(parts[1], out propertyName))
                     {
-                        var sortOrder = (SortOrder)(String.IsNullOrEmpty(src[key]) || String.IsNullOrWhiteSpace(src[key]) || src[key].Equals("0") ? 0 : 1);
+                        var sortOrder = String.IsNullOrEmpty(src[key]) || String.IsNullOrWhiteSpace(src[key]) || src[key].Equals("0") ? SortOrder.Ascending : SortOrder.Descending;
                         sortInfos.Add(new SortInfo(propertyName, sortOrder));
                     }
                 }
