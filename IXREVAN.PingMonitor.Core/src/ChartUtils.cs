@@ -548,7 +548,7 @@ namespace IXREVAN.PingMonitor.Core
 				}
 				else if (axisRange > BucketSize * numBuckets)
 				{
-					BucketSize = (double)(Math.Ceiling(axisRange / scale) * scale) / (double)numBuckets;
+					BucketSize = Math.Ceiling(axisRange / scale) * scale / (double)numBuckets;
 				}
 
 				// Offset axis for a centered column representation

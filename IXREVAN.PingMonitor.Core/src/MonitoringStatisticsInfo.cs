@@ -244,7 +244,7 @@ namespace IXREVAN.PingMonitor.Core
 			get
 			{
 				if(plPercentage == null)
-					plPercentage = MathExt.CalcPercentage((long?)SucceededPingsCount, (long?)FailedPingsCount);
+					plPercentage = MathExt.CalcPercentage(SucceededPingsCount, FailedPingsCount);
 				return plPercentage;
 			}
 		}

@@ -232,7 +232,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
 							hostsCond.HostIDs = selectedHosts;
 							cInstance.NormalizeHostsSelectionCondition(hostsCond);
-							selectedHosts = (long[])hostsCond.HostIDs;
+							selectedHosts = hostsCond.HostIDs;
 							// If the parent view selected the null group, a single null immediate
 							// group is kept. Otherwise the immediate groups are cleared, because
 							// the hosts now carry the selection.

@@ -73,7 +73,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       SystemStatusMonitoringSession session = acquireSession(out noPrivileges, currentTimeZone, cInstance);
       // A non-null error here means the session could not be obtained for these credentials, and
       // the page falls back to the login view instead of the status page.
-      if ((object)noPrivileges != null)
+      if (noPrivileges != null)
       {
         this.noPrivileges = noPrivileges;
 

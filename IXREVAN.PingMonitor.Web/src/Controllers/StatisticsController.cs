@@ -602,7 +602,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 				// dataInterval is the full snapshot length in seconds, used for the overview
 				// chart. For example, a historical range from 10:00 to 12:00 gives 7200.
 				long dataInterval = r.interval == null ? (long)(res.Data.Till - res.Data.From).TotalSeconds :
-					r.interval.OnlineInterval != null ? (long)Format.InSeconds(r.interval.OnlineInterval) :
+					r.interval.OnlineInterval != null ? Format.InSeconds(r.interval.OnlineInterval) :
 					(long)(r.interval.HistoricalInterval.End - r.interval.HistoricalInterval.Start).TotalSeconds;
 				bool segmentSelected = segStart != null;
 				DateTime from = segmentSelected ? (segStart != null ? segStart.Value : ChartUtil.AddDateTimeOffset(res.Data.Till, unit, -rate)) : res.Data.From;
@@ -664,7 +664,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 				// followed by Today, which closes the group.
 				group1.Add(new PeriodInfo(Format.InSeconds(interval).ToString(), Format.FocusIntervalAsString(interval), null, true));
 			}
-			group1.Add(new PeriodInfo(PredefinedDateRange.Today.ID, ((object)PredefinedDateRange.Today).ToString(),
+			group1.Add(new PeriodInfo(PredefinedDateRange.Today.ID, PredefinedDateRange.Today.ToString(),
 				PredefinedDateRange.Today.GetRange(currentTimeZone), true) { IsLastInGroup = true });
 
 			var group2 = this.predefinedPeriodsForStatistics(res.currentTimeZone);
@@ -735,7 +735,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 		protected static RawPingStatusData[] minifyPingStatusData(RawPingStatusData[] data, long actualSegmentLength) {
 			return ChartUtils.CompressCurve(data, 1200, actualSegmentLength > 1200L ? 0.8 : 0.0,
 				p => !p.HasResponseValue,
-				p => new double[] { p.Timestamp.ToFileTime(), p.HasResponseValue ? (double)p.Response.Value : 0.0 },
+				p => new double[] { p.Timestamp.ToFileTime(), p.HasResponseValue ? p.Response.Value : 0.0 },
 				ChartUtils.ShortestDistance);
 		}
 	}

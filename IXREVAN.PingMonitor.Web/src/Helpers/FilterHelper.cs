@@ -157,7 +157,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
             {
                 hf = System.Web.HttpContext.Current.Request["qf"] != null,
                 h = arr,
-                p = (object[])VueHelpers.convertPager(pager)
+                p = VueHelpers.convertPager(pager)
             };
             return JSON.Encode(rst);
         }

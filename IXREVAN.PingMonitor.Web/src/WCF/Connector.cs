@@ -274,14 +274,14 @@ namespace IXREVAN.PingMonitor.Web.WCF
         {
             // The keep-alive call is declared on the resident server contract, so the proxy is
             // cast to reach it. It returns the server's current UTC time.
-            ResultInfo result = ((IResidentServer)Server).KeepAlive(out utcNow);
+            ResultInfo result = Server.KeepAlive(out utcNow);
             validateResultInfo(result);
         }
 
         public void BeginSession()
         {
             // Session calls belong to the duplex contract and are reached through a cast.
-            var result = ((IDuplexWebServer)Server).BeginSession();
+            var result = Server.BeginSession();
             validateResultInfo(result);
         }
 
@@ -291,7 +291,7 @@ namespace IXREVAN.PingMonitor.Web.WCF
         /// </summary>
         public void EndSession()
         {
-            ((IDuplexWebServer)Server).EndSession();
+            Server.EndSession();
         }
         public void NormalizeHostsSelectionCondition(HostsSelectCondition condition)
         {

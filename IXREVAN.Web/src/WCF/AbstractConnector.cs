@@ -144,7 +144,7 @@ namespace IXREVAN.Web.WCF
 
         public ServerState GetServerState()
         {
-            return ((IServer)Server).GetServerState();
+            return Server.GetServerState();
         }
 
         /// <summary>
