@@ -112,8 +112,7 @@ namespace IXREVAN.PingMonitor.Core.Web
                 var packetLoss = PacketLoss;
                 if(packetLoss == null || packetLoss.Value < 100)
                 {
-                    var qualityData =  QualityData;
-                    return qualityData?.PacketLossCondition?.CalcQuality(PacketLoss);
+                    return QualityData?.PacketLossCondition?.CalcQuality(PacketLoss);
                 }
 
                 return ConnectionQuality.Critical;

@@ -44,8 +44,6 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
       ViewData["GroupsData"] = filterGroups;
 
-      int hostsCount = 0;
-
       // Host details are fetched only for explicitly checked hosts. With none checked, the view
       // gets an empty list.
       if (((long[])ViewData["CheckedHosts"]).Length != 0)
@@ -54,7 +52,6 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         selectCondition.ParentGroups = ParentGroupInfo.EmptyInfos;
         selectCondition.HostIDs = (long[])ViewData["CheckedHosts"];
         Page<BasicHostInfo> hostsPage = cInstance.ListHosts(selectCondition, null);
-        hostsCount = hostsPage.EntriesOverall;
         ViewData["HostsData"] = hostsPage.Entries;
       }
       else

@@ -53,7 +53,6 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 				hostSelect.HostIDs = (long[])ViewData["CheckedHosts"];
 
 				Page<BasicHostInfo> hostsPage = cInstance.ListHosts(hostSelect, null);
-				long hostsCount = hostsPage.EntriesOverall;
 				ViewData["HostsData"] = hostsPage.Entries;
 			}
 			else

@@ -55,8 +55,6 @@ namespace IXREVAN.PingMonitor.Web.Controllers {
 				var cond = new HostsSelectCondition() { ParentGroups = ParentGroupInfo.EmptyInfos, HostIDs = (long[])ViewData["CheckedHosts"] };
 				var res = cInstance.ListHosts(cond, null);
 
-				int overall = res.EntriesOverall;
-
 				ViewData["HostsData"] = res.Entries;
 			}
 			else {

@@ -666,8 +666,7 @@ namespace IXREVAN.PingMonitor.Web.Util
                 var mTS = Format.Timestamp(formatter, d2delta, unit, prevDate);
                 atf(ts, mTS);
                 prevDate = d2delta;
-                var d3delta = d2delta.AddSeconds(d2delta_span);
-                d2delta = d3delta;
+                d2delta = d2delta.AddSeconds(d2delta_span);
             } while (d2delta < to);
 
         }

@@ -35,8 +35,7 @@ namespace IXREVAN.PingMonitor.Web.WCF
                 // object itself, so calling this twice on the same range removes two days.
                 customDateRange.Range = new Range<DateTime>(range.Range.Start, range.Range.End.AddDays(-1));
             }
-            FocusIntervalInfo historicalInterval = new FocusIntervalInfo(timeZonedId, new HistoricalFocusIntervalInfo(range));
-            return historicalInterval;
+            return new FocusIntervalInfo(timeZonedId, new HistoricalFocusIntervalInfo(range));
         }
 
         /// <summary>
@@ -45,8 +44,7 @@ namespace IXREVAN.PingMonitor.Web.WCF
         /// </summary>
         public static FocusIntervalInfo GetOnlineInterval(OnlineFocusIntervalInfo focusInterval, string timeZonedId)
         {
-            FocusIntervalInfo snapshotInterval = new FocusIntervalInfo(timeZonedId, focusInterval);
-            return snapshotInterval;
+            return new FocusIntervalInfo(timeZonedId, focusInterval);
         }
         #endregion
 

@@ -827,8 +827,6 @@ namespace IXREVAN.Web.Controllers
 
 		protected Stream openDownloadStream(string filename, int chunkSize)
 		{
-			Stream result;
-
 			Response.BufferOutput = false;
 			Response.ContentType = MimeMapping.GetMimeMapping(filename);
 			ContentDisposition cdisposition = new ContentDisposition();
@@ -836,9 +834,7 @@ namespace IXREVAN.Web.Controllers
 			cdisposition.Inline = false;
 			Response.AppendHeader("Content-Disposition", cdisposition.ToString());
 
-			result = new ChunkedMemoryStream(Response.Output, Response.OutputStream, chunkSize);
-
-			return result;
+			return new ChunkedMemoryStream(Response.Output, Response.OutputStream, chunkSize);
 		}
 
 		protected class ChunkedMemoryStream : MemoryStream
