@@ -291,16 +291,16 @@ namespace IXREVAN.Network.Core
         {
             get
             {
-                long num = Errors + Warnings + Succeeded + Cancelled;
-                if (Errors == num)
+                long total = Errors + Warnings + Succeeded + Cancelled;
+                if (Errors == total)
                 {
                     return Severity.Error;
                 }
-                if (Cancelled == num)
+                if (Cancelled == total)
                 {
                     return Severity.Cancel;
                 }
-                if (Succeeded == num)
+                if (Succeeded == total)
                 {
                     return Severity.OK;
                 }
@@ -420,14 +420,14 @@ namespace IXREVAN.Network.Core.Web
                     }
                     else
                     {
-                        string text = Name.Contains(".") ? Name.Substring(0, Name.IndexOf(".")) : Name;
-                        if (NetBIOSName == null || NetBIOSName.Equals(text, StringComparison.OrdinalIgnoreCase))
+                        string shortName = Name.Contains(".") ? Name.Substring(0, Name.IndexOf(".")) : Name;
+                        if (NetBIOSName == null || NetBIOSName.Equals(shortName, StringComparison.OrdinalIgnoreCase))
                         {
-                            displayName = text;
+                            displayName = shortName;
                         }
                         else
                         {
-                            displayName = text + " [" + NetBIOSName + "]";
+                            displayName = shortName + " [" + NetBIOSName + "]";
                         }
                     }
                 }

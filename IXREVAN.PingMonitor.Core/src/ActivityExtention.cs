@@ -36,13 +36,13 @@ namespace IXREVAN.PingMonitor.Core
         /// <summary>
         /// Gets the highlight color.
         /// </summary>
-        /// <param name="performance">The activity.</param>
+        /// <param name="activity">The activity.</param>
         /// <returns>Highlight color.</returns>
-        public static Color GetHighlightColor(this Activity performance)
+        public static Color GetHighlightColor(this Activity activity)
         {
             // Only Active, Inactive and Paused have colours; the transitional states (starting,
             // stopping, pausing) get Color.Empty.
-            switch (performance)
+            switch (activity)
             {
                 case Activity.Active: return UIPaletteColors.Violet;
                 case Activity.Inactive: return UIPaletteColors.Teal;

@@ -11,12 +11,12 @@ namespace IXREVAN.PingMonitor.Core
         /// <summary>
         /// Returns hold type span.
         /// </summary>
-        /// <param name="state">The hold type.</param>
-        public static TimeSpan? GetHoldLength(this AlertHoldType state)
+        /// <param name="holdType">The hold type.</param>
+        public static TimeSpan? GetHoldLength(this AlertHoldType holdType)
         {
             // Infinite and Till have no fixed length and return null; Till relies on an explicit
             // end time.
-            switch (state)
+            switch (holdType)
             {
                 case AlertHoldType.Minutes5: return TimeSpan.FromMinutes(5);
                 case AlertHoldType.Minutes15: return TimeSpan.FromMinutes(15);
@@ -29,9 +29,9 @@ namespace IXREVAN.PingMonitor.Core
             }
         }
 
-        public static string GetDisplayName(this AlertHoldType state)
+        public static string GetDisplayName(this AlertHoldType holdType)
         {
-            switch (state)
+            switch (holdType)
             {
                 // Argument {1} is the number and {0} the unit, so the result reads, for example,
                 // "5 <minutes>".

@@ -12,13 +12,13 @@ namespace IXREVAN.PingMonitor.Core
         /// <summary>
         /// Returns alert severity display name.
         /// </summary>
-        /// <param name="state">The severity.</param>
+        /// <param name="severity">The severity.</param>
         /// <returns>Alert severity display name</returns>
-        public static string GetDisplayName(this AlertSeverity state)
+        public static string GetDisplayName(this AlertSeverity severity)
         {
             // Critical takes its string from the shared Utils resources; the other severities use
             // this assembly's resources.
-            switch (state)
+            switch (severity)
             {
                 case AlertSeverity.Critical: return IXREVAN.Utils.Properties.Resources.String98;
                 case AlertSeverity.Major: return IXREVAN.PingMonitor.Core.Properties.Resources.String140;
@@ -31,11 +31,11 @@ namespace IXREVAN.PingMonitor.Core
         /// <summary>
         /// Gets the highlight color.
         /// </summary>
-        /// <param name="state">The state.</param>
+        /// <param name="severity">The severity.</param>
         /// <returns>Highlight color.</returns>
-        public static Color GetHighlightColor(this AlertSeverity state)
+        public static Color GetHighlightColor(this AlertSeverity severity)
         {
-            switch (state)
+            switch (severity)
             {
                 // Colour grows stronger with severity, from Yellow for Minor up to DarkRed for
                 // Critical.

@@ -94,9 +94,9 @@ namespace IXREVAN.PingMonitor.Core
         if (PacketLoss.HasValue && !(PacketLoss < 100))
           return ConnectionQuality.Critical;
 
-        var qualfity = ConnectionQuality.Pending;
+        var quality = ConnectionQuality.Pending;
         var conditions = new[] { LatencyCondition, PacketLossCondition, JitterCondition };
-        var qualities = new[] { Latency, PacketLoss, Jitter };
+        var values = new[] { Latency, PacketLoss, Jitter };
         for (int i = 0; i < conditions.Length; i++)
         {
           var cond = conditions[i];
@@ -104,11 +104,11 @@ namespace IXREVAN.PingMonitor.Core
             continue;
 
           // Each value is checked only against its own condition; a null result is skipped.
-          ConnectionQuality? res = cond.CalcQuality(qualities[i]);
-          if (res != null && res < qualfity)
-            qualfity = res.Value;
+          ConnectionQuality? res = cond.CalcQuality(values[i]);
+          if (res != null && res < quality)
+            quality = res.Value;
         }
-        return qualfity;
+        return quality;
       }
     }
 

@@ -235,8 +235,8 @@ namespace IXREVAN.PingMonitor.Web.Controllers
             URL cancelOverrideUrl = new URL(HttpContext.Request["ovr"]);
             ViewData["CancelFilterOverride"] = cancelOverrideUrl.GetURL(true);
 
-            string alertSeverity = ((AlertState)(int)val.Value).GetDisplayName();
-            ViewData["FilterOverrideNote"] = string.Format(Core.Properties.Resources.String85_2, string.Format(noteFormat, alertSeverity));
+            string alertState = ((AlertState)(int)val.Value).GetDisplayName();
+            ViewData["FilterOverrideNote"] = string.Format(Core.Properties.Resources.String85_2, string.Format(noteFormat, alertState));
           }
         }
       }

@@ -84,9 +84,9 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         depth = Data.Tree.Depth.One;
         parentGroupIDString = HttpContext.Request.QueryString["gi"];
       }
-      long parentGrouid;
+      long parentGroupId;
       // A missing or non-numeric ID leaves the parent ID unset and keeps only the depth.
-      if (String.IsNullOrEmpty(parentGroupIDString) || !long.TryParse(parentGroupIDString, out parentGrouid))
+      if (String.IsNullOrEmpty(parentGroupIDString) || !long.TryParse(parentGroupIDString, out parentGroupId))
       {
         selectCondition.ParentGroups = new ParentGroupInfo[] {
            new ParentGroupInfo()
@@ -100,7 +100,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
         selectCondition.ParentGroups = new ParentGroupInfo[] {
            new ParentGroupInfo()
            {
-             ID = parentGrouid,
+             ID = parentGroupId,
              Depth = depth
            }
         };
@@ -124,8 +124,8 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       pager.LeverCenter = 2;
       pager.LeverRight = 0;
 
-      var jsGroups = FilterHelper.HostsToJSON(filteredHosts.Entries, pager);
-      return JavaScript(String.Format("filterModel.setFilterNodes({0});", jsGroups));
+      var jsHosts = FilterHelper.HostsToJSON(filteredHosts.Entries, pager);
+      return JavaScript(String.Format("filterModel.setFilterNodes({0});", jsHosts));
     }
 
     protected IntervalData processIntervalParameters(DuplexConnector cInstance, TimeZoneInfo currentTimeZone, bool useHistorical = true)
@@ -190,27 +190,27 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       }
 
       // Bind periods for period control:
-      List<PeriodInfo> monRePeriods = new List<PeriodInfo>();
-      List<PeriodInfo> excPeriods = new List<PeriodInfo>();
+      List<PeriodInfo> livePeriods = new List<PeriodInfo>();
+      List<PeriodInfo> exportPeriods = new List<PeriodInfo>();
       foreach (OnlineFocusIntervalInfo info in focusIntervals)
       {
-        monRePeriods.Add(new PeriodInfo(IXREVAN.PingMonitor.Web.Util.Format.InSeconds(info).ToString(),
+        livePeriods.Add(new PeriodInfo(IXREVAN.PingMonitor.Web.Util.Format.InSeconds(info).ToString(),
           IXREVAN.PingMonitor.Web.Util.Format.FocusIntervalAsString(info), null, true));
         // Export periods copy the live periods, so changing one list does not affect the other.
-        excPeriods.Add(new PeriodInfo(monRePeriods[monRePeriods.Count - 1]));
+        exportPeriods.Add(new PeriodInfo(livePeriods[livePeriods.Count - 1]));
       }
       // Marks the end of the live group so that historical or statistics entries render as a
       // separate group after it.
-      if (useHistorical && monRePeriods.Count > 0) monRePeriods[monRePeriods.Count - 1].IsLastInGroup = true;
+      if (useHistorical && livePeriods.Count > 0) livePeriods[livePeriods.Count - 1].IsLastInGroup = true;
       // ... add "Today" item to historical periods for proper calucalting exported selection and its caption via JS:
-      excPeriods.Add(new PeriodInfo(PredefinedDateRange.Today.ID, PredefinedDateRange.Today.ToString(),
+      exportPeriods.Add(new PeriodInfo(PredefinedDateRange.Today.ID, PredefinedDateRange.Today.ToString(),
         PredefinedDateRange.Today.GetRange(currentTimeZone), false));
 
-      if (useHistorical && excPeriods.Count > 0) excPeriods[excPeriods.Count - 1].IsLastInGroup = true;
+      if (useHistorical && exportPeriods.Count > 0) exportPeriods[exportPeriods.Count - 1].IsLastInGroup = true;
 
       var statsPeriods = useHistorical ? predefinedPeriodsForStatistics(iData.currentTimeZone) : new List<PeriodInfo>();
-      bindPeriodControlData(dateType, monRePeriods, statsPeriods);
-      ViewData["ExportPeriods"] = mergePeriods(excPeriods, statsPeriods);
+      bindPeriodControlData(dateType, livePeriods, statsPeriods);
+      ViewData["ExportPeriods"] = mergePeriods(exportPeriods, statsPeriods);
 
       // Compose focus interval:
       iData.interval = (isOverall) ? null :

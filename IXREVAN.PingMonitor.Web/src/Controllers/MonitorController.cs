@@ -202,7 +202,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 
 							HostsSelectCondition hostsCond = new HostsSelectCondition();
 
-							ParentGroupInfo[] immediateGroups = overridenTreeGroups.Length == 0
+							ParentGroupInfo[] treeGroups = overridenTreeGroups.Length == 0
 																? ParentGroupInfo.EmptyInfos
 															  	: Array.ConvertAll<long?,ParentGroupInfo>(
 																	overridenTreeGroups, 
@@ -220,7 +220,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 																);
 							List<ParentGroupInfo> combinedGroups = new List<ParentGroupInfo>();
 							combinedGroups.AddRange(directGroups);
-							combinedGroups.AddRange(immediateGroups);
+							combinedGroups.AddRange(treeGroups);
 							// With no groups and no hosts, ParentGroups stays null. With hosts
 							// only, it is an empty array, so the hosts alone select.
 							hostsCond.ParentGroups = combinedGroups.Count == 0
@@ -341,7 +341,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 			redirect = null;
 
 			HostsSelectCondition condition = new HostsSelectCondition();
-			ParentGroupInfo[] immediateGroups2 = selectedGroups.Length == 0
+			ParentGroupInfo[] treeGroups2 = selectedGroups.Length == 0
 												? ParentGroupInfo.EmptyInfos
 							  					: Array.ConvertAll<long?,ParentGroupInfo>(
 													selectedGroups, 
@@ -359,7 +359,7 @@ namespace IXREVAN.PingMonitor.Web.Controllers
 												);
 			List<ParentGroupInfo> combinedGroups2 = new List<ParentGroupInfo>();
 			combinedGroups2.AddRange(directGroups2);
-			combinedGroups2.AddRange(immediateGroups2);
+			combinedGroups2.AddRange(treeGroups2);
 			// This uses the same empty rule as the parent-view branch. No groups and no hosts
 			// gives null, and hosts only gives an empty array.
 			condition.ParentGroups = combinedGroups2.Count == 0

@@ -116,15 +116,14 @@ namespace IXREVAN.PingMonitor.Web.Controllers
       // Form selection condition object:
       var selectCondition = new HostsSelectCondition();
       long[] checkedHosts = URLQuery.GetSelectedIDsFrom(HttpContext.Request.QueryString, "h");
-      // "g" IDs become subtree parents and "gi" IDs become immediate-child parents; the variable
-      // names are the other way round, so go by the Depth values.
-      ParentGroupInfo[] immediateGroupsObjects = g.Length == 0 ?
+      // "g" IDs become subtree parents and "gi" IDs become immediate-child parents.
+      ParentGroupInfo[] treeGroupsObjects = g.Length == 0 ?
        ParentGroupInfo.EmptyInfos : Array.ConvertAll(g, val => new ParentGroupInfo() { ID = val, Depth = Data.Tree.Depth.Infinite });
-      ParentGroupInfo[] groupsObjects = gi.Length == 0 ?
+      ParentGroupInfo[] immediateGroupsObjects = gi.Length == 0 ?
        ParentGroupInfo.EmptyInfos : Array.ConvertAll(gi, val => new ParentGroupInfo() { ID = val, Depth = Data.Tree.Depth.One });
       List<ParentGroupInfo> checkedParentGroups = new List<ParentGroupInfo>();
-      checkedParentGroups.AddRange(groupsObjects);
       checkedParentGroups.AddRange(immediateGroupsObjects);
+      checkedParentGroups.AddRange(treeGroupsObjects);
       // With no groups chosen, the condition becomes EmptyInfos when hosts are checked, so only
       // those hosts are selected. With no hosts either, it becomes null.
       selectCondition.ParentGroups = (checkedParentGroups.Count == 0) ?

@@ -195,14 +195,14 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                 idx++;
             }
 
-            var thosttInfo = (object)null;
+            var hostInfo = (object)null;
             if (showAlertsForHost)
             {
                 // Host details are sent only when exactly one host is in the map. Any other count
                 // leaves host null even when showAlertsForHost is set.
                 if ((alertsHosts?.Count ?? 0) == 1)
                 {
-                    thosttInfo = convertHostInfo(alertsHosts.Values.First());
+                    hostInfo = convertHostInfo(alertsHosts.Values.First());
                 }
             }
 
@@ -211,7 +211,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                 clientState = sequence,
                 clientId,
                 canManageActivity,
-                host = thosttInfo,
+                host = hostInfo,
 
                 activeAlerts = jactiveAlerts,
                 activeAlertsPager = VueHelpers.convertPager(activeAlertsPager),

@@ -66,8 +66,8 @@ namespace IXREVAN.PingMonitor.Web.Helpers
 
             // The value is -1 when there is no quality timestamp, so the client can tell a missing
             // timestamp from an elapsed time of zero.
-            long _qualityTimestampMillisolsUntilNow = host.QualityTimestamp != null ? (long)(now - host.QualityTimestamp.Since).TotalMilliseconds : -1L;
-            object[] distResolts = convertIntervals(host.RecentQualityIntervals, true, formatter);
+            long qualityTimestampMillisecondsUntilNow = host.QualityTimestamp != null ? (long)(now - host.QualityTimestamp.Since).TotalMilliseconds : -1L;
+            object[] distResults = convertIntervals(host.RecentQualityIntervals, true, formatter);
             string hostName = (string.IsNullOrEmpty(host.Label) ? host.HostName : host.Label);
             if (!host.HostName.Equals(hostName))
             {
@@ -124,7 +124,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                     sampleSize = host.QualityData.SampleSize,
                     latencyPercentile = host.QualityData.LatencyPercentile,
                     sinceTimestamp = formatter.Format(host.QualityTimestamp?.Since),
-                    qualityTimestampMilisecondsUntilNow = _qualityTimestampMillisolsUntilNow,
+                    qualityTimestampMilisecondsUntilNow = qualityTimestampMillisecondsUntilNow,
                     qualityStateJSON = charts.StateJSON,
                     responseSeriesJSON = charts.ReponseDetailsJSON,
                     packetDistributionSeriesJSON = charts.PacketDistributionJSON,
@@ -136,7 +136,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                     hhAxisMin = charts.dhAxisMin,
                     hhAxisMax = charts.dhAxisMax,
                     hAxisTicksDist = charts.DistributionTicksJSON,
-                    distResults = distResolts
+                    distResults = distResults
                 },
                 unhandledError = errors?.UnhandledError,
                 handledError = errors?.HandledError,
@@ -173,7 +173,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
             // from DetailsSize and StateMonitorDetails.
             HostDetailsMonitoringCharts charts = PrepareHostStateMonitoringChartsJSON(host, formatter);
             // The value is -1 when there is no state timestamp, as in the quality branch.
-            long _stateTimestampMillisolsUntilNow = host.StateTimestamp == null ? -1L : (long)(now - host.StateTimestamp.Since).TotalMilliseconds;
+            long stateTimestampMillisecondsUntilNow = host.StateTimestamp == null ? -1L : (long)(now - host.StateTimestamp.Since).TotalMilliseconds;
             object[] distResults = convertIntervals(host.RecentStateIntervals, false, formatter);
             string hostName = (string.IsNullOrEmpty(host.Label) ? host.HostName : host.Label);
             if (!host.HostName.Equals(hostName))
@@ -199,7 +199,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                     stateClass = Format.GetStateClass(host.State, host.StateKind, host.IsUnstable),
                     size = host.DetailsSize,
                     sinceTimestamp = formatter.Format(host.StateTimestamp?.Since),
-                    stateTimestampMilisecondsUntilNow = _stateTimestampMillisolsUntilNow,
+                    stateTimestampMilisecondsUntilNow = stateTimestampMillisecondsUntilNow,
                     ip = host.IP != null ? IXREVAN.Web.Util.Format.GetDemoIP(host.IP) : UtilsResources.String84,
                     host = host.ResolvedHostName != null ? host.ResolvedHostName : UtilsResources.String84,
                     stateSeriesJSON = charts.StateJSON,
@@ -231,7 +231,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
         {
             HostDetailsMonitoringCharts chartsData = new HostDetailsMonitoringCharts();
 
-            string timeValueMaskBespiciantedQualityFormat = "{0} ({1})";
+            string fixedKindLabelFormat = "{0} ({1})";
 
             // The array size is SampleSize + 1, which is the header plus one row per sample slot.
             // Padding rows and data rows together must fill it exactly, which holds while
@@ -255,15 +255,15 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                                  new { label = Resources.String125, type = "number" },
                                  new { role = "tooltip", type = "string" },
                                  new { label= ConnectionQuality.Critical.GetDisplayName(), type="number"},
-                                 new { label= string.Format(timeValueMaskBespiciantedQualityFormat, ConnectionQuality.Critical.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
+                                 new { label= string.Format(fixedKindLabelFormat, ConnectionQuality.Critical.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
                                  new { label= ConnectionQuality.Serious.GetDisplayName(), type="number"},
-                                 new { label= string.Format(timeValueMaskBespiciantedQualityFormat, ConnectionQuality.Serious.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
+                                 new { label= string.Format(fixedKindLabelFormat, ConnectionQuality.Serious.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
                                  new { label= ConnectionQuality.Regular.GetDisplayName(), type="number"},
-                                 new { label= string.Format(timeValueMaskBespiciantedQualityFormat, ConnectionQuality.Regular.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
+                                 new { label= string.Format(fixedKindLabelFormat, ConnectionQuality.Regular.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
                                  new { label= ConnectionQuality.Excellent.GetDisplayName(), type="number"},
-                                 new { label= string.Format(timeValueMaskBespiciantedQualityFormat, ConnectionQuality.Excellent.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
+                                 new { label= string.Format(fixedKindLabelFormat, ConnectionQuality.Excellent.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
                                  new { label= ConnectionQuality.Unknown.GetDisplayName(), type="number"},
-                                 new { label= string.Format(timeValueMaskBespiciantedQualityFormat, ConnectionQuality.Unknown.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
+                                 new { label= string.Format(fixedKindLabelFormat, ConnectionQuality.Unknown.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
                              });
 
             // The header plus 10 bucket rows, or the header only when there are no samples. The
@@ -534,7 +534,7 @@ namespace IXREVAN.PingMonitor.Web.Helpers
 
             int timeShift = PrepareHostDetailsMonitorHAxis(chartStateDetails, host.DetailsSize);
 
-            string timeValueMaskBespiciantedQualityFormat = "{0} ({1})";
+            string fixedKindLabelFormat = "{0} ({1})";
 
             object[] responseSeries = new object[host.DetailsSize + 1];
             responseSeries[0] = new object[]
@@ -552,11 +552,11 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                                  new { label = Resources.String125, type = "number"},
                                  new { role = "tooltip", type = "string"},
                                  new { label= HostState.Active.GetDisplayName(), type="number"},
-                                 new { label= string.Format(timeValueMaskBespiciantedQualityFormat, HostState.Active.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
+                                 new { label= string.Format(fixedKindLabelFormat, HostState.Active.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
                                  new { label= HostState.GatewayActive.GetDisplayName(), type="number"},
-                                 new { label= string.Format(timeValueMaskBespiciantedQualityFormat, HostState.GatewayActive.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
+                                 new { label= string.Format(fixedKindLabelFormat, HostState.GatewayActive.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
                                  new { label= HostState.Inactive.GetDisplayName(), type="number"},
-                                 new { label= string.Format(timeValueMaskBespiciantedQualityFormat, HostState.Inactive.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
+                                 new { label= string.Format(fixedKindLabelFormat, HostState.Inactive.GetDisplayName(), IntervalKind.Fixed.GetDisplayName()), type="number"},
                              });
 
             // These stay null when there are no samples. The pie chart then shows everything as

@@ -61,8 +61,8 @@ namespace IXREVAN.PingMonitor.Web.Helpers
             }
 
             SingleRangeChartData data = PrepareStatisticsChartData(changes.Statistics, dtf);
-            var dt = changes.Statistics.From;
-            var dt2 = changes.Statistics.Till;
+            var from = changes.Statistics.From;
+            var till = changes.Statistics.Till;
             object json2 = new {
                 sequence = sequence,
                 clientId = clientId,
@@ -85,8 +85,8 @@ namespace IXREVAN.PingMonitor.Web.Helpers
                     activiMinor = changes.Alerts.ActiveMinor,
                     notificationsPaused = changes.Alerts.OnHold
                 },
-                start = (long) ((dt - Timestamp.UnixEpoch).TotalMilliseconds),
-                end = (long) ((dt2 - Timestamp.UnixEpoch).TotalMilliseconds),
+                start = (long) ((from - Timestamp.UnixEpoch).TotalMilliseconds),
+                end = (long) ((till - Timestamp.UnixEpoch).TotalMilliseconds),
                 series = data.chartSeriesJSON,
                 ticks = data.ticksJSON,
                 tooltips = data.tooltipsJSON,

@@ -97,11 +97,11 @@ namespace IXREVAN.RemoteShutdown.Web.Helpers
         private static object convertResult(MachineResultInfo mr, DateTimeFormatProvider formatter)
         {
             string time = Formatter.FormatTimeSpan(TimeSpan.FromMilliseconds(mr.Duration), TimeSpanFormat.Short, TimeSpanPrecision.Seconds);
-            string dd = !string.IsNullOrEmpty(mr.GroupName) ? mr.GroupName : "";
+            string path = !string.IsNullOrEmpty(mr.GroupName) ? mr.GroupName : "";
             // Builds group\OU\name, adding each separator only when something precedes it, e.g.
             // group "G", OU empty, name "PC1" gives "G\PC1".
-            dd += !string.IsNullOrEmpty(mr.OrganizationUnit) ? dd.Length > 0 ? "\\" + mr.OrganizationUnit : mr.OrganizationUnit : "";
-            dd += dd.Length > 0 ? "\\" + mr.Name : mr.Name;
+            path += !string.IsNullOrEmpty(mr.OrganizationUnit) ? path.Length > 0 ? "\\" + mr.OrganizationUnit : mr.OrganizationUnit : "";
+            path += path.Length > 0 ? "\\" + mr.Name : mr.Name;
             // Null details give an empty array, so the client always receives an array.
             object[] details = new object[mr.Details != null ? mr.Details.Length : 0];
             if (mr.Details != null)
@@ -121,7 +121,7 @@ namespace IXREVAN.RemoteShutdown.Web.Helpers
                 id = mr.ID,
                 expandable = details.Length > 0,
                 icon = Format.GetSeverityIconKey(mr.Severity),
-                path = dd,
+                path = path,
                 groupName = string.IsNullOrEmpty(mr.GroupName) ? null : mr.GroupName,
                 ou = string.IsNullOrEmpty(mr.OrganizationUnit) ? null : mr.OrganizationUnit,
                 name = mr.Name,

@@ -45,12 +45,12 @@ namespace IXREVAN.Server.Core.Web {
          if (all.Length % request.EntriesPerPage > 0) {
             pages++;
          }
-         long fm = ((long)request.PageNumber - 1) * request.EntriesPerPage;         
-         if (request.PageNumber > 0 && fm < all.Length) {
-            int count = (int)Math.Min(all.Length - fm, (long)request.EntriesPerPage);
+         long firstIndex = ((long)request.PageNumber - 1) * request.EntriesPerPage;         
+         if (request.PageNumber > 0 && firstIndex < all.Length) {
+            int count = (int)Math.Min(all.Length - firstIndex, (long)request.EntriesPerPage);
             if (count > 0) {
                T[] entries = new T[count];
-               Array.Copy(all, (int)fm, entries,0, count);
+               Array.Copy(all, (int)firstIndex, entries,0, count);
                return new Page<T>(entries, pages, all.Length);
             }
          }

@@ -12,13 +12,13 @@ namespace IXREVAN.WakeOnLan.Core.Web
     {
         public static void InitTips()
         {
-            TroubleshootingTips loTips = LogEntryInfo.Tips;
+            TroubleshootingTips tips = LogEntryInfo.Tips;
             // Each resource string takes two format arguments, both filled with a single quote, so
             // placeholders {0} and {1} wrap a term in quotes.
-            loTips.InitTip(TroubleshootingTips.TipID.ComputerNotFound, string.Format(Resources.String36, "'", "'"));
-            loTips.InitTip(TroubleshootingTips.TipID.PacketSentCantFind, string.Format(Resources.String83, "'", "'"));
-            loTips.InitTip(TroubleshootingTips.TipID.TargetMachineNotSleeping, string.Format(Resources.String84, "'", "'"));
-            loTips.InitTip(TroubleshootingTips.TipID.MacAddressNotFound, string.Format(Resources.String85, "'", "'"));
+            tips.InitTip(TroubleshootingTips.TipID.ComputerNotFound, string.Format(Resources.String36, "'", "'"));
+            tips.InitTip(TroubleshootingTips.TipID.PacketSentCantFind, string.Format(Resources.String83, "'", "'"));
+            tips.InitTip(TroubleshootingTips.TipID.TargetMachineNotSleeping, string.Format(Resources.String84, "'", "'"));
+            tips.InitTip(TroubleshootingTips.TipID.MacAddressNotFound, string.Format(Resources.String85, "'", "'"));
         }
     }
 }

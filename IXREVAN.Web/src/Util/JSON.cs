@@ -24,12 +24,12 @@ namespace IXREVAN.Web.Util
                         // private field is read.
                         Json.Encode("");
 
-                        FieldInfo serf = typeof(Json).GetField("_serializer", BindingFlags.Static | BindingFlags.NonPublic);
-                        JavaScriptSerializer ser = (JavaScriptSerializer) (serf != null ? serf.GetValue(null) : null);
+                        FieldInfo serializerField = typeof(Json).GetField("_serializer", BindingFlags.Static | BindingFlags.NonPublic);
+                        JavaScriptSerializer serializer = (JavaScriptSerializer) (serializerField != null ? serializerField.GetValue(null) : null);
                         // If the field is missing the limit is left at the default and the flag is
                         // still set, so this is not retried.
-                        if (ser != null)
-                            ser.MaxJsonLength = int.MaxValue;
+                        if (serializer != null)
+                            serializer.MaxJsonLength = int.MaxValue;
 
                         isInitialized = true;
                     }

@@ -145,9 +145,9 @@ namespace IXREVAN.Web.Util
 
         public static string ParameterKey(string name, string reversePfx = null)
         {
-            string ikey;
-            if (reverseParamMap.TryGetValue(PrefixedReverseKey(reversePfx, name), out ikey))
-                return ikey;
+            string key;
+            if (reverseParamMap.TryGetValue(PrefixedReverseKey(reversePfx, name), out key))
+                return key;
             return reverseParamMap[name];
         }
 
@@ -282,9 +282,9 @@ namespace IXREVAN.Web.Util
             }
             if (orGroupFilters.Count > 0)
             {
-                foreach (string value2 in orGroupFilters.Values)
+                foreach (string orGroupFilter in orGroupFilters.Values)
                 {
-                    filter = ((filter != null) ? (filter + " And (" + value2 + ")") : "(" + value2 + ")");
+                    filter = ((filter != null) ? (filter + " And (" + orGroupFilter + ")") : "(" + orGroupFilter + ")");
                 }
             }
             return filter;

@@ -19,18 +19,18 @@ namespace IXREVAN.Web.Util
         protected static object convertPeriodChooser(PeriodInfo current, List<PeriodInfo> allowedPeriods, TimeZoneInfo timeZone)
         {
             // Keeps the allowed periods in their list order for the chooser.
-            object[] al = new object[allowedPeriods.Count];
+            object[] periods = new object[allowedPeriods.Count];
             int i = 0;
-            foreach (PeriodInfo pi in allowedPeriods)
+            foreach (PeriodInfo period in allowedPeriods)
             {
-                al[i] = convertPeriod(pi, timeZone);
+                periods[i] = convertPeriod(period, timeZone);
                 i++;
             }
 
             return new
             {
                 current = convertPeriod(current, timeZone),
-                allowedPeriods = al
+                allowedPeriods = periods
             };
         }
 
@@ -57,11 +57,11 @@ namespace IXREVAN.Web.Util
         public static object[] convertPager(Pager pager)
         {
             IList<Pager.Page> pages = pager.GetPages();
-            object[] al = new object[pages.Count];
+            object[] slots = new object[pages.Count];
             for (int i = 0; i < pages.Count; i++)
             {
                 Pager.Page p = pages[i];
-                al[i] = new
+                slots[i] = new
                 {
                     segment = p.segmentType,
                     index = p.indexInSegment,
@@ -72,7 +72,7 @@ namespace IXREVAN.Web.Util
                     isCurrent = p.page == pager.CurrentPage
                 };
             }
-            return al;
+            return slots;
         }
 
         public static string ErrorToJSON(string title, Exception ex, string guidingMessage, string detailedMessage, string licenseType, bool report)
