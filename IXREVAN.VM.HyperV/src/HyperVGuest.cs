@@ -98,7 +98,7 @@ namespace IXREVAN.VM.HyperV
                 }
                 catch (UnauthorizedAccessException ex)
                 {
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, 5);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, Win32ErrorCodes.ERROR_ACCESS_DENIED);
                 }
                 catch (COMException ex)
                 {
@@ -173,7 +173,7 @@ namespace IXREVAN.VM.HyperV
             }
             catch (UnauthorizedAccessException ex)
             {
-                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, 5);
+                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, Win32ErrorCodes.ERROR_ACCESS_DENIED);
             }
             catch (COMException ex)
             {
@@ -240,7 +240,7 @@ namespace IXREVAN.VM.HyperV
                 }
                 catch (UnauthorizedAccessException ex)
                 {
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, 5);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, Win32ErrorCodes.ERROR_ACCESS_DENIED);
                 }
                 catch (COMException ex)
                 {
@@ -370,7 +370,7 @@ namespace IXREVAN.VM.HyperV
             }
             catch (UnauthorizedAccessException ex)
             {
-                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, 5);
+                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, Win32ErrorCodes.ERROR_ACCESS_DENIED);
             }
             catch (COMException ex)
             {

@@ -123,7 +123,7 @@ namespace IXREVAN.VM.HyperV
                 catch (UnauthorizedAccessException ex)
                 {
                     OnCommunicationError();
-                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, 5);
+                    throw new VmException(ex, ErrorScope.VM_ERRSCOPE_HOST, Win32ErrorCodes.ERROR_ACCESS_DENIED);
                 }
                 catch (COMException ex)
                 {
@@ -210,7 +210,7 @@ namespace IXREVAN.VM.HyperV
             }
             catch (UnauthorizedAccessException ex)
             {
-                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, 5);
+                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, Win32ErrorCodes.ERROR_ACCESS_DENIED);
             }
             catch (COMException ex)
             {
@@ -263,7 +263,7 @@ namespace IXREVAN.VM.HyperV
             }
             catch (UnauthorizedAccessException ex)
             {
-                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, 5);
+                throw new VmException(ex, ErrorScope.VM_ERRSCOPE_PROV_VMWARE, Win32ErrorCodes.ERROR_ACCESS_DENIED);
             }
             catch (COMException ex)
             {

@@ -231,7 +231,7 @@ namespace IXREVAN.VM.HyperV
             }
             catch (UnauthorizedAccessException ex)
             {
-                throw new VmException(ex, ErrorScope.System, 5); // Access denied
+                throw new VmException(ex, ErrorScope.System, Win32ErrorCodes.ERROR_ACCESS_DENIED); // Access denied
             }
             catch (COMException ex)
             {
@@ -321,7 +321,7 @@ namespace IXREVAN.VM.HyperV
             }
             catch (UnauthorizedAccessException ex)
             {
-                throw new VmException(ex, ErrorScope.System, 5); // Access denied
+                throw new VmException(ex, ErrorScope.System, Win32ErrorCodes.ERROR_ACCESS_DENIED); // Access denied
             }
             catch (COMException ex)
             {

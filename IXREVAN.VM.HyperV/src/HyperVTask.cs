@@ -74,7 +74,7 @@ namespace IXREVAN.VM.HyperV
                                 throw new OperationCanceledException();
                             throw new VmException(
                                 job["ErrorDescription"] as string ?? Resources.String7, ErrorScope.System,
-                                31); // A device attached to the system is not functioning.
+                                IXREVAN.Interop.Win32ErrorCodes.ERROR_GEN_FAILURE); // A device attached to the system is not functioning.
                         }
 
                         resultProcessor?.Invoke(result, job);
@@ -91,19 +91,19 @@ namespace IXREVAN.VM.HyperV
                 case 5:
                 case 0x8007: // Permission Denied
                     throw new VmException(Resources.String9, ErrorScope.System,
-                        5023); // Access Denied: Ensure that WMI (Windows Management Instrumentation) is turned on and that you provided valid credentials\n
+                        IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE); // Access Denied: Ensure that WMI (Windows Management Instrumentation) is turned on and that you provided valid credentials\n
                 case 0x8006: // Invalid State for Operation/Cancellation Not Possible
                     throw new VmException(Resources.String10, ErrorScope.System,
-                        5023); // The operation cannot be performed in the object's current state.
+                        IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE); // The operation cannot be performed in the object's current state.
                 case 0x8009: // File Not Found
                     throw new VmException(Resources.String11, ErrorScope.System,
-                        2); // The system cannot find the file specified.
+                        IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND); // The system cannot find the file specified.
                 case 4:
                 case 6:
                 case 0x8005: // One or More Parameters Invalid
                 case 0x8008: // Invalid Parameter
                     throw new VmException(new ArgumentException(), ErrorScope.Process,
-                        87); // The parameter is incorrect.
+                        IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_PARAMETER); // The parameter is incorrect.
                 case 3:
                 case 0x8004: // Timeout
                     // Timeout and 0x8001 are thrown as plain exceptions so the callers' catch
@@ -116,7 +116,7 @@ namespace IXREVAN.VM.HyperV
                     message.Append(" ");
                     message.AppendFormat(Resources.String8, retVal);
                     throw new VmException(message.ToString(), ErrorScope.System,
-                        31); // A device attached to the system is not functioning.
+                        IXREVAN.Interop.Win32ErrorCodes.ERROR_GEN_FAILURE); // A device attached to the system is not functioning.
             }
         }
 

@@ -418,7 +418,7 @@ namespace IXREVAN.VM.VirtualBox
                     // with error code 5023.
                     if (console == null)
                     {
-                        throw new VmException(Properties.Resources.String9, ErrorScope.Server, 5023);
+                        throw new VmException(Properties.Resources.String9, ErrorScope.Server, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     }
 
                     VBoxTask.WaitForCompletion(console.PowerDown(), progress);
@@ -468,7 +468,7 @@ namespace IXREVAN.VM.VirtualBox
                     Interop.IVBConsole console = session.GetConsole();
                     if (console == null)
                     {
-                        throw new VmException(Properties.Resources.String9, ErrorScope.Server, 5023);
+                        throw new VmException(Properties.Resources.String9, ErrorScope.Server, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     }
                     console.Reset();
                 }
@@ -584,7 +584,7 @@ namespace IXREVAN.VM.VirtualBox
                     Interop.IVBConsole console = session.GetConsole();
                     if (console == null)
                     {
-                        throw new VmException(Properties.Resources.String9, ErrorScope.Server, 5023);
+                        throw new VmException(Properties.Resources.String9, ErrorScope.Server, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     }
                     console.PowerButton();
                 }
@@ -625,7 +625,7 @@ namespace IXREVAN.VM.VirtualBox
                         Interop.IVBConsole console = session.GetConsole();
                         if (console == null)
                         {
-                            throw new VmException(Properties.Resources.String9, ErrorScope.Server, 5023);
+                            throw new VmException(Properties.Resources.String9, ErrorScope.Server, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                         }
                         console.Pause();
                     }

@@ -78,7 +78,7 @@ namespace IXREVAN.VM.VirtualBox
             {
                 if (VBoxGuestObject.PowerState != VmPowerState.Running)
                 {
-                    throw new VmException(Properties.Resources.String1, ErrorScope.Server, 5023);
+                    throw new VmException(Properties.Resources.String1, ErrorScope.Server, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                 }
                 checkgStateProgress.Done();
 
@@ -93,7 +93,7 @@ namespace IXREVAN.VM.VirtualBox
                     // Missing or unparsable Guest Additions version means the tools are not
                     // usable, so connecting fails here.
                     if ((String.IsNullOrEmpty(addVer) == true) || (Version.TryParse(addVer, out ver) == false))
-                        throw new VmException(Properties.Resources.String25, ErrorScope.Server, 5023);
+                        throw new VmException(Properties.Resources.String25, ErrorScope.Server, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
 
                     // Only major and minor are kept, so 6.0.24 compares as 6.0 against the
                     // minimum.
@@ -103,7 +103,7 @@ namespace IXREVAN.VM.VirtualBox
 
                     // A guest session needs a user already logged on inside the guest.
                     if (guestObj.HaveLoggedOnUser() == false)
-                        throw new VmException(Properties.Resources.String4, ErrorScope.Server, 5023);
+                        throw new VmException(Properties.Resources.String4, ErrorScope.Server, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     checkgToolsProgress.Done();
 
                     // Try to login
@@ -119,7 +119,7 @@ namespace IXREVAN.VM.VirtualBox
                         // The field is cleared so a failed login does not leave a session that
                         // later calls would use.
                         this.guestSessionObj = null;
-                        throw new VmException(Properties.Resources.String4, ErrorScope.Server, 5023);
+                        throw new VmException(Properties.Resources.String4, ErrorScope.Server, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     }
                     checkgCredentialsProgress.Done();
                 }
@@ -252,7 +252,7 @@ namespace IXREVAN.VM.VirtualBox
                     }
 
                     if (String.IsNullOrEmpty(dirPath) == true)
-                        throw new VmException(Properties.Resources.String27, ErrorScope.Server, 3);
+                        throw new VmException(Properties.Resources.String27, ErrorScope.Server, IXREVAN.Interop.Win32ErrorCodes.ERROR_PATH_NOT_FOUND);
                 }
                 else
                 {
@@ -426,15 +426,15 @@ namespace IXREVAN.VM.VirtualBox
             {
                 // Local path errors use error codes 3 and 5 with local scope, apart from server
                 // errors.
-                throw new VmException(e, ErrorScope.Local, 3);
+                throw new VmException(e, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_PATH_NOT_FOUND);
             }
             catch (UnauthorizedAccessException e)
             {
-                throw new VmException(e, ErrorScope.Local, 5);
+                throw new VmException(e, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
             }
             catch (SecurityException e)
             {
-                throw new VmException(e, ErrorScope.Local, 5);
+                throw new VmException(e, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
             }
             catch (OperationCanceledException)
             {

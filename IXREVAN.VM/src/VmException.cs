@@ -37,7 +37,7 @@ namespace IXREVAN.VM
         /// Defaults the system error code to 31 when the caller has none.
         /// </summary>
         public VmException (Exception innerException, ErrorScope scope) :
-            this (innerException, scope, 31)
+            this (innerException, scope, Win32ErrorCodes.ERROR_GEN_FAILURE)
         {
         }
 

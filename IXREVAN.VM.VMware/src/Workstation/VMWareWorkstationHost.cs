@@ -127,7 +127,7 @@ namespace IXREVAN.VM.VMware.Workstation
                     switch (VixInterop.VIX_ERROR_CODE(e.Error))
                     {
                         case VixError.VIX_E_AUTHENTICATION_FAIL:
-                            throw new VmException(e, ErrorScope.Host, 5);
+                            throw new VmException(e, ErrorScope.Host, Win32ErrorCodes.ERROR_ACCESS_DENIED);
                         case VixError.VIX_E_WRAPPER_VERSION_NOT_FOUND:
                             throw new VmException(e, ErrorScope.Host, 1813);
                         case VixError.VIX_E_WRAPPER_RUNTIME_NOT_INSTALLED:
@@ -261,7 +261,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 switch (VixInterop.VIX_ERROR_CODE(e.Error))
                 {
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.Guest, 5);
+                        throw new VmException(e, ErrorScope.Guest, Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:
@@ -375,7 +375,7 @@ namespace IXREVAN.VM.VMware.Workstation
                     case VixError.VIX_E_CRYPTO_BAD_PASSWORD:
                         throw new VmException(e, ErrorScope.Guest, 6001);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.Guest, 5);
+                        throw new VmException(e, ErrorScope.Guest, Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:

@@ -133,7 +133,7 @@ namespace IXREVAN.VM.VirtualBox.Web
 				// An XML parse error inside a communication fault means the endpoint answered with
 				// something other than SOAP, and this is reported separately.
 				if ((ex.InnerException != null) && (ex.InnerException.GetType () == typeof (XmlException))) {
-					throw (new VmException (Resources.String28, ErrorScope.Communication, 5));
+					throw (new VmException (Resources.String28, ErrorScope.Communication, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED));
 				}
 				throw (CommunicationToVmException (ex));
 			} catch (TimeoutException ex) {

@@ -377,7 +377,7 @@ namespace IXREVAN.VM.RemoteTools
         {
             void onStartError(Exception ex)
             {
-                int errorCode = (ex as System.ComponentModel.Win32Exception)?.NativeErrorCode ?? 31;
+                int errorCode = (ex as System.ComponentModel.Win32Exception)?.NativeErrorCode ?? Win32ErrorCodes.ERROR_GEN_FAILURE;
                 throw new VmException(Resources.String18, ErrorScope.VM, errorCode);
             }
 

@@ -57,7 +57,7 @@ namespace IXREVAN.VM.RemoteTools
                 }
                 catch (CommunicationException ex)
                 {
-                    throw new VmException (ex, ErrorScope.Local, 30);
+                    throw new VmException (ex, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_READ_FAULT);
                 }
                 catch (Exception ex)
                 {
@@ -80,7 +80,7 @@ namespace IXREVAN.VM.RemoteTools
             }
             catch (CommunicationException ex)
             {
-                throw new VmException (ex, ErrorScope.Local, 30);
+                throw new VmException (ex, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_READ_FAULT);
             }
             catch (Exception ex)
             {
@@ -103,7 +103,7 @@ namespace IXREVAN.VM.RemoteTools
             }
             catch (CommunicationException ex)
             {
-                throw new VmException (ex, ErrorScope.Local, 30);
+                throw new VmException (ex, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_READ_FAULT);
             }
             catch (Exception ex)
             {

@@ -64,7 +64,7 @@ namespace IXREVAN.VM.RemoteTools
                 // Any state other than PoweredOn, including Pending or Unknown, is refused before
                 // contacting the guest.
                 if (this.Guest.PowerState != VmPowerState.PoweredOn)
-                    throw new VmException(Resources.String1, ErrorScope.VM, 1062);
+                    throw new VmException(Resources.String1, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_SERVICE_NOT_ACTIVE);
 
                 // Reconnecting drops any earlier connection first so it is not left open.
                 toolsConnection?.Dispose();
@@ -115,12 +115,12 @@ namespace IXREVAN.VM.RemoteTools
                     switch (fe.Code.SubCode.Name)
                     {
                         case "FailedAuthentication":
-                            throw new VmException(Resources.String19, ErrorScope.VM, 5);
+                            throw new VmException(Resources.String19, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                         case "InvalidSecurity":
-                            throw new VmException(fe.Message + " " + Resources.String20, ErrorScope.VM, 5);
+                            throw new VmException(fe.Message + " " + Resources.String20, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     }
                 }
-                throw new VmException(ex, ErrorScope.VM, 5);
+                throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
             }
             catch (TimeoutException te)
             {
@@ -264,11 +264,11 @@ namespace IXREVAN.VM.RemoteTools
             }
             catch (IOException e)
             {
-                throw new VmException(e, ErrorScope.Local, 29);
+                throw new VmException(e, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_WRITE_FAULT);
             }
             catch (UnauthorizedAccessException e)
             {
-                throw new VmException(e, ErrorScope.Local, 5);
+                throw new VmException(e, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
             }
             catch (OperationCanceledException) { throw; }
             catch (Exception e)
@@ -328,19 +328,19 @@ namespace IXREVAN.VM.RemoteTools
             }
             catch (DirectoryNotFoundException e)
             {
-                throw new VmException(e, ErrorScope.Local, 3);
+                throw new VmException(e, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_PATH_NOT_FOUND);
             }
             catch (FileNotFoundException e)
             {
-                throw new VmException(e, ErrorScope.Local, 2);
+                throw new VmException(e, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
             }
             catch (IOException e)
             {
-                throw new VmException(e, ErrorScope.Local, 30);
+                throw new VmException(e, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_READ_FAULT);
             }
             catch (UnauthorizedAccessException e)
             {
-                throw new VmException(e, ErrorScope.Local, 5);
+                throw new VmException(e, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
             }
             catch (OperationCanceledException) { throw; }
             catch (Exception e)
@@ -365,7 +365,7 @@ namespace IXREVAN.VM.RemoteTools
             }
             catch (CommunicationException ce)
             {
-                throw new VmException(ce, ErrorScope.Local, 30);
+                throw new VmException(ce, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_READ_FAULT);
             }
             catch (Exception ex)
             {

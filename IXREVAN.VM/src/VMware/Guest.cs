@@ -140,11 +140,11 @@ namespace IXREVAN.VM.VMware {
         // Faults are tested in order; more specific mappings must stay above the general FileFault
         // and SnapshotFault checks.
         if (ex.IsFaultOfType<Vim25Api.InvalidName>())
-          throw new VmException(ex, ErrorScope.VM, 87);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_PARAMETER);
 
         // Busy or wrong-state machines map to 5023, so callers can retry later.
         if (ex.IsFaultOfType<Vim25Api.InvalidState>() || ex.IsFaultOfType<Vim25Api.TaskInProgress>())
-          throw new VmException(ex, ErrorScope.VM, 5023);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
 
         if (ex.IsFaultOfType<Vim25Api.DisallowedOperationOnFailoverHost>() || ex.IsFaultOfType<Vim25Api.NotSupported>() || ex.IsFaultOfType<Vim25Api.VmConfigFault>())
           throw new VmException(ex, ErrorScope.VM, 50);
@@ -179,11 +179,11 @@ namespace IXREVAN.VM.VMware {
         VMWareTask.WaitForCompletion(host, host.Service.RevertToCurrentSnapshot_Task(Obj, null, false), progress);
       } catch (FaultException ex) {
         if (ex.IsFaultOfType<Vim25Api.InvalidState>() || ex.IsFaultOfType<Vim25Api.TaskInProgress>())
-          throw new VmException(ex, ErrorScope.VM, 5023);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
 
         // NotFound here means the machine has no current snapshot to revert to.
         if (ex.IsFaultOfType<Vim25Api.NotFound>())
-          throw new VmException(ex, ErrorScope.VM, 2);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
 
         if (ex.IsFaultOfType<Vim25Api.SnapshotFault>())
           throw new VmException(ex, ErrorScope.VM);
@@ -224,7 +224,7 @@ namespace IXREVAN.VM.VMware {
         CurrentSnapshot = null;
       } catch (FaultException ex) {
         if (ex.IsFaultOfType<Vim25Api.TaskInProgress>() || ex.IsFaultOfType<Vim25Api.InvalidState>())
-          throw new VmException(ex, ErrorScope.VM, 5023);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
 
         if (ex.IsFaultOfType<Vim25Api.SnapshotFault>())
           throw new VmException(ex, ErrorScope.VM);
@@ -259,10 +259,10 @@ namespace IXREVAN.VM.VMware {
           if (ex.IsFaultOfType<Vim25Api.InvalidPowerState>() && ex.GetFaultOfType<Vim25Api.InvalidPowerState>().existingState == Vim25Api.VirtualMachinePowerState.poweredOn)
             return;
           else
-            throw new VmException(ex, ErrorScope.VM, 5023);
+            throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
         }
         if (ex.IsFaultOfType<Vim25Api.NotEnoughLicenses>())
-          throw new VmException(ex, ErrorScope.VM, 5);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
         if (ex.IsFaultOfType<Vim25Api.DisallowedOperationOnFailoverHost>() || ex.IsFaultOfType<Vim25Api.NotSupported>() || ex.IsFaultOfType<Vim25Api.VmConfigFault>())
           throw new VmException(ex, ErrorScope.VM, 50);
@@ -298,7 +298,7 @@ namespace IXREVAN.VM.VMware {
           if (ex.IsFaultOfType<Vim25Api.InvalidPowerState>() && ex.GetFaultOfType<Vim25Api.InvalidPowerState>().existingState == Vim25Api.VirtualMachinePowerState.poweredOff)
             return;
           else
-            throw new VmException(ex, ErrorScope.VM, 5023);
+            throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
         }
         if (ex.IsFaultOfType<Vim25Api.NotSupported>())
           throw new VmException(ex, ErrorScope.VM, 50);
@@ -328,7 +328,7 @@ namespace IXREVAN.VM.VMware {
           if (ex.IsFaultOfType<Vim25Api.InvalidPowerState>() && ex.GetFaultOfType<Vim25Api.InvalidPowerState>().existingState == Vim25Api.VirtualMachinePowerState.poweredOff)
             return;
           else
-            throw new VmException(ex, ErrorScope.VM, 5023);
+            throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
         }
         if (ex.IsFaultOfType<Vim25Api.NotSupported>())
           throw new VmException(ex, ErrorScope.VM, 50);
@@ -355,10 +355,10 @@ namespace IXREVAN.VM.VMware {
       } catch (FaultException ex) {
         // Reset has no already-in-state shortcut, so any state fault maps to 5023.
         if (ex.IsFaultOfType<Vim25Api.InvalidState>() || ex.IsFaultOfType<Vim25Api.TaskInProgress>()) {
-          throw new VmException(ex, ErrorScope.VM, 5023);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
         }
         if (ex.IsFaultOfType<Vim25Api.NotEnoughLicenses>())
-          throw new VmException(ex, ErrorScope.VM, 5);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
         if (ex.IsFaultOfType<Vim25Api.NotSupported>())
           throw new VmException(ex, ErrorScope.VM, 50);
@@ -390,7 +390,7 @@ namespace IXREVAN.VM.VMware {
         // ToolsUnavailable is grouped with state faults because the guest cannot act on the
         // request yet.
         if (ex.IsFaultOfType<Vim25Api.InvalidState>() || ex.IsFaultOfType<Vim25Api.TaskInProgress>() || ex.IsFaultOfType<Vim25Api.ToolsUnavailable>()) {
-          throw new VmException(ex, ErrorScope.VM, 5023);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
         }
         ((VMWareHost)Host).OnCommunicationError();
         throw new VmException(ex, ErrorScope.Communication);
@@ -415,7 +415,7 @@ namespace IXREVAN.VM.VMware {
         host.Service.ShutdownGuest(Obj);
       } catch (FaultException ex) {
         if (ex.IsFaultOfType<Vim25Api.InvalidState>() || ex.IsFaultOfType<Vim25Api.TaskInProgress>() || ex.IsFaultOfType<Vim25Api.ToolsUnavailable>()) {
-          throw new VmException(ex, ErrorScope.VM, 5023);
+          throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
         }
         ((VMWareHost)Host).OnCommunicationError();
         throw new VmException(ex, ErrorScope.Communication);

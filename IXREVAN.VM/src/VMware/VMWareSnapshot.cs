@@ -57,7 +57,7 @@ namespace IXREVAN.VM.VMware
                 // Faults from the VM's state or configuration keep scope VM and leave the
                 // connection open; any other fault is treated as a lost connection.
                 if (ex.IsFaultOfType<InvalidState>() || ex.IsFaultOfType<TaskInProgress>())
-                    throw new VmException(ex, ErrorScope.VM, 5023);
+                    throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                 if (ex.IsFaultOfType<NotSupported>() || ex.IsFaultOfType<VmConfigFault>())
                     throw new VmException(ex, ErrorScope.VM, 50);
                 if (ex.IsFaultOfType<InsufficientResourcesFault>())
@@ -126,7 +126,7 @@ namespace IXREVAN.VM.VMware
             {
                 // Only TaskInProgress maps to a VM error; every other fault resets the connection.
                 if (ex.IsFaultOfType<TaskInProgress>())
-                    throw new VmException(ex, ErrorScope.VM, 5023);
+                    throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                 host.OnCommunicationError();
                 throw new VmException(ex, ErrorScope.Communication);
             }

@@ -89,11 +89,11 @@ namespace IXREVAN.VM.VMware.Helpers
                 // object maps to VM error 2; other faults pass through unchanged.
                 if (ex.IsFaultOfType<InvalidArgument>() || ex.IsFaultOfType<InvalidProperty>() || ex.IsFaultOfType<InvalidType>())
                 {
-                    throw new VmException(ex, ErrorScope.Local, 87);
+                    throw new VmException(ex, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_PARAMETER);
                 }
                 else if (ex.IsFaultOfType<ManagedObjectNotFound>())
                 {
-                    throw new VmException(ex, ErrorScope.VM, 2);
+                    throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                 }
                 else
                 {
@@ -166,11 +166,11 @@ namespace IXREVAN.VM.VMware.Helpers
             {
                 if (ex.IsFaultOfType<InvalidArgument>() || ex.IsFaultOfType<InvalidProperty>() || ex.IsFaultOfType<InvalidType>())
                 {
-                    throw new VmException(ex, ErrorScope.Local, 87);
+                    throw new VmException(ex, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_PARAMETER);
                 }
                 else if (ex.IsFaultOfType<ManagedObjectNotFound>())
                 {
-                    throw new VmException(ex, ErrorScope.VM, 2);
+                    throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                 }
                 else
                 {
@@ -245,11 +245,11 @@ namespace IXREVAN.VM.VMware.Helpers
             {
                 if (ex.IsFaultOfType<InvalidArgument>() || ex.IsFaultOfType<InvalidProperty>() || ex.IsFaultOfType<InvalidType>())
                 {
-                    throw new VmException(ex, ErrorScope.Local, 87);
+                    throw new VmException(ex, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_PARAMETER);
                 }
                 else if (ex.IsFaultOfType<ManagedObjectNotFound>())
                 {
-                    throw new VmException(ex, ErrorScope.VM, 2);
+                    throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                 }
                 else
                 {
@@ -315,11 +315,11 @@ namespace IXREVAN.VM.VMware.Helpers
             {
                 if (ex.IsFaultOfType<InvalidArgument>() || ex.IsFaultOfType<InvalidProperty>() || ex.IsFaultOfType<InvalidType>())
                 {
-                    throw new VmException(ex, ErrorScope.Local, 87);
+                    throw new VmException(ex, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_PARAMETER);
                 }
                 else if (ex.IsFaultOfType<ManagedObjectNotFound>())
                 {
-                    throw new VmException(ex, ErrorScope.VM, 2);
+                    throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                 }
                 else
                 {
@@ -388,11 +388,11 @@ namespace IXREVAN.VM.VMware.Helpers
             {
                 if (ex.IsFaultOfType<InvalidArgument>() || ex.IsFaultOfType<InvalidProperty>() || ex.IsFaultOfType<InvalidType>())
                 {
-                    throw new VmException(ex, ErrorScope.Local, 87);
+                    throw new VmException(ex, ErrorScope.Local, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_PARAMETER);
                 }
                 else if (ex.IsFaultOfType<ManagedObjectNotFound>())
                 {
-                    throw new VmException(ex, ErrorScope.VM, 2);
+                    throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                 }
                 else
                 {

@@ -115,7 +115,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 switch (exception.Error)
                 {
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(exception, ErrorScope.VM, 5);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:
@@ -210,7 +210,7 @@ namespace IXREVAN.VM.VMware.Workstation
                     switch (exception.Error)
                     {
                         case VixError.VIX_E_AUTHENTICATION_FAIL:
-                            throw new VmException(exception, ErrorScope.VM, 5);
+                            throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                         case VixError.VIX_E_VM_HOST_DISCONNECTED:
                         case VixError.VIX_E_HOST_CONNECTION_LOST:
@@ -236,7 +236,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 switch (exception.Error)
                 {
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(exception, ErrorScope.VM, 5);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:
@@ -257,7 +257,7 @@ namespace IXREVAN.VM.VMware.Workstation
                         catch
                         {
                         }
-                        throw new VmException(exception, ErrorScope.VM, 0x139f);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                 }
                 throw new VmException(exception, ErrorScope.VM);
             }
@@ -276,7 +276,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 switch (exception.Error)
                 {
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(exception, ErrorScope.VM, 5);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:
@@ -331,7 +331,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 switch (exception.Error)
                 {
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(exception, ErrorScope.VM, 5);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:
@@ -339,7 +339,7 @@ namespace IXREVAN.VM.VMware.Workstation
                         throw new VmException(exception, ErrorScope.Communication);
 
                     case VixError.VIX_E_VM_NOT_RUNNING:
-                        throw new VmException(exception, ErrorScope.VM, 0x139f);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                 }
                 throw new VmException(exception, ErrorScope.VM);
             }
@@ -360,7 +360,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 switch (exception.Error)
                 {
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(exception, ErrorScope.VM, 5);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:
@@ -369,7 +369,7 @@ namespace IXREVAN.VM.VMware.Workstation
 
                     case VixError.VIX_E_VM_NOT_RUNNING:
                     case VixError.VIX_E_POWEROP_SCRIPTS_NOT_AVAILABLE:
-                        throw new VmException(exception, ErrorScope.VM, 0x139f);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                 }
                 throw new VmException(exception, ErrorScope.VM);
             }
@@ -402,7 +402,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 switch (exception.Error)
                 {
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(exception, ErrorScope.VM, 5);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:
@@ -423,10 +423,10 @@ namespace IXREVAN.VM.VMware.Workstation
                         catch
                         {
                         }
-                        throw new VmException(exception, ErrorScope.VM, 0x139f);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
 
                     case VixError.VIX_E_POWEROP_SCRIPTS_NOT_AVAILABLE:
-                        throw new VmException(exception, ErrorScope.VM, 0x139f);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                 }
                 throw new VmException(exception, ErrorScope.VM);
             }
@@ -450,7 +450,7 @@ namespace IXREVAN.VM.VMware.Workstation
                 switch (exception.Error)
                 {
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(exception, ErrorScope.VM, 5);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                     case VixError.VIX_E_VM_HOST_DISCONNECTED:
                     case VixError.VIX_E_HOST_CONNECTION_LOST:
@@ -458,7 +458,7 @@ namespace IXREVAN.VM.VMware.Workstation
                         throw new VmException(exception, ErrorScope.Communication);
 
                     case VixError.VIX_E_VM_NOT_RUNNING:
-                        throw new VmException(exception, ErrorScope.VM, 0x139f);
+                        throw new VmException(exception, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                 }
                 throw new VmException(exception, ErrorScope.VM);
             }
@@ -501,7 +501,7 @@ namespace IXREVAN.VM.VMware.Workstation
                     switch (VixInterop.VIX_ERROR_CODE(errorCode))
                     {
                         case VixError.VIX_E_AUTHENTICATION_FAIL:
-                            throw new VmException(new VixException(errorCode), ErrorScope.VM, 5);
+                            throw new VmException(new VixException(errorCode), ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 
                         case VixError.VIX_E_VM_HOST_DISCONNECTED:
                         case VixError.VIX_E_HOST_CONNECTION_LOST:

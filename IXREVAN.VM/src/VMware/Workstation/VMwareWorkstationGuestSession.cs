@@ -71,7 +71,7 @@ namespace IXREVAN.VM.VMware.Workstation
             {
                 if (guest.PowerState != VmPowerState.PoweredOn)
                 {
-                    throw new VmException(Properties.Resources.String1, ErrorScope.VM, 5023);
+                    throw new VmException(Properties.Resources.String1, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                 }
 
                 preLoginOperationsMonitor.Done();
@@ -101,7 +101,7 @@ namespace IXREVAN.VM.VMware.Workstation
                     {
                         case VixError.VIX_E_TOOLS_NOT_RUNNING:
                         case VixError.VIX_E_TIMEOUT_WAITING_FOR_TOOLS:
-                            throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, 5023);
+                            throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                         default:
                             // Other VIX errors go on to the outer handler, which sorts out
                             // host-connection and authentication failures.
@@ -135,14 +135,14 @@ namespace IXREVAN.VM.VMware.Workstation
                         switch (ec)
                         {
                             case VixError.VIX_E_GUEST_USER_PERMISSIONS:
-                                throw new VmException(e, ErrorScope.VM, 0x5);
+                                throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                             case VixError.VIX_E_TOOLS_NOT_RUNNING:
                             case VixError.VIX_E_TIMEOUT_WAITING_FOR_TOOLS:
-                                throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, 5023);
+                                throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                             // This error is raised only when the interactive option was requested
                             // and no user desktop is present in the guest.
                             case VixError.VIX_E_INTERACTIVE_SESSION_NOT_PRESENT:
-                                throw new VmException(e, ErrorScope.VM, 5023);
+                                throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                             default:
                                 throw;
                         }
@@ -169,7 +169,7 @@ namespace IXREVAN.VM.VMware.Workstation
                         ((VMwareWorkstationHost)guest.Host).OnCommunicationError();
                         throw new VmException(ex, ErrorScope.Communication);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(ex, ErrorScope.VM, 0x5);
+                        throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     default:
                         throw new VmException(ex, ErrorScope.VM);
                 }
@@ -214,7 +214,7 @@ namespace IXREVAN.VM.VMware.Workstation
                         ((VMwareWorkstationHost)guest.Host).OnCommunicationError();
                         throw new VmException(e, ErrorScope.Communication);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.VM, 0x5);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     default:
                         throw new VmException(e, ErrorScope.VM);
                 }
@@ -318,11 +318,11 @@ namespace IXREVAN.VM.VMware.Workstation
                         ((VMwareWorkstationHost) guest.Host).OnCommunicationError();
                         throw new VmException(e, ErrorScope.Communication);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.VM, 0x5);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     case VixError.VIX_E_TOOLS_NOT_RUNNING:
                         // Only the tools-not-running code gets the friendly message here. The
                         // timeout code falls into the default VM-scope branch.
-                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, 5023);
+                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     default:
                         throw new VmException(e, ErrorScope.VM);
                 }
@@ -354,9 +354,9 @@ namespace IXREVAN.VM.VMware.Workstation
                         ((VMwareWorkstationHost)guest.Host).OnCommunicationError();
                         throw new VmException(e, ErrorScope.Communication);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.VM, 0x5);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     case VixError.VIX_E_TOOLS_NOT_RUNNING:
-                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, 5023);
+                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     default:
                         throw new VmException(e, ErrorScope.VM);
                 }
@@ -391,13 +391,13 @@ namespace IXREVAN.VM.VMware.Workstation
                         ((VMwareWorkstationHost)guest.Host).OnCommunicationError();
                         throw new VmException(e, ErrorScope.Communication);
                     case VixError.VIX_E_FILE_NOT_FOUND:
-                        throw new VmException(e, ErrorScope.VM, 0x2);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                     case VixError.VIX_E_NOT_A_DIRECTORY:
-                        throw new VmException(e, ErrorScope.VM, 0x10b);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_DIRECTORY);
                     case VixError.VIX_E_TOOLS_NOT_RUNNING:
-                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, 5023);
+                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.VM, 0x5);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     default:
                         throw new VmException(e, ErrorScope.VM);
                 }
@@ -435,9 +435,9 @@ namespace IXREVAN.VM.VMware.Workstation
                         ((VMwareWorkstationHost)guest.Host).OnCommunicationError();
                         throw new VmException(e, ErrorScope.Communication);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.VM, 0x5);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     case VixError.VIX_E_TOOLS_NOT_RUNNING:
-                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, 5023);
+                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     default:
                         throw new VmException(e, ErrorScope.VM);
                 }
@@ -471,13 +471,13 @@ namespace IXREVAN.VM.VMware.Workstation
                         ((VMwareWorkstationHost)guest.Host).OnCommunicationError();
                         throw new VmException(e, ErrorScope.Communication);
                     case VixError.VIX_E_FILE_NOT_FOUND:
-                        throw new VmException(e, ErrorScope.VM, 0x2);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                     case VixError.VIX_E_NOT_A_FILE:
-                        throw new VmException(e, ErrorScope.VM, 0x10b);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_DIRECTORY);
                     case VixError.VIX_E_TOOLS_NOT_RUNNING:
-                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, 5023);
+                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.VM, 0x5);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     default:
                         throw new VmException(e, ErrorScope.VM);
                 }
@@ -512,13 +512,13 @@ namespace IXREVAN.VM.VMware.Workstation
                         ((VMwareWorkstationHost)guest.Host).OnCommunicationError();
                         throw new VmException(e, ErrorScope.Communication);
                     case VixError.VIX_E_FILE_NOT_FOUND:
-                        throw new VmException(e, ErrorScope.VM, 0x2);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                     case VixError.VIX_E_NOT_A_FILE:
-                        throw new VmException(e, ErrorScope.VM, 0x10b);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_DIRECTORY);
                     case VixError.VIX_E_TOOLS_NOT_RUNNING:
-                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, 5023);
+                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.VM, 0x5);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     default:
                         throw new VmException(e, ErrorScope.VM);
                 }
@@ -554,13 +554,13 @@ namespace IXREVAN.VM.VMware.Workstation
                         ((VMwareWorkstationHost)guest.Host).OnCommunicationError();
                         throw new VmException(e, ErrorScope.Communication);
                     case VixError.VIX_E_FILE_NOT_FOUND:
-                        throw new VmException(e, ErrorScope.VM, 0x2);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                     case VixError.VIX_E_NOT_A_FILE:
-                        throw new VmException(e, ErrorScope.VM, 0x10b);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_DIRECTORY);
                     case VixError.VIX_E_TOOLS_NOT_RUNNING:
-                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, 5023);
+                        throw new VmException(interactive ? Properties.Resources.String4 : Properties.Resources.String3, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
                     case VixError.VIX_E_AUTHENTICATION_FAIL:
-                        throw new VmException(e, ErrorScope.VM, 0x5);
+                        throw new VmException(e, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
                     default:
                         throw new VmException(e, ErrorScope.VM);
                 }

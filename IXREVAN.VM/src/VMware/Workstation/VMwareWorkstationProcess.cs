@@ -73,9 +73,9 @@ namespace IXREVAN.VM.VMware.Workstation
 					switch (ex.Error)
 					{
 						case VixError.VIX_E_AUTHENTICATION_FAIL:
-							throw new VmException(ex, ErrorScope.VM, 5);
+							throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 						case VixError.VIX_E_TOOLS_NOT_RUNNING:
-							throw new VmException(ex, ErrorScope.VM, 5023);
+							throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
 						case VixError.VIX_E_VM_HOST_DISCONNECTED:
 						case VixError.VIX_E_HOST_CONNECTION_LOST:
 							((VMwareWorkstationHost)Session.Guest.Host).OnCommunicationError();
@@ -140,9 +140,9 @@ namespace IXREVAN.VM.VMware.Workstation
 				switch (ex.Error)
 				{
 					case VixError.VIX_E_AUTHENTICATION_FAIL:
-						throw new VmException(ex, ErrorScope.VM, 5);
+						throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 					case VixError.VIX_E_TOOLS_NOT_RUNNING:
-						throw new VmException(ex, ErrorScope.VM, 5023);
+						throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_INVALID_STATE);
 					case VixError.VIX_E_VM_HOST_DISCONNECTED:
 					case VixError.VIX_E_HOST_CONNECTION_LOST:
 						((VMwareWorkstationHost)Session.Guest.Host).OnCommunicationError();

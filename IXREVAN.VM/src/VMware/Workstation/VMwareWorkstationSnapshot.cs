@@ -148,7 +148,7 @@ namespace IXREVAN.VM.VMware.Workstation
 				switch (ex.Error)
 				{
 					case VixError.VIX_E_AUTHENTICATION_FAIL:
-						throw new VmException(ex, ErrorScope.VM, 5);
+						throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 					case VixError.VIX_E_VM_HOST_DISCONNECTED:
 					case VixError.VIX_E_HOST_CONNECTION_LOST:
 						((VMwareWorkstationHost)Guest.Host).OnCommunicationError();
@@ -185,7 +185,7 @@ namespace IXREVAN.VM.VMware.Workstation
 				switch (ex.Error)
 				{
 					case VixError.VIX_E_AUTHENTICATION_FAIL:
-						throw new VmException(ex, ErrorScope.VM, 5);
+						throw new VmException(ex, ErrorScope.VM, IXREVAN.Interop.Win32ErrorCodes.ERROR_ACCESS_DENIED);
 					case VixError.VIX_E_VM_HOST_DISCONNECTED:
 					case VixError.VIX_E_HOST_CONNECTION_LOST:
 						((VMwareWorkstationHost)Guest.Host).OnCommunicationError();

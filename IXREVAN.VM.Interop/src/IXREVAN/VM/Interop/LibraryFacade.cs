@@ -208,7 +208,7 @@ namespace IXREVAN.VM.Interop
                         }
 
                         // If a guest object is never returned, no handle number is used.
-                        LastError.Value.Error = new VmError(string.Format(Resources.String5, displayName), ErrorScope.Application, 2u);
+                        LastError.Value.Error = new VmError(string.Format(Resources.String5, displayName), ErrorScope.Application, IXREVAN.Interop.Win32ErrorCodes.ERROR_FILE_NOT_FOUND);
                         GC.KeepAlive(this);
                         return new IntPtr(-1);
                     }
