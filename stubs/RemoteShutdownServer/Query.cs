@@ -2,7 +2,7 @@
 // task search of ResultsController) into predicates over named fields, and sorts by SortInfo lists.
 // Grammar: clauses joined by " And " / " Or ", parentheses for groups; a clause is
 //   <Field> (>|<|>=|<=|==|<>) <value> | <Field> In (a,b) | <Field> Not In (a,b) | <Field> Is Null | <Field> Is Not Null
-//   | Contains([Field], '<text, '' for '>')
+//   | Contains([Field], '<text>'); a text value is quoted the same way, '' for '.
 // Values are only compared with field values (numbers, dates, enums by number or name, text ignoring case).
 using System;
 using System.Collections.Generic;
@@ -162,21 +162,9 @@ namespace RemoteShutdownServer
                 {
                     p += "Contains(".Length;
                     string field = ReadField();
-                    SkipSpaces(); Expect(","); SkipSpaces(); Expect("'");
-                    var text = new System.Text.StringBuilder();
-                    while (true)
-                    {
-                        if (p >= s.Length) throw new FormatException("unterminated text in filter");
-                        if (s[p] == '\'')
-                        {
-                            if (p + 1 < s.Length && s[p + 1] == '\'') { text.Append('\''); p += 2; continue; }
-                            p++;
-                            break;
-                        }
-                        text.Append(s[p++]);
-                    }
+                    SkipSpaces(); Expect(","); SkipSpaces();
+                    string needle = ReadText();
                     SkipSpaces(); Expect(")");
-                    string needle = text.ToString();
                     return v => (v(field) as string ?? "").IndexOf(needle, StringComparison.OrdinalIgnoreCase) >= 0;
                 }
 
@@ -208,9 +196,11 @@ namespace RemoteShutdownServer
                 return name;
             }
 
-            /// <summary>A plain value runs to the next " And " / " Or " or the closing parenthesis of its group.</summary>
+            /// <summary>A quoted value runs to its closing quote; a plain one to the next " And " / " Or " or the closing parenthesis of its group.</summary>
             private string ReadValue()
             {
+                if (Peek("'"))
+                    return ReadText();
                 int start = p;
                 while (p < s.Length && !Peek(" And ") && !Peek(" Or ") && s[p] != ')') p++;
                 return s.Substring(start, p - start).Trim();
@@ -218,11 +208,35 @@ namespace RemoteShutdownServer
 
             private List<string> ReadList()
             {
-                int end = s.IndexOf(')', p);
-                if (end < 0) throw new FormatException("unterminated list in filter");
-                var list = s.Substring(p, end - p).Split(',').Select(x => x.Trim()).ToList();
-                p = end + 1;
+                var list = new List<string>();
+                do
+                {
+                    SkipSpaces();
+                    if (Peek("'")) { list.Add(ReadText()); SkipSpaces(); continue; }
+                    int start = p;
+                    while (p < s.Length && s[p] != ',' && s[p] != ')') p++;
+                    list.Add(s.Substring(start, p - start).Trim());
+                } while (Keyword(","));
+                Expect(")");
                 return list;
+            }
+
+            /// <summary>A quoted text: '...' with '' for a quote.</summary>
+            private string ReadText()
+            {
+                Expect("'");
+                var text = new System.Text.StringBuilder();
+                while (true)
+                {
+                    if (p >= s.Length) throw new FormatException("unterminated text in filter");
+                    if (s[p] == '\'')
+                    {
+                        if (p + 1 < s.Length && s[p + 1] == '\'') { text.Append('\''); p += 2; continue; }
+                        p++;
+                        return text.ToString();
+                    }
+                    text.Append(s[p++]);
+                }
             }
 
             private bool Peek(string t) { return string.CompareOrdinal(s, p, t, 0, t.Length) == 0 && p + t.Length <= s.Length; }

@@ -100,6 +100,8 @@ namespace RemoteShutdown.Tests
         [Theory]
         [InlineData("", new long[] { 1, 2 })]
         [InlineData("&f[s][eq]=15", new long[] { 3 })]
+        [InlineData("&f[mn][eq]=LAB-PC03&f[cn][ne]=Labs%20(B)", new long[] { 3 })]
+        [InlineData("&f[cn][eq]=Labs&f[cn][eq]=Labs%20(B)", new long[] { 1, 2 })]
         [InlineData("&o[d]=1&page=2", new long[] { 3 })]
         public void RunResultsFilterSortPage(string query, long[] machines)
         {

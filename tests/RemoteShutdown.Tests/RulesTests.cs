@@ -46,7 +46,7 @@ namespace RemoteShutdown.Tests
             Assert.Equal(new[] { "RunDate Descending", "GroupName Ascending" }, order.Select(o => o.Field + " " + o.Order));
 
             URL invalid;
-            Assert.Equal("Errors > 0 And Name == PC 1", URLQuery.ExtractFilter(new NameValueCollection { { "f[ea][gt]", "0" }, { "f[mn][eq]", "PC 1" } }, out invalid));
+            Assert.Equal("Errors > 0 And Name == 'PC 1'", URLQuery.ExtractFilter(new NameValueCollection { { "f[ea][gt]", "0" }, { "f[mn][eq]", "PC 1" } }, out invalid));
             Assert.Null(invalid);
             Assert.Equal("Severity In (15,11)", URLQuery.ExtractFilter(new NameValueCollection { { "f[s][eq]", "15:11" } }, out invalid));
 

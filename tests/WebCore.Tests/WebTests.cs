@@ -51,14 +51,17 @@ namespace WebCore.Tests
         public void FiltersBecomeCriteria()
         {
             URL valid;
-            Assert.Equal("State In (1,2) And Uptime >= 99.5 And Name == web",
+            Assert.Equal("State In (1,2) And Uptime >= 99.5 And Name == 'web'",
                 Query.ExtractFilter(Query.Q("f[st][eq]=1:2&f[up][ge]=99.5&f[n][eq]=web&x=1"), out valid));
             Assert.Null(valid);
+            // Text values are quoted literals, their quotes doubled, alone or in a list.
+            Assert.Equal("Name In ('O''Brien','Labs (B), 2nd')",
+                Query.ExtractFilter(Query.Q("f[n][eq]=O'Brien&f[n][eq]=Labs+(B),+2nd"), out valid));
 
             // Or-groups are joined with Or and appended in parentheses; null tests take no value.
             Assert.Equal("Name Is Null And (State == 0 Or IsOn == true)",
                 Query.ExtractFilter(Query.Q("f[st][eq][or][a]=0&f[on][eq][or][a]=true&f[n][null]="), out valid));
-            Assert.Equal("(State == 0 Or IsOn == true) And (Uptime >= 1 Or Name == x)",
+            Assert.Equal("(State == 0 Or IsOn == true) And (Uptime >= 1 Or Name == 'x')",
                 Query.ExtractFilter(Query.Q("f[st][eq][or][a]=0&f[on][eq][or][a]=true&f[up][ge][or][b]=1&f[n][eq][or][b]=x"), out valid));
             Assert.Equal("State Not In (1,3)", Query.ExtractFilter(Query.Q("f[st][ne]=1&f[st][ne]=3"), out valid));
 

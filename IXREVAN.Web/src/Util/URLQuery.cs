@@ -243,7 +243,7 @@ namespace IXREVAN.Web.Util
                                         addFilter = false;
                                         break;
                                     }
-                                    joinedValues = ((joinedValues == null) ? val : joinedValues + "," + val);
+                                    joinedValues = ((joinedValues == null) ? filterLiteral(type, val) : joinedValues + "," + filterLiteral(type, val));
                                 }
                                 propertyFilter = propertyName + ("==".Equals(condition) ? " In (" : " Not In (") + joinedValues + ")";
                             }
@@ -251,14 +251,14 @@ namespace IXREVAN.Web.Util
                             {
                                 addFilter = isFilterParameterValid(type, values[0]);
                                 propertyFilter = (("null".Equals(parts[2]) || "notnull"
-                                    .Equals(parts[2])) ? propertyName + " " + condition : propertyName + " " + condition + " " + values[0]);
+                                    .Equals(parts[2])) ? propertyName + " " + condition : propertyName + " " + condition + " " + filterLiteral(type, values[0]));
                             }
                         }
                         else
                         {
                             addFilter = isFilterParameterValid(type, values[0]);
                             propertyFilter = (("null".Equals(parts[2]) || "notnull"
-                                .Equals(parts[2])) ? propertyName + " " + condition : propertyName + " " + condition + " " + values[0]);
+                                .Equals(parts[2])) ? propertyName + " " + condition : propertyName + " " + condition + " " + filterLiteral(type, values[0]));
                         }
                         if (!addFilter)
                         {
@@ -314,6 +314,15 @@ namespace IXREVAN.Web.Util
                 return false;
             }
             return true;
+        }
+
+        // Numbers and booleans go into the filter as they are; any other value becomes a quoted
+        // text literal, its quotes doubled.
+        private static string filterLiteral(ParamType type, string value)
+        {
+            if (type == ParamType.Integer || type == ParamType.Double || type == ParamType.Boolean)
+                return value;
+            return "'" + value.Replace("'", "''") + "'";
         }
 
         public static SortInfo[] ExtractOrder(NameValueCollection src)
